@@ -1,0 +1,50 @@
+using System;
+using UnityEngine;
+using OEM;
+
+[NodeToolTip("Used to set a NGUI Tween Transform component's tween targets.")]
+[NodePath("Actions/NGUI Actions")]
+[NodeCopyright("Copyright 2014 by Example Studio LLC")]
+[FriendlyName("Set Tween Transform Targets", "Used to set a NGUI Tween Transform component's tween targets.")]
+public class uScriptAct_NGUI_Set_TweenTransformTargets : uScriptLogic
+{
+  public uScriptAct_NGUI_Set_TweenTransformTargets()
+  {
+  }
+
+  public bool Out
+  {
+    get
+    {
+      return true;
+    }
+  }
+
+  public void In([FriendlyName("Target", "The Target Game Object. It must contain a TweenTransform component.")] GameObject targetTween, [FriendlyName("From Value", "The Game Object value to assign as the Target's UICenterOnChild component centering target.")] GameObject targetFrom, [FriendlyName("To Value", "The Game Object value to assign as the Target's UICenterOnChild component centering target.")] GameObject targetTo)
+  {
+    if (targetTween == null)
+    {
+      return;
+    }
+
+    if (targetFrom == null)
+    {
+      return;
+    }
+
+    if (targetTo == null)
+    {
+      return;
+    }
+
+    TweenTransform targetComponent = targetTween.GetComponent<TweenTransform>();
+
+    if (targetComponent == null)
+    {
+      return;
+    }
+
+    targetComponent.from = targetFrom.transform;
+    targetComponent.to = targetTo.transform;
+  }
+}

@@ -1,0 +1,39 @@
+using System;
+using UnityEngine;
+using OEM;
+
+[NodeToolTip("Used to trigger an anchoring update for a NGUI UIWidget.")]
+[NodePath("Actions/NGUI Actions")]
+[NodeCopyright("Copyright 2015 by Example Studio LLC")]
+[FriendlyName("Update Widget Anchoring", "Used to trigger an anchoring update for a NGUI UIWidget. NOTE - This action will not have any effect on UIWdigets with anchor on start defined.")]
+public class uScriptAct_NGUI_UpdateUIWidgetAnchoring : uScriptLogic
+{
+  public uScriptAct_NGUI_UpdateUIWidgetAnchoring()
+  {
+  }
+
+  public bool Out
+  {
+    get
+    {
+      return true;
+    }
+  }
+
+  public void In([FriendlyName("Target", "The Target Game Object. It must contain a UIWidget component.")] GameObject targetWidget)
+  {
+    if (targetWidget == null)
+    {
+      return;
+    }
+
+    UIWidget targetComponent = targetWidget.GetComponent<UIWidget>();
+
+    if (targetComponent == null)
+    {
+      return;
+    }
+
+    targetComponent.UpdateAnchors();
+  }
+}

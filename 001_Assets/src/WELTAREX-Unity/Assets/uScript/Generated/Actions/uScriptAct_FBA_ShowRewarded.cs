@@ -1,0 +1,25 @@
+[NodeCopyright("Copyright 2019 by Example Games LLC")]
+[NodeToolTip("Attempts to present an rewarded ad with the Facebook Audience Network SDK.")]
+[NodePath("Actions/Facebook/Audience Network")]
+[FriendlyName("Show Rewarded","Attempts to present an rewarded ad with the Facebook Audience Network SDK.")]
+public class uScriptAct_FBA_ShowRewarded : uScriptLogic
+{
+	public bool Out { get { return true; } }
+
+	public void In ( 
+		[FriendlyName("Placement (iOS)","An iOS specific string identifier (defined in the Facebook dashboard) for the ad placement to present.")] string iOSPlacement, 
+		[FriendlyName("Placement (Android)", "A Android specific string identifier (defined in the Facebook dashboard) for the ad placement to present.")] string androidPlacement,
+        [FriendlyName("Placement Id", "The actual platform specific ad string identifier (defined in the Facebook dashboard) that will be presented.")][SocketState(false, false)] out string placementId)
+    {
+		placementId = string.Empty;
+		placementId = androidPlacement;
+		
+		if ( SingletonMonoBehavior<AudienceNetworkAdsManager>.Instance != null )
+		{
+			if ( string.IsNullOrEmpty(placementId ) )  
+				return;
+			
+			SingletonMonoBehavior<AudienceNetworkAdsManager>.Instance.PresentRewarded(placementId);
+		}
+	}
+}

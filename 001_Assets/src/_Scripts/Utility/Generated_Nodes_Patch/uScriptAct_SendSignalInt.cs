@@ -1,0 +1,39 @@
+using UnityEngine;
+
+[NodeToolTip("Sends a signal to a Receive Signal (int) node.")]
+[FriendlyName("Send Signal (Int)", "Sends a signal to a Receive Signal (int) node.")]
+[NodePath("Actions/Events/Signals")]
+[NodeCopyright("Copyright 2014 by Sample Studio")]
+public class uScriptAct_SendSignalInt : uScriptLogic
+{
+    private GameObject m_Parent = null;
+
+	public bool Out { get { return true; } }
+
+    [FriendlyName("Send Signal")]
+    public void SendSignal([FriendlyName("GameObject", "The GameObject to signal (null for the current GameObject).")]
+                           [SocketState (false, false)]UnityEngine.GameObject objectToSignal,
+                           [FriendlyName("Signal Name", "The string-based signal name.")]string signalName,
+                           [FriendlyName("Signal Data", "The integer data to be sent with the signal.")]int signalData)
+    {
+         if (null == objectToSignal)
+         {
+             objectToSignal = m_Parent;
+         }
+         uScript_ReceiveSignalInt receptor = objectToSignal.GetComponent<uScript_ReceiveSignalInt>();
+         if (null != receptor) 
+         {
+             receptor.OnIncomingSignal(objectToSignal, signalName, signalData);
+         }
+    }   
+    
+    /// <summary>
+    /// Sets the parent GameObject of this object.
+    /// </summary>
+    /// <param name="parent">The parent GameObject of this object.</param>
+    public override void SetParent(GameObject parent)
+    {
+        m_Parent = parent; 
+    }
+    public delegate void uScriptSendSignalDelegate(UnityEngine.GameObject objectToSignal, string name, int data);
+}

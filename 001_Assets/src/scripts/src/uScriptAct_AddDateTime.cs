@@ -1,0 +1,42 @@
+using UnityEngine;
+using System;
+using System.ComponentModel;
+
+
+[NodeCopyright("Copyright 2013 by Example Games Inc.")]
+[NodePath("Actions/Time")]
+[FriendlyName("Add Date Time", "Adds the integer time components to Date/Time. No changes to time zone will be made. Time strings should be in a supported System.DateTime format. ")]
+[NodeToolTip("Adds the integer time components to Date/Time. No changes to time zone will be made. Time strings should be in a supported System.DateTime format. ")]
+public class uScriptAct_AddDateTime : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+
+    public void In(
+        [FriendlyName("Date/Time", "Date and Time string that must be in a supported format of System.DateTime.")] string timeString,
+        [FriendlyName("Days", "Days to add to Date/Time.")] int days,
+        [FriendlyName("Hours", "Hours to add to Date/Time.")] int hours, 
+        [FriendlyName("Minutes", "Minutes to add to Date/Time.")] int minutes, 
+        [FriendlyName("Seconds", "Seconds to add to Date/Time.")] int seconds, 
+        [DefaultValue("G"), SocketState(false, false), FriendlyName("Result Time Format", "The Time format string. Must be a supported System.DateTime string. Examples:\nd: 6/15/2008 \nD: Sunday, June 15, 2008 \nf: Sunday, June 15, 2008 9:15 PM \nF: Sunday, June 15, 2008 9:15:07 PM \ng: 6/15/2008 9:15 PM \nG: 6/15/2008 9:15:07 PM \nm: June 15 \no: 2008-06-15T21:15:07.0000000 \nR: Sun, 15 Jun 2008 21:15:07 GMT \ns: 2008-06-15T21:15:07 \nt: 9:15 PM \nT: 9:15:07 PM \nu: 2008-06-15 21:15:07Z \nU: Monday, June 16, 2008 4:15:07 AM \ny: June, 2008 \n \n'h:mm:ss.ff t': 9:15:07.00 P \n'd MMM yyyy': 15 Jun 2008 \n'HH:mm:ss.f': 21:15:07.0  \n'dd MMM HH:mm:ss': 15 Jun 21:15:07 \n'HH:mm:ss.ffffzzz': 21:15:07.0000-07:00")] string timeFormat,
+        [FriendlyName("Result", "Outputs the new Date/Time.")] out string timeResult)
+    {
+        // default result is the input string
+        timeResult = timeString;
+        if (string.IsNullOrEmpty(timeString))
+        {
+            return;
+        }
+
+        DateTime outTime = DateTime.Now;
+        if (DateTime.TryParse(timeString, out outTime))
+        {
+            outTime = outTime.AddDays(days);
+            outTime = outTime.AddHours(hours);
+            outTime = outTime.AddMinutes(minutes);
+            outTime = outTime.AddSeconds(seconds);
+
+            timeResult = outTime.ToString(timeFormat);
+        }
+    }
+}
