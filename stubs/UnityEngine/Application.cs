@@ -1,0 +1,136 @@
+// Stand-in for the Unity engine's player state (Unity engine): Application, SystemInfo, Screen, Input, PlayerPrefs,
+// Resources, AsyncOperation. They hold the editor's values (play mode, Android target); a test or the host may set them,
+// and EngineLoop.Reset puts them back.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace UnityEngine
+{
+	public enum RuntimePlatform { OSXEditor, IPhonePlayer, Android, WSAPlayerX86, WSAPlayerX64, WSAPlayerARM, tvOS }
+
+	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
+
+	public enum DeviceType { Unknown, Handheld, Console, Desktop }
+
+	public static class Application
+	{
+		public static RuntimePlatform platform { get; set; }
+		public static bool isEditor { get; set; }
+		public static bool isPlaying { get; set; }
+		public static string version { get; set; }
+		public static NetworkReachability internetReachability { get; set; }
+
+		// The stand-in's own record of the calls that leave the app.
+		public static string openedURL { get; private set; }
+		public static bool quitRequested { get; private set; }
+
+		public static string persistentDataPath
+		{
+			get { return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "UnityStandIn", "persistentData")).FullName; }
+		}
+
+		public static void OpenURL(string url) { openedURL = url; }
+
+		// The editor ignores Quit; the stand-in records it.
+		public static void Quit() { quitRequested = true; }
+
+		internal static void Reset()
+		{
+			platform = RuntimePlatform.Android;
+			isEditor = isPlaying = true;
+			version = "1.0";
+			internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+			openedURL = null;
+			quitRequested = false;
+		}
+
+		static Application() { Reset(); }
+	}
+
+	public static class SystemInfo
+	{
+		public static DeviceType deviceType { get; set; }
+		public static string graphicsDeviceName { get; set; }
+		public static string graphicsDeviceVersion { get; set; }
+		public static int graphicsMemorySize { get; set; }
+		public static int graphicsShaderLevel { get; set; }
+
+		internal static void Reset()
+		{
+			deviceType = DeviceType.Desktop;
+			graphicsDeviceName = "Stand-in Graphics Device";
+			graphicsDeviceVersion = "OpenGL ES 3.0";
+			graphicsMemorySize = 1024;
+			graphicsShaderLevel = 45;
+		}
+
+		static SystemInfo() { Reset(); }
+	}
+
+	public static class Screen
+	{
+		public static int width { get; set; }
+		public static int height { get; set; }
+
+		internal static void Reset() { width = 1920; height = 1080; }
+
+		static Screen() { Reset(); }
+	}
+
+	public static class Input
+	{
+		public static int touchCount { get; set; }
+
+		// The stand-in's own: the joysticks that GetJoystickNames reports.
+		public static string[] joystickNames { get; set; }
+
+		public static string[] GetJoystickNames() { return (string[])joystickNames.Clone(); }
+
+		internal static void Reset() { touchCount = 0; joystickNames = new string[0]; }
+
+		static Input() { Reset(); }
+	}
+
+	public static class PlayerPrefs
+	{
+		private static readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+		public static void SetInt(string key, int value) { values[key] = value; }
+		public static int GetInt(string key, int defaultValue = 0) { return values.TryGetValue(key, out object v) && v is int i ? i : defaultValue; }
+		public static void SetFloat(string key, float value) { values[key] = value; }
+		public static float GetFloat(string key, float defaultValue = 0f) { return values.TryGetValue(key, out object v) && v is float f ? f : defaultValue; }
+		public static void SetString(string key, string value) { values[key] = value; }
+		public static string GetString(string key, string defaultValue = "") { return values.TryGetValue(key, out object v) && v is string s ? s : defaultValue; }
+		public static bool HasKey(string key) { return values.ContainsKey(key); }
+		public static void DeleteKey(string key) { values.Remove(key); }
+		public static void DeleteAll() { values.Clear(); }
+	}
+
+	public static class Resources
+	{
+		internal static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
+
+		// What EngineLoop.AddResource registered under the path, else null.
+		public static Object Load(string path) { return assets.TryGetValue(path, out Object asset) ? asset : null; }
+
+		public static T Load<T>(string path) where T : Object { return Load(path) as T; }
+
+		// The stand-in keeps its assets in memory, so there is nothing to free; scene objects are refused, as in Unity.
+		public static void UnloadAsset(Object assetToUnload)
+		{
+			if (assetToUnload is GameObject || assetToUnload is Component)
+			{
+				Debug.LogError("UnloadAsset may only be used on individual assets and can not be used on GameObject's / Components / AssetBundles or GameManagers");
+			}
+		}
+
+		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation { isDone = true, progress = 1f }; }
+	}
+
+	public class AsyncOperation : YieldInstruction
+	{
+		public bool isDone { get; internal set; }
+		public float progress { get; internal set; }
+	}
+}
