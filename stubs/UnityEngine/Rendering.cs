@@ -49,19 +49,10 @@ namespace UnityEngine
 		public Vector3 ScreenToWorldPoint(Vector3 position)
 		{
 			Rect pixels = pixelRect;
-			float halfHeight = position.z * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+			float halfHeight = position.z * (float)System.Math.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
 			float x = ((position.x - pixels.x) / pixels.width * 2f - 1f) * halfHeight * aspect;
 			float y = ((position.y - pixels.y) / pixels.height * 2f - 1f) * halfHeight;
 			return transform.position + transform.rotation * new Vector3(x, y, position.z);
-		}
-
-		public Vector3 WorldToScreenPoint(Vector3 position)
-		{
-			Rect pixels = pixelRect;
-			Vector3 local = Quaternion.Inverse(transform.rotation) * (position - transform.position);
-			float halfHeight = local.z * Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
-			return new Vector3(pixels.x + (local.x / (halfHeight * aspect) + 1f) * 0.5f * pixels.width,
-				pixels.y + (local.y / halfHeight + 1f) * 0.5f * pixels.height, local.z);
 		}
 
 		public void Render()
