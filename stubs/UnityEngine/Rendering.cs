@@ -115,7 +115,7 @@ namespace UnityEngine
 		}
 
 		// World-space bounds: the mesh's bounds through the transform, or a point where there is no mesh.
-		public virtual Bounds bounds
+		public Bounds bounds
 		{
 			get
 			{
