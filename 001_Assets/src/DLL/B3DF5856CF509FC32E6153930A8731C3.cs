@@ -1,5 +1,4 @@
 using System;
-using uScriptRuntime;
 
 
 [FriendlyNameAttribute("Toggle Agent", "Toggles the enabled state of the Navigation Agent attached to a Target Game Object.")]

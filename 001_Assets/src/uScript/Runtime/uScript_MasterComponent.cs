@@ -1,0 +1,8 @@
+// uScript runtime: the component that marks the scene's uScript master object. Generated graphs
+// check Version against the runtime version they were generated for.
+using UnityEngine;
+
+public class uScript_MasterComponent : MonoBehaviour
+{
+	public const string Version = "1.CMR";
+}
