@@ -4,5 +4,5 @@ using UnityEngine;
 
 public class uScript_MasterComponent : MonoBehaviour
 {
-	public const string Version = "1.CMR";
+	public static readonly string Version = "1.CMR";
 }
