@@ -24,7 +24,7 @@ public class uScriptAct_Gizmo_DrawRay : uScriptLogic
 		if (Owner == null && this.Owner != null)
 			Owner = this.Owner;
 
-		uScriptEditorOnlyGizmos.AddGizmoDrawCall(From, Direction, GizmoColor, GizmoColorEndOfLife, Lifetime, Owner);
+		uScriptEditorOnlyGizmos.AddGizmoDrawCall(From, From + Direction, GizmoColor, GizmoColorEndOfLife, Lifetime, Owner);
 #endif
 	}
 
@@ -40,7 +40,7 @@ public class uScriptAct_Gizmo_DrawRay : uScriptLogic
 		if (Owner == null && this.Owner != null)
 			Owner = this.Owner;
 
-		uScriptEditorOnlyGizmos.RemoveGizmoDrawCall(From, Direction, GizmoColor, GizmoColorEndOfLife, Lifetime, Owner);
+		uScriptEditorOnlyGizmos.RemoveGizmoDrawCall(From, From + Direction, GizmoColor, GizmoColorEndOfLife, Lifetime, Owner);
 #endif
 	}
 

@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+// Pools Particle System instances per effect prefab so that effects are reused rather than instantiated each time.
+public class ParticleManager : SingletonMonoBehavior<ParticleManager>
+{
+    [Tooltip("The most instances that one effect's pool will hold. The pool is exhausted when all of them are active.")]
+    public int maxInstancesPerEffect = 16;
+
+    private class PooledParticle
+    {
+        public ParticleSystem instance;
+        public bool active;
+        public bool managed;
+        public bool played;
+    }
+
+    private Dictionary<ParticleSystem, List<PooledParticle>> pools = new Dictionary<ParticleSystem, List<PooledParticle>>();
+
+    public ParticleSystem GetParticleInstance(ParticleSystem effect, bool manageAvailability, Transform parent)
+    {
+        if (effect == null)
+        {
+            return null;
+        }
+
+        List<PooledParticle> pool;
+        if (!pools.TryGetValue(effect, out pool))
+        {
+            pool = new List<PooledParticle>();
+            pools.Add(effect, pool);
+        }
+
+        pool.RemoveAll(pooled => pooled.instance == null);
+
+        PooledParticle available = pool.Find(pooled => !pooled.active);
+        if (available == null)
+        {
+            if (pool.Count >= maxInstancesPerEffect)
+            {
+                return null;
+            }
+
+            available = new PooledParticle();
+            available.instance = Instantiate(effect);
+            pool.Add(available);
+        }
+
+        available.active = true;
+        available.managed = manageAvailability;
+        available.played = false;
+        available.instance.transform.parent = (parent != null) ? parent : transform;
+        available.instance.gameObject.SetActive(true);
+
+        return available.instance;
+    }
+
+    public void FreeAllActiveInstances()
+    {
+        foreach (List<PooledParticle> pool in pools.Values)
+        {
+            foreach (PooledParticle pooled in pool)
+            {
+                if (pooled.active && pooled.instance != null)
+                {
+                    Release(pooled);
+                }
+            }
+        }
+    }
+
+    private void Update()
+    {
+        // managed instances go back to their pool once deactivated or once their playback has ended
+        foreach (List<PooledParticle> pool in pools.Values)
+        {
+            foreach (PooledParticle pooled in pool)
+            {
+                if (!pooled.active || !pooled.managed || pooled.instance == null)
+                {
+                    continue;
+                }
+
+                if (pooled.instance.isPlaying)
+                {
+                    pooled.played = true;
+                }
+                else if (pooled.played || !pooled.instance.gameObject.activeSelf)
+                {
+                    Release(pooled);
+                }
+            }
+        }
+    }
+
+    private void Release(PooledParticle pooled)
+    {
+        pooled.active = false;
+        pooled.instance.Stop(true);
+        pooled.instance.Clear(true);
+        pooled.instance.gameObject.SetActive(false);
+        pooled.instance.transform.parent = transform;
+    }
+}
