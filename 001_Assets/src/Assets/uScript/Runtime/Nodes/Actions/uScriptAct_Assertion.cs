@@ -16,5 +16,18 @@ public class uScriptAct_Assertion : uScriptLogic
                    [FriendlyName("Target", "Objects to be printed to the console. If multiple are attached, they will all be printed 1 per line as Prefix + Target + Postfix.")]object[] Target,
                    [FriendlyName("Postfix", "String to print after each attached Target object."), SocketState(false, false)]object Postfix)
     {
+        if (Condition)
+        {
+            return;
+        }
+
+        string message = string.Empty;
+        foreach (object target in Target ?? new object[0])
+        {
+            message += string.Format("{0}{1}{2}\n", Prefix, target, Postfix);
+        }
+
+        UnityEngine.Debug.LogError(message);
+        throw new UnityEngine.Assertions.AssertionException("Assertion failed.", message);
     }
 }
