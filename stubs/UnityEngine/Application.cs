@@ -4,14 +4,18 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using UnityEngine.Rendering;
+
+namespace UnityEngine.Rendering
+{
+	public enum GraphicsDeviceType { Null, OpenGLES3 }
+}
 
 namespace UnityEngine
 {
 	public enum RuntimePlatform { OSXEditor, IPhonePlayer, Android, WSAPlayerX86, WSAPlayerX64, WSAPlayerARM, tvOS }
 
 	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
-
-	public enum DeviceType { Unknown, Handheld, Console, Desktop }
 
 	public static class Application
 	{
@@ -50,7 +54,7 @@ namespace UnityEngine
 
 	public static class SystemInfo
 	{
-		public static DeviceType deviceType { get; set; }
+		public static GraphicsDeviceType graphicsDeviceType { get; set; }
 		public static string graphicsDeviceName { get; set; }
 		public static string graphicsDeviceVersion { get; set; }
 		public static int graphicsMemorySize { get; set; }
@@ -58,7 +62,7 @@ namespace UnityEngine
 
 		internal static void Reset()
 		{
-			deviceType = DeviceType.Desktop;
+			graphicsDeviceType = GraphicsDeviceType.OpenGLES3;
 			graphicsDeviceName = "Stand-in Graphics Device";
 			graphicsDeviceVersion = "OpenGL ES 3.0";
 			graphicsMemorySize = 1024;
@@ -81,13 +85,15 @@ namespace UnityEngine
 	public static class Input
 	{
 		public static int touchCount { get; set; }
+		public static bool touchSupported { get; set; }
 
 		// The stand-in's own: the joysticks that GetJoystickNames reports.
 		public static string[] joystickNames { get; set; }
 
 		public static string[] GetJoystickNames() { return (string[])joystickNames.Clone(); }
 
-		internal static void Reset() { touchCount = 0; joystickNames = new string[0]; }
+		// An Android phone: a touch screen, no touches, no joysticks.
+		internal static void Reset() { touchCount = 0; touchSupported = true; joystickNames = new string[0]; }
 
 		static Input() { Reset(); }
 	}

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's script attributes that the project uses (AddComponentMenu, Multiline).
+// Stand-in for the Unity engine's script attributes that the project uses (AddComponentMenu, Multiline, Tooltip).
 using System;
 
 namespace UnityEngine
@@ -17,5 +17,13 @@ namespace UnityEngine
 		public MultilineAttribute(int lines) { this.lines = lines; }
 
 		public int lines { get; }
+	}
+
+	[AttributeUsage(AttributeTargets.Field)]
+	public sealed class TooltipAttribute : Attribute
+	{
+		public TooltipAttribute(string tooltip) { this.tooltip = tooltip; }
+
+		public string tooltip { get; }
 	}
 }

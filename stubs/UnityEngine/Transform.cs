@@ -67,6 +67,15 @@ namespace UnityEngine
 
 		public Vector3 lossyScale { get { return parentTransform == null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale); } }
 
+		public Matrix4x4 localToWorldMatrix
+		{
+			get
+			{
+				Matrix4x4 local = Matrix4x4.TRS(localPosition, localRotation, localScale);
+				return parentTransform == null ? local : parentTransform.localToWorldMatrix * local;
+			}
+		}
+
 		public Vector3 TransformPoint(Vector3 position)
 		{
 			Vector3 inParent = localPosition + localRotation * Vector3.Scale(localScale, position);
