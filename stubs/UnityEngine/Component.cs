@@ -15,36 +15,15 @@ namespace UnityEngine
 
 		public override string name { get { return gameObject != null ? gameObject.name : base.name; } set { gameObject.name = value; } }
 
-		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
-
 		public bool CompareTag(string tag) { return gameObject.CompareTag(tag); }
 
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 
 		public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
 
-		public T[] GetComponents<T>() { return gameObject.GetComponents<T>(); }
-
-		public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(); }
-
 		public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return gameObject.GetComponentsInChildren<T>(includeInactive); }
 
 		public T GetComponentInParent<T>() { return gameObject.GetComponentInParent<T>(); }
-
-		public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			gameObject.SendMessage(methodName, value, options);
-		}
-
-		public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			gameObject.BroadcastMessage(methodName, value, options);
-		}
-
-		public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			gameObject.SendMessageUpwards(methodName, value, options);
-		}
 	}
 
 	public class Behaviour : Component

@@ -160,9 +160,7 @@ namespace UnityEngine
 			return null;
 		}
 
-		public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-
-		public static GameObject FindGameObjectWithTag(string tag)
+		public static GameObject FindWithTag(string tag)
 		{
 			GameObject[] found = FindGameObjectsWithTag(tag);
 			return found.Length > 0 ? found[0] : null;

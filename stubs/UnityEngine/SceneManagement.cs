@@ -19,8 +19,6 @@ namespace UnityEngine.SceneManagement
 		public bool isLoaded { get { return data != null && data.loaded; } }
 		public int rootCount { get { return GetRootGameObjects().Length; } }
 
-		public bool IsValid() { return data != null; }
-
 		public GameObject[] GetRootGameObjects()
 		{
 			SceneManager.SceneData self = data;
