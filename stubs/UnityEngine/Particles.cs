@@ -19,22 +19,34 @@ namespace UnityEngine
 			public float Evaluate(float time, float lerpFactor = 1f) { return Mathf.Lerp(constantMin, constantMax, lerpFactor); }
 		}
 
-		public class MainModule
+		// The modules read and write the system's own settings, as Unity's do.
+		public struct MainModule
 		{
-			public MinMaxCurve startSpeed = 5f;
-			public MinMaxCurve startLifetime = 5f;
+			private readonly ParticleSystem system;
+
+			internal MainModule(ParticleSystem system) { this.system = system; }
+
+			public MinMaxCurve startSpeed { get { return system.startSpeed; } set { system.startSpeed = value; } }
+			public MinMaxCurve startLifetime { get { return system.startLifetime; } set { system.startLifetime = value; } }
 		}
 
-		public class EmissionModule
+		public struct EmissionModule
 		{
-			public MinMaxCurve rateOverTime = 10f;
+			private readonly ParticleSystem system;
+
+			internal EmissionModule(ParticleSystem system) { this.system = system; }
+
+			public MinMaxCurve rateOverTime { get { return system.rateOverTime; } set { system.rateOverTime = value; } }
 		}
 
+		private MinMaxCurve startSpeed = 5f;
+		private MinMaxCurve startLifetime = 5f;
+		private MinMaxCurve rateOverTime = 10f;
 		private readonly List<float> ages = new List<float>();
 		private float unemitted;
 
-		public MainModule main { get; } = new MainModule();
-		public EmissionModule emission { get; } = new EmissionModule();
+		public MainModule main { get { return new MainModule(this); } }
+		public EmissionModule emission { get { return new EmissionModule(this); } }
 		public bool isPlaying { get; private set; }
 		public int particleCount { get { return ages.Count; } }
 
@@ -55,9 +67,9 @@ namespace UnityEngine
 		private void Update()
 		{
 			for (int i = 0; i < ages.Count; i++) ages[i] += Time.deltaTime;
-			ages.RemoveAll(age => age >= main.startLifetime.Evaluate(0f));
+			ages.RemoveAll(age => age >= startLifetime.Evaluate(0f));
 			if (!isPlaying) return;
-			unemitted += emission.rateOverTime.Evaluate(0f) * Time.deltaTime;
+			unemitted += rateOverTime.Evaluate(0f) * Time.deltaTime;
 			Emit((int)unemitted);
 			unemitted -= (int)unemitted;
 		}
