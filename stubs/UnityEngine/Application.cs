@@ -55,6 +55,7 @@ namespace UnityEngine
 		public static string graphicsDeviceVersion { get; set; }
 		public static int graphicsMemorySize { get; set; }
 		public static int graphicsShaderLevel { get; set; }
+		public static Rendering.GraphicsDeviceType graphicsDeviceType { get; set; }
 
 		internal static void Reset()
 		{
@@ -63,6 +64,7 @@ namespace UnityEngine
 			graphicsDeviceVersion = "OpenGL ES 3.0";
 			graphicsMemorySize = 1024;
 			graphicsShaderLevel = 45;
+			graphicsDeviceType = Rendering.GraphicsDeviceType.OpenGLES3;
 		}
 
 		static SystemInfo() { Reset(); }
@@ -81,13 +83,14 @@ namespace UnityEngine
 	public static class Input
 	{
 		public static int touchCount { get; set; }
+		public static bool touchSupported { get; set; }
 
 		// The stand-in's own: the joysticks that GetJoystickNames reports.
 		public static string[] joystickNames { get; set; }
 
 		public static string[] GetJoystickNames() { return (string[])joystickNames.Clone(); }
 
-		internal static void Reset() { touchCount = 0; joystickNames = new string[0]; }
+		internal static void Reset() { touchCount = 0; touchSupported = true; joystickNames = new string[0]; }
 
 		static Input() { Reset(); }
 	}
@@ -133,4 +136,9 @@ namespace UnityEngine
 		public bool isDone { get; internal set; }
 		public float progress { get; internal set; }
 	}
+}
+
+namespace UnityEngine.Rendering
+{
+	public enum GraphicsDeviceType { Null, OpenGLES3 }
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 // Pools Particle System instances per effect prefab so that effects are reused rather than instantiated each time.
 public class ParticleManager : SingletonMonoBehavior<ParticleManager>
 {
-    [Tooltip("The most instances that one effect's pool will hold. The pool is exhausted when all of them are active.")]
+    // the most instances that one effect's pool holds: the pool is exhausted when all of them are active
     public int maxInstancesPerEffect = 16;
 
     private class PooledParticle
