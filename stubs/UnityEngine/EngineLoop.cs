@@ -46,6 +46,7 @@ namespace UnityEngine
 			Resume(false);
 			Broadcast("LateUpdate");
 			Broadcast("OnGUI");
+			Broadcast("OnDrawGizmos"); // the editor's scene view draws the gizmos of play mode
 			Resume(true);
 			while (doomed.Count > 0)
 			{
