@@ -8,14 +8,21 @@ public class uScriptEditorOnlyGizmos : SingletonMonoBehavior<uScriptEditorOnlyGi
 
 	private class DrawCall
 	{
-		public Shape Shape;
-		public Vector3 A, B;
-		public float Radius;
-		public Mesh Mesh;
-		public Color Color, ColorEndOfLife;
-		public bool Wireframe;
-		public float Lifetime, StartTime;
-		public GameObject Owner;
+		public readonly Shape Shape;
+		public readonly Vector3 A, B;
+		public readonly float Radius;
+		public readonly Mesh Mesh;
+		public readonly Color Color, ColorEndOfLife;
+		public readonly bool Wireframe;
+		public readonly float Lifetime;
+		public readonly GameObject Owner;
+		public float StartTime;
+
+		public DrawCall(Shape shape, Vector3 a, Vector3 b, float radius, Mesh mesh, Color color, Color colorEndOfLife, bool wireframe, float lifetime, GameObject owner)
+		{
+			Shape = shape; A = a; B = b; Radius = radius; Mesh = mesh;
+			Color = color; ColorEndOfLife = colorEndOfLife; Wireframe = wireframe; Lifetime = lifetime; Owner = owner;
+		}
 
 		public bool Matches(DrawCall other)
 		{
@@ -29,42 +36,42 @@ public class uScriptEditorOnlyGizmos : SingletonMonoBehavior<uScriptEditorOnlyGi
 
 	public static void AddGizmoDrawCall(Vector3 center, Vector3 size, Color color, Color colorEndOfLife, bool wireframe, float lifetime, GameObject owner)
 	{
-		Add(new DrawCall { Shape = Shape.Cube, A = center, B = size, Color = color, ColorEndOfLife = colorEndOfLife, Wireframe = wireframe, Lifetime = lifetime, Owner = owner });
+		Add(new DrawCall(Shape.Cube, center, size, 0.0f, null, color, colorEndOfLife, wireframe, lifetime, owner));
 	}
 
 	public static void AddGizmoDrawCall(Vector3 from, Vector3 to, Color color, Color colorEndOfLife, float lifetime, GameObject owner)
 	{
-		Add(new DrawCall { Shape = Shape.Line, A = from, B = to, Color = color, ColorEndOfLife = colorEndOfLife, Lifetime = lifetime, Owner = owner });
+		Add(new DrawCall(Shape.Line, from, to, 0.0f, null, color, colorEndOfLife, false, lifetime, owner));
 	}
 
 	public static void AddGizmoDrawCall(Mesh mesh, Color color, Color colorEndOfLife, bool wireframe, float lifetime, GameObject owner)
 	{
-		Add(new DrawCall { Shape = Shape.Mesh, Mesh = mesh, Color = color, ColorEndOfLife = colorEndOfLife, Wireframe = wireframe, Lifetime = lifetime, Owner = owner });
+		Add(new DrawCall(Shape.Mesh, Vector3.zero, Vector3.zero, 0.0f, mesh, color, colorEndOfLife, wireframe, lifetime, owner));
 	}
 
 	public static void AddGizmoDrawCall(Vector3 center, float radius, Color color, Color colorEndOfLife, bool wireframe, float lifetime, GameObject owner)
 	{
-		Add(new DrawCall { Shape = Shape.Sphere, A = center, Radius = radius, Color = color, ColorEndOfLife = colorEndOfLife, Wireframe = wireframe, Lifetime = lifetime, Owner = owner });
+		Add(new DrawCall(Shape.Sphere, center, Vector3.zero, radius, null, color, colorEndOfLife, wireframe, lifetime, owner));
 	}
 
 	public static void RemoveGizmoDrawCall(Vector3 center, Vector3 size, Color color, Color colorEndOfLife, bool wireframe, float lifetime, GameObject owner)
 	{
-		Remove(new DrawCall { Shape = Shape.Cube, A = center, B = size, Color = color, ColorEndOfLife = colorEndOfLife, Wireframe = wireframe, Lifetime = lifetime, Owner = owner });
+		Remove(new DrawCall(Shape.Cube, center, size, 0.0f, null, color, colorEndOfLife, wireframe, lifetime, owner));
 	}
 
 	public static void RemoveGizmoDrawCall(Vector3 from, Vector3 to, Color color, Color colorEndOfLife, float lifetime, GameObject owner)
 	{
-		Remove(new DrawCall { Shape = Shape.Line, A = from, B = to, Color = color, ColorEndOfLife = colorEndOfLife, Lifetime = lifetime, Owner = owner });
+		Remove(new DrawCall(Shape.Line, from, to, 0.0f, null, color, colorEndOfLife, false, lifetime, owner));
 	}
 
 	public static void RemoveGizmoDrawCall(Mesh mesh, Color color, Color colorEndOfLife, bool wireframe, float lifetime, GameObject owner)
 	{
-		Remove(new DrawCall { Shape = Shape.Mesh, Mesh = mesh, Color = color, ColorEndOfLife = colorEndOfLife, Wireframe = wireframe, Lifetime = lifetime, Owner = owner });
+		Remove(new DrawCall(Shape.Mesh, Vector3.zero, Vector3.zero, 0.0f, mesh, color, colorEndOfLife, wireframe, lifetime, owner));
 	}
 
 	public static void RemoveGizmoDrawCall(Vector3 center, float radius, Color color, Color colorEndOfLife, bool wireframe, float lifetime, GameObject owner)
 	{
-		Remove(new DrawCall { Shape = Shape.Sphere, A = center, Radius = radius, Color = color, ColorEndOfLife = colorEndOfLife, Wireframe = wireframe, Lifetime = lifetime, Owner = owner });
+		Remove(new DrawCall(Shape.Sphere, center, Vector3.zero, radius, null, color, colorEndOfLife, wireframe, lifetime, owner));
 	}
 
 	public static void RemoveAllGizmosDrawCallsForOwner(GameObject owner)
