@@ -4,14 +4,18 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using UnityEngine.Rendering;
+
+namespace UnityEngine.Rendering
+{
+	public enum GraphicsDeviceType { Null, OpenGLES3 }
+}
 
 namespace UnityEngine
 {
 	public enum RuntimePlatform { OSXEditor, IPhonePlayer, Android, WSAPlayerX86, WSAPlayerX64, WSAPlayerARM, tvOS }
 
 	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
-
-	public enum DeviceType { Unknown, Handheld, Console, Desktop }
 
 	public static class Application
 	{
@@ -50,21 +54,19 @@ namespace UnityEngine
 
 	public static class SystemInfo
 	{
-		public static DeviceType deviceType { get; set; }
+		public static GraphicsDeviceType graphicsDeviceType { get; set; }
 		public static string graphicsDeviceName { get; set; }
 		public static string graphicsDeviceVersion { get; set; }
 		public static int graphicsMemorySize { get; set; }
 		public static int graphicsShaderLevel { get; set; }
-		public static Rendering.GraphicsDeviceType graphicsDeviceType { get; set; }
 
 		internal static void Reset()
 		{
-			deviceType = DeviceType.Desktop;
+			graphicsDeviceType = GraphicsDeviceType.OpenGLES3;
 			graphicsDeviceName = "Stand-in Graphics Device";
 			graphicsDeviceVersion = "OpenGL ES 3.0";
 			graphicsMemorySize = 1024;
 			graphicsShaderLevel = 45;
-			graphicsDeviceType = Rendering.GraphicsDeviceType.OpenGLES3;
 		}
 
 		static SystemInfo() { Reset(); }
@@ -90,6 +92,7 @@ namespace UnityEngine
 
 		public static string[] GetJoystickNames() { return (string[])joystickNames.Clone(); }
 
+		// An Android phone: a touch screen, no touches, no joysticks.
 		internal static void Reset() { touchCount = 0; touchSupported = true; joystickNames = new string[0]; }
 
 		static Input() { Reset(); }
@@ -136,9 +139,4 @@ namespace UnityEngine
 		public bool isDone { get; internal set; }
 		public float progress { get; internal set; }
 	}
-}
-
-namespace UnityEngine.Rendering
-{
-	public enum GraphicsDeviceType { Null, OpenGLES3 }
 }
