@@ -95,8 +95,16 @@ namespace UnityEngine
 					float mid = (lo + hi) / 2f;
 					if (gap(mid) > 0f) lo = mid; else hi = mid;
 				}
+				// The normal points from the surface to a point just outside whose nearest point is that surface point
+				// (first guess: toward the sphere's centre, or back along the ray).
 				Vector3 before = origin + direction * lo, surface = collider.ClosestPoint(before);
-				hits.Add(new RaycastHit { point = surface, normal = (before - surface).normalized, distance = hi, collider = collider });
+				Vector3 normal = radius > 0f ? (before - surface).normalized : -direction;
+				for (int i = 0; i < 4; i++)
+				{
+					Vector3 outside = surface + normal * (0.01f * bounds.extents.magnitude);
+					normal = (outside - collider.ClosestPoint(outside)).normalized;
+				}
+				hits.Add(new RaycastHit { point = surface, normal = normal, distance = hi, collider = collider });
 			}
 			return hits;
 		}
