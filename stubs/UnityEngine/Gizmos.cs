@@ -25,7 +25,6 @@ namespace UnityEngine
 		}
 
 		public static void DrawLine(Vector3 from, Vector3 to) { Record(new object[] { from, to }); }
-		public static void DrawRay(Vector3 from, Vector3 direction) { Record(new object[] { from, direction }); }
 		public static void DrawCube(Vector3 center, Vector3 size) { Record(new object[] { center, size }); }
 		public static void DrawWireCube(Vector3 center, Vector3 size) { Record(new object[] { center, size }); }
 		public static void DrawSphere(Vector3 center, float radius) { Record(new object[] { center, radius }); }
