@@ -346,8 +346,7 @@ namespace UnityEngine
 
 	public class Texture2D : Texture
 	{
-		public Texture2D(int width, int height) { Allocate(width, height); }
-		public Texture2D(int width, int height, TextureFormat format, bool mipChain) : this(width, height) { }
+		public Texture2D(int width, int height, TextureFormat format, bool mipChain) { Allocate(width, height); }
 
 		// Coordinates outside the texture repeat or clamp by its wrap mode.
 		public Color GetPixel(int x, int y)
@@ -479,8 +478,6 @@ namespace UnityEngine
 		private readonly List<float> times = new List<float>();
 
 		public int positionCount { get { return points.Count; } }
-
-		public Vector3 GetPosition(int index) { return points[index]; }
 
 		public void Clear()
 		{
