@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using UnityEngine;
 
@@ -19,12 +18,12 @@ public static class WELTAREXNativeUtilities
     // The build date and time of the app's code, in the form of the native compiler's __DATE__ and __TIME__.
     public static string GetBuildDate()
     {
-        return GetBuildDateTime().ToString("MMM dd yyyy");
+        return FormatBuildDateTime("MMM dd yyyy");
     }
 
     public static string GetBuildTime()
     {
-        return GetBuildDateTime().ToString("HH:mm:ss");
+        return FormatBuildDateTime("HH:mm:ss");
     }
 
     public static string GetVersionInfo()
@@ -54,8 +53,10 @@ public static class WELTAREXNativeUtilities
 #endif
     }
 
-    private static DateTime GetBuildDateTime()
+    // The app's code was built when its assembly was written; a player without assembly files has no such date.
+    private static string FormatBuildDateTime(string format)
     {
-        return File.GetLastWriteTime(typeof(WELTAREXNativeUtilities).Assembly.Location);
+        string assemblyPath = typeof(WELTAREXNativeUtilities).Assembly.Location;
+        return File.Exists(assemblyPath) ? File.GetLastWriteTime(assemblyPath).ToString(format) : string.Empty;
     }
 }
