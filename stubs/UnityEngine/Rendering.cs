@@ -252,6 +252,13 @@ namespace UnityEngine
 			bounds = source.bounds;
 		}
 
+		// Empties every channel, as before a mesh is filled again.
+		public void Clear()
+		{
+			vertexArray = new Vector3[0]; normalArray = new Vector3[0]; uvArray = new Vector2[0]; colorArray = new Color[0]; triangleArray = new int[0];
+			bounds = new Bounds();
+		}
+
 		public Vector3[] vertices { get { return (Vector3[])vertexArray.Clone(); } set { vertexArray = (Vector3[])value.Clone(); } }
 		public Vector3[] normals { get { return (Vector3[])normalArray.Clone(); } set { normalArray = (Vector3[])value.Clone(); } }
 		public Vector2[] uv { get { return (Vector2[])uvArray.Clone(); } set { uvArray = (Vector2[])value.Clone(); } }
