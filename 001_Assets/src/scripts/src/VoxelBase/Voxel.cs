@@ -8,10 +8,7 @@ public class Voxel : MonoBehaviour
     public int faceMask = VoxelMesh.AllFaces;
     public int specialType = 0;
 
-    [SerializeField]
     private Color meshColor = Color.white;
-
-    [SerializeField]
     private string spriteName;
 
     public Color MeshColor

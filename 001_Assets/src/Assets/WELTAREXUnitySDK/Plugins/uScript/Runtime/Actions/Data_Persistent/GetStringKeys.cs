@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptConditional;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel; // DefaultValueAttribute

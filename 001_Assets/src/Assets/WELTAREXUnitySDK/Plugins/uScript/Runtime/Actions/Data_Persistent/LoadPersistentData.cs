@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptConditional;
 using System.ComponentModel; // DefaultValueAttribute
 
 [NodeToolTip("Loads all persistent data into memory.")]

@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptConditional;
 using System.ComponentModel; // DefaultValueAttribute
 
 [NodeToolTip("Save all persistent data in memory to storage.")]

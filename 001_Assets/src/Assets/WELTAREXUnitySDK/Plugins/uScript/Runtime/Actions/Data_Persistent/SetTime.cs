@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptConditional;
 using System;
 using System.ComponentModel; // DefaultValueAttribute
 
