@@ -65,10 +65,6 @@ namespace UnityEngine
 			set { localRotation = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value; }
 		}
 
-		public Matrix4x4 localToWorldMatrix { get { Matrix4x4 local = Matrix4x4.TRS(localPosition, localRotation, localScale); return parentTransform == null ? local : parentTransform.localToWorldMatrix * local; } }
-
-		public Matrix4x4 worldToLocalMatrix { get { return localToWorldMatrix.inverse; } }
-
 		public Vector3 lossyScale { get { return parentTransform == null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale); } }
 
 		public Vector3 TransformPoint(Vector3 position)

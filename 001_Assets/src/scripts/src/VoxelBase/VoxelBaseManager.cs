@@ -226,8 +226,7 @@ public class VoxelBaseManager : MonoBehaviour
         }
 
         centerOfMass = sum / active.Count;
-        fullBounds = bounds;
-        fullBounds.Expand(VoxelScale);
+        fullBounds = new Bounds(bounds.center, bounds.size + Vector3.one * VoxelScale);
     }
 
     public void BuildConsolidatedVoxelMesh(Mesh sourceMesh, bool connectedOnly)
