@@ -76,6 +76,8 @@ namespace UnityEngine
 			}
 		}
 
+		public Matrix4x4 worldToLocalMatrix { get { return localToWorldMatrix.inverse; } }
+
 		public Vector3 TransformPoint(Vector3 position)
 		{
 			Vector3 inParent = localPosition + localRotation * Vector3.Scale(localScale, position);
