@@ -3,13 +3,13 @@ using UnityEngine;
 using Xunit;
 
 // N07 Voxel models: manager, mesh building, stream load/save.
-public class VoxelModelTests
+public class N07Tests
 {
 	private readonly GameObject model;
 	private readonly VoxelNode[] line = new VoxelNode[4];
 
 	// A line of four voxels along x under a managed model; the first is a power core (special type 1).
-	public VoxelModelTests()
+	public N07Tests()
 	{
 		EngineLoop.Reset();
 		model = new GameObject("Model");

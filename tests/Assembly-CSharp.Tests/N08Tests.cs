@@ -2,11 +2,11 @@ using UnityEngine;
 using Xunit;
 
 // N08 Memory streams: reader, writer, substream, merger.
-public class MemoryStreamTests
+public class N08Tests
 {
 	private readonly GameObject go;
 
-	public MemoryStreamTests()
+	public N08Tests()
 	{
 		EngineLoop.Reset();
 		go = new GameObject("Streams");

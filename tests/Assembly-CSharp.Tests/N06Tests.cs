@@ -3,11 +3,11 @@ using UnityEngine;
 using Xunit;
 
 // N06 Persistent data: values, keys, listeners, load/save.
-public class PersistentDataTests
+public class N06Tests
 {
 	private const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
 
-	public PersistentDataTests()
+	public N06Tests()
 	{
 		EngineLoop.Reset();
 	}
