@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -46,7 +47,7 @@ public class N07Tests
 	}
 
 	[Fact]
-	public void ManagerCountsBoundsAndBuildsOneMesh()
+	public void ManagerCountsBoundsBuildsOneMeshAndSignalsSpecialVoxels()
 	{
 		Assert.Equal(4, Count(model, false));
 		Assert.Equal(4, Count(model, true));
@@ -60,6 +61,12 @@ public class N07Tests
 		Assert.Equal(new Vector3(4f, 1f, 1f), fullBounds.size);
 
 		Assert.Equal(4 * 6 * 4, BuildMeshVertexCount(model));
+
+		GameObject signals = new GameObject("Signals");
+		List<string> received = new List<string>();
+		signals.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (sender, args) => received.Add(args.Signal + ":" + args.EventData.name);
+		new uScriptAct_RegisterAllBaseVoxelsInManager().In(model, signals, true);
+		Assert.Equal(new[] { "1:Voxel0" }, received);
 	}
 
 	[Fact]
