@@ -252,6 +252,13 @@ namespace UnityEngine
 			bounds = source.bounds;
 		}
 
+		// Empties every channel, as before a mesh is filled again.
+		public void Clear()
+		{
+			vertexArray = new Vector3[0]; normalArray = new Vector3[0]; uvArray = new Vector2[0]; colorArray = new Color[0]; triangleArray = new int[0];
+			bounds = new Bounds();
+		}
+
 		public Vector3[] vertices { get { return (Vector3[])vertexArray.Clone(); } set { vertexArray = (Vector3[])value.Clone(); } }
 		public Vector3[] normals { get { return (Vector3[])normalArray.Clone(); } set { normalArray = (Vector3[])value.Clone(); } }
 		public Vector2[] uv { get { return (Vector2[])uvArray.Clone(); } set { uvArray = (Vector2[])value.Clone(); } }
@@ -346,8 +353,7 @@ namespace UnityEngine
 
 	public class Texture2D : Texture
 	{
-		public Texture2D(int width, int height) { Allocate(width, height); }
-		public Texture2D(int width, int height, TextureFormat format, bool mipChain) : this(width, height) { }
+		public Texture2D(int width, int height, TextureFormat format, bool mipChain) { Allocate(width, height); }
 
 		// Coordinates outside the texture repeat or clamp by its wrap mode.
 		public Color GetPixel(int x, int y)
@@ -479,8 +485,6 @@ namespace UnityEngine
 		private readonly List<float> times = new List<float>();
 
 		public int positionCount { get { return points.Count; } }
-
-		public Vector3 GetPosition(int index) { return points[index]; }
 
 		public void Clear()
 		{
