@@ -1,0 +1,27 @@
+using UnityEngine;
+
+[NodePath("Actions/Physics")]
+[NodeCopyright("Copyright 2018 by Example Studio")]
+[NodeToolTip("Adds a force to the Target's Rigidbody at a position in world space, which also turns it.")]
+[FriendlyName("Add Force At Position", "Adds a force to the Target's Rigidbody at a position in world space, which also turns it.")]
+public class uScriptAct_AddForceAtPosition : uScriptLogic
+{
+	public bool Out { get { return true; } }
+
+	public void In([FriendlyName("Target", "The Target Game Object that must contain a Rigidbody component.")] GameObject Target,
+	               [FriendlyName("Force", "The force to add.")] Vector3 Force,
+	               [FriendlyName("Position", "The position in world space at which the force acts.")] Vector3 Position,
+	               [FriendlyName("Scale", "The amount to scale the force by. A scale of 0 leaves the force as it is."), SocketState(false, false)] float Scale,
+	               [FriendlyName("Use Force Mode", "If true the force is added in the Force Mode given, else as a plain force."), SocketState(false, false), DefaultValue(true)] bool UseForceMode,
+	               [FriendlyName("Force Mode", "How the force is applied to the Rigidbody."), SocketState(false, false)] ForceMode ForceModeType)
+	{
+		Rigidbody body = (Target != null) ? Target.GetComponent<Rigidbody>() : null;
+
+		if (body == null)
+		{
+			return;
+		}
+
+		body.AddForceAtPosition(uScriptAct_AddForce.ScaledForce(Force, Scale), Position, UseForceMode ? ForceModeType : ForceMode.Force);
+	}
+}
