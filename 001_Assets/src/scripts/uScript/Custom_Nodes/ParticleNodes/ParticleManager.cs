@@ -16,6 +16,10 @@ public class ParticleManager : SingletonMonoBehavior<ParticleManager>
     }
 
     private Dictionary<ParticleSystem, List<PooledParticle>> pools = new Dictionary<ParticleSystem, List<PooledParticle>>();
+    private Dictionary<ParticleSystem, int> poolSizes = new Dictionary<ParticleSystem, int>();
+
+    // raised with each instance that goes back to its pool
+    public event System.Action<ParticleSystem> InstanceFreed;
 
     public ParticleSystem GetParticleInstance(ParticleSystem effect, bool manageAvailability, Transform parent)
     {
@@ -36,7 +40,7 @@ public class ParticleManager : SingletonMonoBehavior<ParticleManager>
         PooledParticle available = pool.Find(pooled => !pooled.active);
         if (available == null)
         {
-            if (pool.Count >= maxInstancesPerEffect)
+            if (pool.Count >= (poolSizes.ContainsKey(effect) ? poolSizes[effect] : maxInstancesPerEffect))
             {
                 return null;
             }
@@ -53,6 +57,63 @@ public class ParticleManager : SingletonMonoBehavior<ParticleManager>
         available.instance.gameObject.SetActive(true);
 
         return available.instance;
+    }
+
+    // makes an effect's pool hold at most poolSize instances and creates preWarm of them now; returns the pool's instance count
+    public int LoadPool(ParticleSystem effect, int poolSize, int preWarm, bool dontDestroyOnLoad)
+    {
+        if (dontDestroyOnLoad)
+        {
+            DontDestroyOnLoad(gameObject);
+        }
+
+        poolSizes[effect] = poolSize;
+        List<ParticleSystem> warmed = new List<ParticleSystem>();
+        for (int index = 0; index < Mathf.Min(preWarm, poolSize); index++)
+        {
+            ParticleSystem instance = GetParticleInstance(effect, false, null);
+            if (instance != null)
+            {
+                warmed.Add(instance);
+            }
+        }
+        warmed.ForEach(instance => FreeParticleInstance(effect, instance));
+
+        return pools[effect].Count;
+    }
+
+    public void UnloadPool(ParticleSystem effect)
+    {
+        List<PooledParticle> pool;
+        if (effect == null || !pools.TryGetValue(effect, out pool))
+        {
+            return;
+        }
+
+        foreach (PooledParticle pooled in pool)
+        {
+            if (pooled.instance != null)
+            {
+                Destroy(pooled.instance.gameObject);
+            }
+        }
+        pools.Remove(effect);
+        poolSizes.Remove(effect);
+    }
+
+    public void FreeParticleInstance(ParticleSystem effect, ParticleSystem instance)
+    {
+        List<PooledParticle> pool;
+        if (effect == null || instance == null || !pools.TryGetValue(effect, out pool))
+        {
+            return;
+        }
+
+        PooledParticle pooled = pool.Find(entry => entry.instance == instance && entry.active);
+        if (pooled != null)
+        {
+            Release(pooled);
+        }
     }
 
     public void FreeAllActiveInstances()
@@ -100,5 +161,10 @@ public class ParticleManager : SingletonMonoBehavior<ParticleManager>
         pooled.instance.Clear(true);
         pooled.instance.gameObject.SetActive(false);
         pooled.instance.transform.parent = transform;
+
+        if (InstanceFreed != null)
+        {
+            InstanceFreed(pooled.instance);
+        }
     }
 }
