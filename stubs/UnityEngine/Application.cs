@@ -17,6 +17,10 @@ namespace UnityEngine
 
 	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
 
+	public enum SystemLanguage { English = 10, Unknown = 42 }
+
+	public enum ThreadPriority { Low = 0, BelowNormal = 1, Normal = 2, High = 4 }
+
 	public static class Application
 	{
 		public static RuntimePlatform platform { get; set; }
@@ -24,6 +28,19 @@ namespace UnityEngine
 		public static bool isPlaying { get; set; }
 		public static string version { get; set; }
 		public static NetworkReachability internetReachability { get; set; }
+		public static bool isMobilePlatform { get { return platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer; } }
+		public static bool isFocused { get; set; }
+		public static bool runInBackground { get; set; }
+		public static bool genuine { get; set; }
+		public static int targetFrameRate { get; set; }
+		public static string productName { get; set; }
+		public static string unityVersion { get; set; }
+		public static string absoluteURL { get; set; }
+		public static string dataPath { get; set; }
+		public static string streamingAssetsPath { get { return Path.Combine(dataPath, "StreamingAssets"); } }
+		public static string temporaryCachePath { get { return Path.Combine(Path.GetTempPath(), "UnityStandIn", "temporaryCache"); } }
+		public static SystemLanguage systemLanguage { get; set; }
+		public static ThreadPriority backgroundLoadingPriority { get; set; }
 
 		// The stand-in's own record of the calls that leave the app.
 		public static string openedURL { get; private set; }
@@ -44,6 +61,15 @@ namespace UnityEngine
 			platform = RuntimePlatform.Android;
 			isEditor = isPlaying = true;
 			version = "1.0";
+			isFocused = genuine = true;
+			runInBackground = false;
+			targetFrameRate = -1;
+			productName = "Games";
+			unityVersion = "2018.4.0f1";
+			absoluteURL = "";
+			dataPath = Path.Combine(Directory.GetCurrentDirectory(), "Assets");
+			systemLanguage = SystemLanguage.English;
+			backgroundLoadingPriority = ThreadPriority.Normal;
 			internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 			openedURL = null;
 			quitRequested = false;
@@ -72,12 +98,23 @@ namespace UnityEngine
 		static SystemInfo() { Reset(); }
 	}
 
+	public enum ScreenOrientation { Unknown = 0, Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, LandscapeRight = 4, AutoRotation = 5 }
+
+	public static class SleepTimeout
+	{
+		public const int NeverSleep = -1;
+		public const int SystemSetting = -2;
+	}
+
 	public static class Screen
 	{
 		public static int width { get; set; }
 		public static int height { get; set; }
+		public static ScreenOrientation orientation { get; set; }
+		public static int sleepTimeout { get; set; }
+		public static bool fullScreen { get; set; }
 
-		internal static void Reset() { width = 1920; height = 1080; }
+		internal static void Reset() { width = 1920; height = 1080; orientation = ScreenOrientation.LandscapeLeft; sleepTimeout = SleepTimeout.SystemSetting; fullScreen = true; }
 
 		static Screen() { Reset(); }
 	}

@@ -21,6 +21,7 @@ namespace UnityEngine
 
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		private static readonly List<Object> doomed = new List<Object>();
+		private static readonly List<(Object obj, float time)> doomedLater = new List<(Object obj, float time)>();
 		private static readonly List<Routine> routines = new List<Routine>();
 		private static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
 
@@ -48,6 +49,7 @@ namespace UnityEngine
 			Broadcast("OnGUI");
 			Broadcast("OnDrawGizmos"); // the editor's scene view draws the gizmos of play mode
 			Resume(true);
+			doomedLater.FindAll(d => d.time <= Time.time).ForEach(d => { doomedLater.Remove(d); QueueDestroy(d.obj); });
 			while (doomed.Count > 0)
 			{
 				Object obj = doomed[0];
@@ -66,6 +68,7 @@ namespace UnityEngine
 			}
 			objects.Clear();
 			doomed.Clear();
+			doomedLater.Clear();
 			routines.Clear();
 			SceneManager.Reset();
 			Time.Reset();
@@ -159,6 +162,12 @@ namespace UnityEngine
 					else Wake(c);
 				}
 			}
+		}
+
+		// Destroy with a delay: at the end of the first frame whose time has reached the given time.
+		internal static void QueueDestroy(Object obj, float time)
+		{
+			if (obj != null) doomedLater.Add((obj, time));
 		}
 
 		internal static void QueueDestroy(Object obj)

@@ -63,6 +63,12 @@ namespace UnityEngine
 			return components.Find(type.IsInstanceOfType);
 		}
 
+		// By the name of the component's class.
+		public Component GetComponent(string type)
+		{
+			return components.Find(c => c.GetType().Name == type);
+		}
+
 		public T[] GetComponents<T>()
 		{
 			List<T> found = new List<T>();

@@ -35,6 +35,8 @@ namespace UnityEngine
 		// Scene objects go at the end of the frame (EngineLoop.Step); assets at once.
 		public static void Destroy(Object obj) { EngineLoop.QueueDestroy(obj); }
 
+		public static void Destroy(Object obj, float t) { if (t > 0f) EngineLoop.QueueDestroy(obj, Time.time + t); else Destroy(obj); }
+
 		public static void DestroyImmediate(Object obj) { EngineLoop.DestroyNow(obj); }
 
 		public static void DontDestroyOnLoad(Object target)

@@ -8,6 +8,9 @@ namespace UnityEngine
 
 	public enum QueryTriggerInteraction { UseGlobal = 0, Ignore = 1, Collide = 2 }
 
+	[System.Flags]
+	public enum RigidbodyConstraints { None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8, FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64, FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126 }
+
 	public struct RaycastHit
 	{
 		public Vector3 point { get; set; }
@@ -50,6 +53,12 @@ namespace UnityEngine
 		public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
 		{
 			return Nearest(Cast(origin, direction, radius, maxDistance, layerMask, queryTriggerInteraction), out hitInfo);
+		}
+
+		// Every hit of the sphere along the way, in no particular order.
+		public static RaycastHit[] SphereCastAll(Vector3 origin, float radius, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
+		{
+			return Cast(origin, direction, radius, maxDistance, layerMask, queryTriggerInteraction).ToArray();
 		}
 
 		public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
@@ -191,6 +200,7 @@ namespace UnityEngine
 	// Without a mesh assigned it has no shape, so queries pass through it.
 	public class MeshCollider : Collider
 	{
+		public Mesh sharedMesh { get; set; }
 	}
 
 	public class Rigidbody : Component
@@ -201,6 +211,7 @@ namespace UnityEngine
 		public bool isKinematic { get; set; }
 		public bool useGravity { get; set; } = true;
 		public Vector3 inertiaTensor { get; set; } = Vector3.one;
+		public RigidbodyConstraints constraints { get; set; }
 
 		// Force and Impulse act through the mass; Force and Acceleration over one physics step. A kinematic body ignores forces.
 		public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force)

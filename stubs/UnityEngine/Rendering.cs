@@ -1,5 +1,5 @@
 // Stand-in for Unity's rendering classes (Unity engine): Camera, Renderer, MeshRenderer, MeshFilter, Material, Shader,
-// Mesh, CombineInstance, Texture, Texture2D, RenderTexture, Light, Projector, TrailRenderer.
+// Mesh, CombineInstance, Texture, Texture2D, RenderTexture, Light, Projector, TrailRenderer, LineRenderer.
 // Nothing is drawn: they hold their properties; a camera's Render clears its target to its background colour.
 using System.Collections.Generic;
 
@@ -419,6 +419,51 @@ namespace UnityEngine
 			return png.ToArray();
 		}
 
+		// Reads a PNG file (8-bit RGB or RGBA, not interlaced, as EncodeToPNG writes) into this texture, at the file's size.
+		public bool LoadImage(byte[] data)
+		{
+			if (data == null || data.Length < 8 || data[1] != 'P' || data[2] != 'N' || data[3] != 'G') return false;
+			int w = 0, h = 0, channels = 0;
+			System.IO.MemoryStream compressed = new System.IO.MemoryStream();
+			for (int at = 8; at + 12 <= data.Length; at += ReadBigEndian(data, at) + 12)
+			{
+				string type = System.Text.Encoding.ASCII.GetString(data, at + 4, 4);
+				if (type == "IHDR")
+				{
+					w = ReadBigEndian(data, at + 8);
+					h = ReadBigEndian(data, at + 12);
+					channels = (data[at + 16] != 8 || data[at + 20] != 0) ? 0 : data[at + 17] == 6 ? 4 : data[at + 17] == 2 ? 3 : 0;
+				}
+				if (type == "IDAT") compressed.Write(data, at + 8, ReadBigEndian(data, at));
+			}
+			if (channels == 0) return false;
+			int stride = w * channels;
+			byte[] raw = new byte[h * (stride + 1)];
+			compressed.Position = 0;
+			using (System.IO.Compression.ZLibStream zlib = new System.IO.Compression.ZLibStream(compressed, System.IO.Compression.CompressionMode.Decompress)) zlib.ReadExactly(raw, 0, raw.Length);
+			Allocate(w, h);
+			byte[] prior = new byte[stride], row = new byte[stride];
+			for (int y = 0; y < h; y++)
+			{
+				int filter = raw[y * (stride + 1)];
+				for (int i = 0; i < stride; i++)
+				{
+					int a = i >= channels ? row[i - channels] : 0, b = prior[i], c = i >= channels ? prior[i - channels] : 0;
+					int p = a + b - c, pa = System.Math.Abs(p - a), pb = System.Math.Abs(p - b), pc = System.Math.Abs(p - c);
+					int predicted = filter == 1 ? a : filter == 2 ? b : filter == 3 ? (a + b) / 2 : filter == 4 ? (pa <= pb && pa <= pc ? a : pb <= pc ? b : c) : 0;
+					row[i] = (byte)(raw[y * (stride + 1) + 1 + i] + predicted);
+				}
+				for (int x = 0; x < w; x++) pixels[(h - 1 - y) * w + x] = new Color32(row[x * channels], row[x * channels + 1], row[x * channels + 2], channels == 4 ? row[x * channels + 3] : (byte)255);
+				byte[] swap = prior; prior = row; row = swap;
+			}
+			return true;
+		}
+
+		private static int ReadBigEndian(byte[] buffer, int offset)
+		{
+			return (buffer[offset] << 24) | (buffer[offset + 1] << 16) | (buffer[offset + 2] << 8) | buffer[offset + 3];
+		}
+
 		private static void WriteChunk(System.IO.Stream png, string type, byte[] data)
 		{
 			byte[] chunk = new byte[data.Length + 12];
@@ -472,6 +517,19 @@ namespace UnityEngine
 	}
 
 	// Keeps the points that its object has passed through; Clear removes them.
+	public class LineRenderer : Renderer
+	{
+		public Color startColor = Color.white;
+		public Color endColor = Color.white;
+		public float startWidth = 1f;
+		public float endWidth = 1f;
+		private Vector3[] positions = { Vector3.zero, new Vector3(0f, 0f, 1f) };
+
+		public int positionCount { get { return positions.Length; } set { System.Array.Resize(ref positions, value); } }
+
+		public void SetPosition(int index, Vector3 position) { positions[index] = position; }
+	}
+
 	public class TrailRenderer : Renderer
 	{
 		public float time = 5f;

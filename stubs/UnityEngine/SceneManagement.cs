@@ -13,6 +13,8 @@ namespace UnityEngine.SceneManagement
 
 		internal Scene(SceneManager.SceneData data) { this.data = data; }
 
+		internal SceneManager.SceneData Data { get { return data; } }
+
 		public string name { get { return data?.name; } }
 		public int buildIndex { get { return data != null ? data.buildIndex : -1; } }
 		public string path { get { return data == null ? null : data.buildIndex < 0 ? "" : "Assets/" + data.name + ".unity"; } }
@@ -45,6 +47,7 @@ namespace UnityEngine.SceneManagement
 		internal static readonly List<string> buildScenes = new List<string>();
 		private static readonly List<SceneData> loadedScenes = new List<SceneData>();
 		private static readonly List<(string, LoadSceneMode)> pending = new List<(string, LoadSceneMode)>();
+		private static readonly List<AsyncOperation> pendingOperations = new List<AsyncOperation>();
 		internal static SceneData activeScene;
 		internal static SceneData dontDestroyScene;
 
@@ -55,6 +58,7 @@ namespace UnityEngine.SceneManagement
 		{
 			buildScenes.Clear();
 			pending.Clear();
+			pendingOperations.Clear();
 			loadedScenes.Clear();
 			activeScene = new SceneData { name = "", buildIndex = -1 };
 			loadedScenes.Add(activeScene);
@@ -91,6 +95,28 @@ namespace UnityEngine.SceneManagement
 			LoadScene(buildScenes[sceneBuildIndex], mode);
 		}
 
+		// The same load; the operation is done once the scene is in.
+		public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode = LoadSceneMode.Single)
+		{
+			int queued = pending.Count;
+			LoadScene(sceneName, mode);
+			if (pending.Count == queued) return null;
+			AsyncOperation operation = new AsyncOperation();
+			pendingOperations.Add(operation);
+			return operation;
+		}
+
+		// Moves a root object, with its children, from its scene into another loaded scene.
+		public static void MoveGameObjectToScene(GameObject go, Scene scene)
+		{
+			if (go == null || go.transform.parent != null || !scene.isLoaded)
+			{
+				Debug.LogError("Gameobject is not a root in a scene, or the scene is not loaded.");
+				return;
+			}
+			go.sceneData = scene.Data;
+		}
+
 		// Single: every loaded scene goes with the objects that were not DontDestroyOnLoad; the new scene becomes active.
 		internal static void LoadPending()
 		{
@@ -110,6 +136,8 @@ namespace UnityEngine.SceneManagement
 				loadedScenes.Add(scene);
 			}
 			pending.Clear();
+			pendingOperations.ForEach(operation => { operation.isDone = true; operation.progress = 1f; });
+			pendingOperations.Clear();
 		}
 	}
 }

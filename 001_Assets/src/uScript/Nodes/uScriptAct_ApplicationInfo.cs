@@ -15,7 +15,7 @@ public class uScriptAct_ApplicationInfo : uScriptLogic
 	               [FriendlyName("Is Editor", "True when running in the Unity editor.")] out bool IsEditor,
 	               [FriendlyName("Is Playing", "True when the application is playing.")] out bool IsPlaying,
 	               [FriendlyName("Is Mobile Platform", "True on a mobile platform."), SocketState(false, false)] out bool IsMobilePlatform,
-	               [FriendlyName("Is Console Platform", "True on a console platform."), SocketState(false, false)] out bool IsConsolePlatform,
+	               [FriendlyName("Is Focused", "True while the application has the input focus."), SocketState(false, false)] out bool IsFocused,
 	               [FriendlyName("Loaded Scene Count", "The number of scenes loaded now."), SocketState(false, false)] out int LoadedSceneCount,
 	               [FriendlyName("Platform", "The platform the application runs on.")] out RuntimePlatform Platform,
 	               [FriendlyName("Data Path", "The path of the game data folder."), SocketState(false, false)] out string DataPath,
@@ -41,7 +41,7 @@ public class uScriptAct_ApplicationInfo : uScriptLogic
 		IsEditor = Application.isEditor;
 		IsPlaying = Application.isPlaying;
 		IsMobilePlatform = Application.isMobilePlatform;
-		IsConsolePlatform = Application.isConsolePlatform;
+		IsFocused = Application.isFocused;
 		LoadedSceneCount = SceneManager.sceneCount;
 		Platform = Application.platform;
 		DataPath = Application.dataPath;

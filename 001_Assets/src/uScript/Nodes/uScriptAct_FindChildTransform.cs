@@ -32,8 +32,10 @@ public class uScriptAct_FindChildTransform : uScriptLogic
 
 		while (queue.Count > 0)
 		{
-			foreach (Transform child in queue.Dequeue())
+			Transform next = queue.Dequeue();
+			for (int index = 0; index < next.childCount; index++)
 			{
+				Transform child = next.GetChild(index);
 				if (child.name == name)
 				{
 					return child;

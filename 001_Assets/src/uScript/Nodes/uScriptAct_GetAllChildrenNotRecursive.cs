@@ -24,9 +24,9 @@ public class uScriptAct_GetAllChildrenNotRecursive : uScriptLogic
 
 		if (Target != null)
 		{
-			foreach (Transform child in Target.transform)
+			for (int index = 0; index < Target.transform.childCount; index++)
 			{
-				children.Add(child.gameObject);
+				children.Add(Target.transform.GetChild(index).gameObject);
 			}
 		}
 

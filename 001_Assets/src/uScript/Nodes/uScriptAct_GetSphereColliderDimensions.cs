@@ -31,7 +31,7 @@ public class uScriptAct_GetSphereColliderDimensions : uScriptLogic
 			// a sphere stays a sphere: its radius follows the largest axis of the scale
 			Vector3 scale = colliderObject.transform.lossyScale;
 			center = Vector3.Scale(scale, center);
-			radius *= Mathf.Max(Mathf.Abs(scale.x), Mathf.Abs(scale.y), Mathf.Abs(scale.z));
+			radius *= Mathf.Max(Mathf.Abs(scale.x), Mathf.Max(Mathf.Abs(scale.y), Mathf.Abs(scale.z)));
 		}
 	}
 }

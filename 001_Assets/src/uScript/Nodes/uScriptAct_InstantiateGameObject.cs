@@ -13,6 +13,6 @@ public class uScriptAct_InstantiateGameObject : uScriptLogic
 	               [FriendlyName("Rotation", "The rotation of the copy in world space.")] Quaternion Rotation,
 	               [FriendlyName("Instance", "The copy. Null if there was no Target.")] out GameObject Instance)
 	{
-		Instance = (Target != null) ? Object.Instantiate(Target, Position, Rotation) : null;
+		Instance = (Target != null) ? (GameObject)Object.Instantiate(Target, Position, Rotation) : null;
 	}
 }
