@@ -31,14 +31,15 @@ public class uScriptAct_PlayParticlePooled : uScriptLogic
 			return;
 		}
 
-		OnDisable();
-		m_Instance = SingletonMonoBehavior<ParticleManager>.Instance.GetParticleInstance(effect, true, null);
+		ParticleSystem instance = SingletonMonoBehavior<ParticleManager>.Instance.GetParticleInstance(effect, true, null);
 
-		if (m_Instance == null)
+		if (instance == null)
 		{
 			return;
 		}
 
+		OnDisable();
+		m_Instance = instance;
 		ParticleManager.Instance.InstanceFreed += OnInstanceFreed;
 
 		if (parent != null)
