@@ -20,7 +20,7 @@ public class uScriptAct_LoadTexture2DFromPNG : uScriptLogic
 
 		if (!string.IsNullOrEmpty(loadPath) && File.Exists(loadPath))
 		{
-			texture = new Texture2D(2, 2);
+			texture = new Texture2D(2, 2, TextureFormat.ARGB32, false);
 			if (!texture.LoadImage(File.ReadAllBytes(loadPath)))
 			{
 				texture = null;

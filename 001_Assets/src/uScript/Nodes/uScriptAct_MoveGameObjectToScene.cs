@@ -12,7 +12,7 @@ public class uScriptAct_MoveGameObjectToScene : uScriptLogic
 	public void In([FriendlyName("Target", "The root Game Object to move.")] GameObject Target,
 	               [FriendlyName("Scene", "The loaded Scene to move it into.")] Scene Scene)
 	{
-		if (Target != null && Scene.IsValid())
+		if (Target != null && Scene.isLoaded)
 		{
 			SceneManager.MoveGameObjectToScene(Target, Scene);
 		}
