@@ -37,6 +37,7 @@ namespace UnityEngine
 		public static float Clamp01(float value) { return Clamp(value, 0f, 1f); }
 
 		public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
+		public static float SmoothStep(float from, float to, float t) { t = Clamp01(t); t = t * t * (3f - 2f * t); return from + (to - from) * t; }
 		public static float InverseLerp(float a, float b, float value) { return a != b ? Clamp01((value - a) / (b - a)) : 0f; }
 		public static float MoveTowards(float current, float target, float maxDelta) { return Abs(target - current) <= maxDelta ? target : current + Sign(target - current) * maxDelta; }
 
