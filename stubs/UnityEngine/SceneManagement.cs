@@ -48,6 +48,9 @@ namespace UnityEngine.SceneManagement
 
 		static SceneManager() { Reset(); }
 
+		// Raised after a scene has loaded (uScript_Level listens to it).
+		public static event System.Action<Scene, LoadSceneMode> sceneLoaded;
+
 		// An untitled scene, not in the build settings, as the editor starts with.
 		internal static void Reset()
 		{
@@ -57,6 +60,7 @@ namespace UnityEngine.SceneManagement
 			activeScene = new SceneData { name = "", buildIndex = -1 };
 			loadedScenes.Add(activeScene);
 			dontDestroyScene = new SceneData { name = "DontDestroyOnLoad", buildIndex = -1 };
+			sceneLoaded = null;
 		}
 
 		public static int sceneCount { get { return loadedScenes.Count; } }
@@ -106,6 +110,7 @@ namespace UnityEngine.SceneManagement
 					activeScene = scene;
 				}
 				loadedScenes.Add(scene);
+				if (sceneLoaded != null) sceneLoaded(new Scene(scene), mode);
 			}
 			pending.Clear();
 		}
