@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's player state (Unity engine): Application, SystemInfo, Screen, Input, PlayerPrefs,
-// Resources, AsyncOperation. They hold the editor's values (play mode, Android target); a test or the host may set them,
+// Resources, TextAsset, AsyncOperation. They hold the editor's values (play mode, Android target); a test or the host may set them,
 // and EngineLoop.Reset puts them back.
 using System;
 using System.Collections.Generic;
@@ -132,6 +132,14 @@ namespace UnityEngine
 		}
 
 		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation { isDone = true, progress = 1f }; }
+	}
+
+	// A text file among the assets (what Resources.Load finds for a .txt or .csv).
+	public class TextAsset : Object
+	{
+		public TextAsset(string text) { this.text = text; }
+
+		public string text { get; }
 	}
 
 	public class AsyncOperation : YieldInstruction

@@ -21,6 +21,8 @@ namespace UnityEngine
 
 		public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
 
+		public T[] GetComponents<T>() { return gameObject.GetComponents<T>(); }
+
 		public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return gameObject.GetComponentsInChildren<T>(includeInactive); }
 
 		public T GetComponentInParent<T>() { return gameObject.GetComponentInParent<T>(); }

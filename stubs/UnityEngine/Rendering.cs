@@ -55,6 +55,24 @@ namespace UnityEngine
 			return transform.position + transform.rotation * new Vector3(x, y, position.z);
 		}
 
+		// The inverse of ScreenToWorldPoint: pixels, z the distance in front of the camera.
+		public Vector3 WorldToScreenPoint(Vector3 position)
+		{
+			Rect pixels = pixelRect;
+			Vector3 local = Quaternion.Inverse(transform.rotation) * (position - transform.position);
+			float halfHeight = local.z * (float)System.Math.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+			float x = (local.x / (halfHeight * aspect) + 1f) * 0.5f * pixels.width + pixels.x;
+			float y = (local.y / halfHeight + 1f) * 0.5f * pixels.height + pixels.y;
+			return new Vector3(x, y, local.z);
+		}
+
+		// The ray from the near clip plane through the screen point.
+		public Ray ScreenPointToRay(Vector3 position)
+		{
+			Vector3 near = ScreenToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
+			return new Ray(near, ScreenToWorldPoint(new Vector3(position.x, position.y, nearClipPlane + 1f)) - near);
+		}
+
 		public void Render()
 		{
 			if (targetTexture != null) targetTexture.Fill(backgroundColor);
