@@ -617,7 +617,7 @@ public class RateUsButton : uScriptLogic
          String logic_uScriptAct_GetPersistentDataString_Filename_37 = "Settings";
          PersistentData.DataType logic_uScriptAct_GetPersistentDataString_Type_37 = PersistentData.DataType.TextFile;
          String logic_uScriptAct_GetPersistentDataString_OutValue_37 = "";
-         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_37.In(local_55_System_String, logic_uScriptAct_GetPersistentDataString_DefaultValue_37, logic_uScriptAct_GetPersistentDataString_Filename_37, logic_uScriptAct_GetPersistentDataString_Type_37, out logic_uScriptAct_GetPersistentDataString_OutValue_37);
+         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_37.In(local_55_System_String, logic_uScriptAct_GetPersistentDataString_Filename_37, logic_uScriptAct_GetPersistentDataString_Type_37, logic_uScriptAct_GetPersistentDataString_DefaultValue_37, out logic_uScriptAct_GetPersistentDataString_OutValue_37);
          local_RateURL_System_String = logic_uScriptAct_GetPersistentDataString_OutValue_37;
          if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_37.Out)
          {
@@ -632,7 +632,7 @@ public class RateUsButton : uScriptLogic
          String logic_uScriptAct_GetPersistentDataString_Filename_39 = "Settings";
          PersistentData.DataType logic_uScriptAct_GetPersistentDataString_Type_39 = PersistentData.DataType.TextFile;
          String logic_uScriptAct_GetPersistentDataString_OutValue_39 = "";
-         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_39.In(local_45_System_String, logic_uScriptAct_GetPersistentDataString_DefaultValue_39, logic_uScriptAct_GetPersistentDataString_Filename_39, logic_uScriptAct_GetPersistentDataString_Type_39, out logic_uScriptAct_GetPersistentDataString_OutValue_39);
+         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_39.In(local_45_System_String, logic_uScriptAct_GetPersistentDataString_Filename_39, logic_uScriptAct_GetPersistentDataString_Type_39, logic_uScriptAct_GetPersistentDataString_DefaultValue_39, out logic_uScriptAct_GetPersistentDataString_OutValue_39);
          local_RateURL_System_String = logic_uScriptAct_GetPersistentDataString_OutValue_39;
          if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_39.Out)
          {
@@ -647,7 +647,7 @@ public class RateUsButton : uScriptLogic
          String logic_uScriptAct_GetPersistentDataString_Filename_42 = "Settings";
          PersistentData.DataType logic_uScriptAct_GetPersistentDataString_Type_42 = PersistentData.DataType.TextFile;
          String logic_uScriptAct_GetPersistentDataString_OutValue_42 = "";
-         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_42.In(local_57_System_String, logic_uScriptAct_GetPersistentDataString_DefaultValue_42, logic_uScriptAct_GetPersistentDataString_Filename_42, logic_uScriptAct_GetPersistentDataString_Type_42, out logic_uScriptAct_GetPersistentDataString_OutValue_42);
+         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_42.In(local_57_System_String, logic_uScriptAct_GetPersistentDataString_Filename_42, logic_uScriptAct_GetPersistentDataString_Type_42, logic_uScriptAct_GetPersistentDataString_DefaultValue_42, out logic_uScriptAct_GetPersistentDataString_OutValue_42);
          local_RateURL_System_String = logic_uScriptAct_GetPersistentDataString_OutValue_42;
          if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_42.Out)
          {
@@ -676,7 +676,7 @@ public class RateUsButton : uScriptLogic
          String logic_uScriptAct_GetPersistentDataString_Filename_44 = "Settings";
          PersistentData.DataType logic_uScriptAct_GetPersistentDataString_Type_44 = PersistentData.DataType.TextFile;
          String logic_uScriptAct_GetPersistentDataString_OutValue_44 = "";
-         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_44.In(local_58_System_String, logic_uScriptAct_GetPersistentDataString_DefaultValue_44, logic_uScriptAct_GetPersistentDataString_Filename_44, logic_uScriptAct_GetPersistentDataString_Type_44, out logic_uScriptAct_GetPersistentDataString_OutValue_44);
+         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_44.In(local_58_System_String, logic_uScriptAct_GetPersistentDataString_Filename_44, logic_uScriptAct_GetPersistentDataString_Type_44, logic_uScriptAct_GetPersistentDataString_DefaultValue_44, out logic_uScriptAct_GetPersistentDataString_OutValue_44);
          local_RateURL_System_String = logic_uScriptAct_GetPersistentDataString_OutValue_44;
          if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_44.Out)
          {

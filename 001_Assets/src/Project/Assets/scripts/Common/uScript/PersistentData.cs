@@ -12,7 +12,9 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Persistent,
 		Runtime,
 		All,
-		FileSafe = All
+		FileSafe = All,
+		PlayerPrefs = Persistent,
+		TextFile = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
