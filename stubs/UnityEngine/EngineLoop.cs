@@ -24,6 +24,13 @@ namespace UnityEngine
 		private static readonly List<(Object obj, float time)> doomedLater = new List<(Object obj, float time)>();
 		private static readonly List<Routine> routines = new List<Routine>();
 		private static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
+		private static readonly List<Action> nextFrame = new List<Action>();
+
+		// The stand-ins of outside services forget their state with the scene.
+		internal static event Action Resetting;
+
+		// Outside services' stand-ins answer on the next frame, after Start, as their SDKs answer on the main thread.
+		internal static void NextFrame(Action callback) { nextFrame.Add(callback); }
 
 		// Registers a scene name in the build settings; its build index is the order of registration.
 		public static void AddScene(string name) { SceneManager.buildScenes.Add(name); }
@@ -42,6 +49,9 @@ namespace UnityEngine
 				c.started = true;
 				Send(c, "Start", null);
 			}
+			Action[] answers = nextFrame.ToArray();
+			nextFrame.Clear();
+			Array.ForEach(answers, answer => answer());
 			Broadcast("FixedUpdate");
 			Broadcast("Update");
 			Resume(false);
@@ -70,6 +80,8 @@ namespace UnityEngine
 			doomed.Clear();
 			doomedLater.Clear();
 			routines.Clear();
+			nextFrame.Clear();
+			Resetting?.Invoke();
 			SceneManager.Reset();
 			Time.Reset();
 			Application.Reset();
