@@ -1,6 +1,6 @@
 // Stand-in for the AdColony SDK for Unity (namespace AdColony): the app configured with its zones and options (store,
-// consents), each configured zone as the dashboard defines it (plain, unrewarded, until a test says otherwise),
-// interstitial ads requested per zone and delivered through OnRequestInterstitial, each shown once.
+// consents), each configured zone as the dashboard defines it (the stand-in's zones are unrewarded; a test may change
+// one), interstitial ads requested per zone and delivered through OnRequestInterstitial, each shown once.
 using System;
 using System.Collections.Generic;
 

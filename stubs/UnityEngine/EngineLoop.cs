@@ -38,7 +38,7 @@ namespace UnityEngine
 		// Registers an asset that Resources.Load finds under the given path.
 		public static void AddResource(string path, Object asset) { Resources.assets[path] = asset; }
 
-		// One frame in Unity's order: Start, FixedUpdate, Update, coroutines, LateUpdate, OnGUI, end of frame, destroy.
+		// One frame in Unity's order: Start, the services' answers, FixedUpdate, Update, coroutines, LateUpdate, OnGUI, end of frame, destroy.
 		public static void Step(float deltaTime)
 		{
 			SceneManager.LoadPending();
