@@ -59,6 +59,7 @@ namespace UnityEngine
 		public static string graphicsDeviceVersion { get; set; }
 		public static int graphicsMemorySize { get; set; }
 		public static int graphicsShaderLevel { get; set; }
+		public static string operatingSystem { get; set; }
 
 		internal static void Reset()
 		{
@@ -67,6 +68,7 @@ namespace UnityEngine
 			graphicsDeviceVersion = "OpenGL ES 3.0";
 			graphicsMemorySize = 1024;
 			graphicsShaderLevel = 45;
+			operatingSystem = "Mac OS X 10.15.7";
 		}
 
 		static SystemInfo() { Reset(); }

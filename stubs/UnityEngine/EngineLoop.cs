@@ -73,6 +73,7 @@ namespace UnityEngine
 			SystemInfo.Reset();
 			Screen.Reset();
 			Input.Reset();
+			iOS.NotificationServices.Reset();
 			Resources.assets.Clear();
 			PlayerPrefs.DeleteAll();
 		}

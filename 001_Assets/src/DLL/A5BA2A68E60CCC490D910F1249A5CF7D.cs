@@ -1,5 +1,4 @@
 using System;
-using uScriptRuntime;
 
 
 [FriendlyNameAttribute("Set Destination", "Sets the path destination for Nav Mesh Agent component on the Target Game Object.")]

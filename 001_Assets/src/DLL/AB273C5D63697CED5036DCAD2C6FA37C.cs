@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using uScriptRuntime;
 
 
 [NodeCopyright("Copyright 2018 by Sample Works Inc.")]

@@ -1,5 +1,4 @@
 using System;
-using uScriptRuntime;
 
 
 [NodeCopyright("Copyright 2018 by Sample Works Inc.")]

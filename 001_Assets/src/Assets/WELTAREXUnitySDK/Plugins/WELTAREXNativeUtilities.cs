@@ -1,4 +1,5 @@
 using System.IO;
+using System.Text.RegularExpressions;
 using UnityEngine;
 
 // Device and app queries that the native side of each platform answers.
@@ -51,6 +52,21 @@ public static class WELTAREXNativeUtilities
 #else
         return false;
 #endif
+    }
+
+    // A notification presented with a badge number of -1 takes the badge off the app's icon; Android icons have none.
+    public static void ClearApplicationBadge()
+    {
+#if UNITY_IOS && !UNITY_EDITOR
+        UnityEngine.iOS.NotificationServices.PresentLocalNotificationNow(new UnityEngine.iOS.LocalNotification { applicationIconBadgeNumber = -1 });
+#endif
+    }
+
+    // The device's Android API level, from its system description ("Android OS 9 / API-28 (...)"); 0 off Android.
+    public static int GetAndroidDeviceAPILevel()
+    {
+        Match level = Regex.Match(SystemInfo.operatingSystem, @"API-(\d+)");
+        return level.Success ? int.Parse(level.Groups[1].Value) : 0;
     }
 
     // The app's code was built when its assembly was written; a player without assembly files has no such date.

@@ -17,5 +17,6 @@ public class uScriptCon_HasReceivedLocalNotification : uScriptLogic
 
    public void In()
    {
+      recevied = UnityEngine.iOS.NotificationServices.localNotificationCount > 0;
    }
 }

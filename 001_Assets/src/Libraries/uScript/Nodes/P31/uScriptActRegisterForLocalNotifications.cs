@@ -13,5 +13,6 @@ public class uScriptAct_RegisterForLocalNotifications : uScriptLogic
 
     public void In()
     {
+        UnityEngine.iOS.NotificationServices.RegisterForNotifications(UnityEngine.iOS.NotificationType.Alert | UnityEngine.iOS.NotificationType.Badge | UnityEngine.iOS.NotificationType.Sound);
     }
 }

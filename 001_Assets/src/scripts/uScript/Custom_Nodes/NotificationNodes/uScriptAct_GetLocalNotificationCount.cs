@@ -15,6 +15,6 @@ public class uScriptAct_GetLocalNotificationCount : uScriptLogic
         [FriendlyName("Notification Count", "The number of received local notifications.")]
         out int count)
     {
-        count = 0;
+        count = UnityEngine.iOS.NotificationServices.localNotificationCount;
     }
 }

@@ -2,6 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using UnityEngine.iOS;
 
 [NodeToolTip    ("Get info about a received local notification at a specified index in the app's list of received local notifications (iOS).")]
 [NodePath       ("Actions/Notifications")]
@@ -32,6 +33,14 @@ public class uScriptAct_GetLocalNotificationInfoAtIndex : uScriptLogic
         alertBody = alertAction = string.Empty;
         badgeNumber = 0;
         objectsData.Clear();
+        if (index >= 0 && index < NotificationServices.localNotificationCount)
+        {
+            LocalNotification notification = NotificationServices.GetLocalNotification(index);
+            alertBody = notification.alertBody;
+            alertAction = notification.alertAction;
+            badgeNumber = notification.applicationIconBadgeNumber;
+            objectsData.AddRange(notification.userInfo.Values.Cast<object>().Select(value => value.ToString()));
+        }
         userData = objectsData.ToArray();
     }
 }

@@ -11,5 +11,6 @@ public class uScriptAct_ClearAllLocalNotification : uScriptLogic
 
     public void In()
     {
+        UnityEngine.iOS.NotificationServices.ClearLocalNotifications();
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 using UnityEngine.AI;
 
 [NodePath("Actions/Navigation")]

@@ -1,5 +1,4 @@
 using UnityEngine;
-using OEM;
 using UnityEngine.AI;
 
 
