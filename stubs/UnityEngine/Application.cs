@@ -94,7 +94,7 @@ namespace UnityEngine
 			graphicsDeviceVersion = "OpenGL ES 3.0";
 			graphicsMemorySize = 1024;
 			graphicsShaderLevel = 45;
-			operatingSystem = "Mac OS X 10.15.7";
+			operatingSystem = "Android OS 8.1.0 / API-27 (OPM1.171019.011/4448085)";
 		}
 
 		static SystemInfo() { Reset(); }
