@@ -1,4 +1,5 @@
 using UnityEngine;
+using OEM;
 using UnityEngine.AI;
 
 

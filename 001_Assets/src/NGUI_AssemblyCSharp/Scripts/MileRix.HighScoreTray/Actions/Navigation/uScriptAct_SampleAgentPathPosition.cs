@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using OEM;
 using UnityEngine.AI;
 
 [NodePath("Actions/Navigation")]
