@@ -8,7 +8,7 @@ public class EventDelegate
 
 	private readonly Callback mCallback;
 
-	public EventDelegate(Callback callback)
+	private EventDelegate(Callback callback)
 	{
 		mCallback = callback;
 	}

@@ -13,8 +13,6 @@ public abstract class UITweener : MonoBehaviour
 	private float mFactor;
 	private float mDirection = 1f;
 
-	public float tweenFactor { get { return mFactor; } }
-
 	void Update()
 	{
 		mFactor = Mathf.Clamp01(duration > 0f ? mFactor + mDirection * Time.deltaTime / duration : (mDirection > 0f ? 1f : 0f));

@@ -35,8 +35,6 @@ public class UIWidget : MonoBehaviour
 
 	public int height { get { return mHeight; } set { SetDimensions(mWidth, value); } }
 
-	public bool isVisible { get { return mVisible; } }
-
 	public Vector3 worldCenter { get { return transform.position; } }
 
 	// The stand-in has no geometry to rebuild: a changed widget decides its visibility again at once.
