@@ -13,6 +13,8 @@ namespace UnityEngine.SceneManagement
 
 		internal Scene(SceneManager.SceneData data) { this.data = data; }
 
+		internal SceneManager.SceneData Data { get { return data; } }
+
 		public string name { get { return data?.name; } }
 		public int buildIndex { get { return data != null ? data.buildIndex : -1; } }
 		public string path { get { return data == null ? null : data.buildIndex < 0 ? "" : "Assets/" + data.name + ".unity"; } }
@@ -43,20 +45,26 @@ namespace UnityEngine.SceneManagement
 		internal static readonly List<string> buildScenes = new List<string>();
 		private static readonly List<SceneData> loadedScenes = new List<SceneData>();
 		private static readonly List<(string, LoadSceneMode)> pending = new List<(string, LoadSceneMode)>();
+		private static readonly List<AsyncOperation> pendingOperations = new List<AsyncOperation>();
 		internal static SceneData activeScene;
 		internal static SceneData dontDestroyScene;
 
 		static SceneManager() { Reset(); }
+
+		// Raised after a scene has loaded (uScript_Level listens to it).
+		public static event System.Action<Scene, LoadSceneMode> sceneLoaded;
 
 		// An untitled scene, not in the build settings, as the editor starts with.
 		internal static void Reset()
 		{
 			buildScenes.Clear();
 			pending.Clear();
+			pendingOperations.Clear();
 			loadedScenes.Clear();
 			activeScene = new SceneData { name = "", buildIndex = -1 };
 			loadedScenes.Add(activeScene);
 			dontDestroyScene = new SceneData { name = "DontDestroyOnLoad", buildIndex = -1 };
+			sceneLoaded = null;
 		}
 
 		public static int sceneCount { get { return loadedScenes.Count; } }
@@ -89,6 +97,28 @@ namespace UnityEngine.SceneManagement
 			LoadScene(buildScenes[sceneBuildIndex], mode);
 		}
 
+		// The same load; the operation is done once the scene is in.
+		public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode = LoadSceneMode.Single)
+		{
+			int queued = pending.Count;
+			LoadScene(sceneName, mode);
+			if (pending.Count == queued) return null;
+			AsyncOperation operation = new AsyncOperation();
+			pendingOperations.Add(operation);
+			return operation;
+		}
+
+		// Moves a root object, with its children, from its scene into another loaded scene.
+		public static void MoveGameObjectToScene(GameObject go, Scene scene)
+		{
+			if (go == null || go.transform.parent != null || !scene.isLoaded)
+			{
+				Debug.LogError("Gameobject is not a root in a scene, or the scene is not loaded.");
+				return;
+			}
+			go.sceneData = scene.Data;
+		}
+
 		// Single: every loaded scene goes with the objects that were not DontDestroyOnLoad; the new scene becomes active.
 		internal static void LoadPending()
 		{
@@ -106,8 +136,11 @@ namespace UnityEngine.SceneManagement
 					activeScene = scene;
 				}
 				loadedScenes.Add(scene);
+				if (sceneLoaded != null) sceneLoaded(new Scene(scene), mode);
 			}
 			pending.Clear();
+			pendingOperations.ForEach(operation => { operation.isDone = true; operation.progress = 1f; });
+			pendingOperations.Clear();
 		}
 	}
 }
