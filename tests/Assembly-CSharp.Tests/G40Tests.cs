@@ -7,18 +7,12 @@ public class G40Tests
 {
 	public G40Tests() { EngineLoop.Reset(); }
 
-	private class SignalReceiver : MonoBehaviour
-	{
-		public List<string> signals = new List<string>();
-
-		void OnReceiveSignal(string signal) { signals.Add(signal); }
-	}
-
 	[Fact]
 	public void FinishedTweenSignalsTheGroupRoot()
 	{
 		GameObject root = new GameObject("Menu");
-		SignalReceiver receiver = root.AddComponent<SignalReceiver>();
+		List<string> signals = new List<string>();
+		root.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
 		GameObject panel = new GameObject("Panel");
 		GameObject item = new GameObject("Item");
 		item.transform.SetParent(panel.transform);
@@ -28,8 +22,8 @@ public class G40Tests
 		listener.groupRoot = root;
 
 		EngineLoop.Step(0.25f);
-		Assert.Empty(receiver.signals);
+		Assert.Empty(signals);
 		EngineLoop.Step(0.25f);
-		Assert.Equal(new[] { "Shown" }, receiver.signals);
+		Assert.Equal(new[] { "Shown" }, signals);
 	}
 }

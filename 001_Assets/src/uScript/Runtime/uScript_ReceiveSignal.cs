@@ -38,6 +38,12 @@ public class uScript_ReceiveSignal : uScriptEvent
 		}
 	}
 
+	// A signal sent to this object as a message (TweenComplete signals its group root so).
+	public void OnIncomingSignal(string name)
+	{
+		OnIncomingSignal(gameObject, name);
+	}
+
 	private static CustomEventArgsPool<ReceiveSignalEventArgs> eventArgs
 		= new CustomEventArgsPool<ReceiveSignalEventArgs>();
 }

@@ -21,7 +21,7 @@ public class TweenComplete : MonoBehaviour {
 
 	void TweenComplete_TweenerFinishedEvent (object sender, System.EventArgs e)
 	{
-		groupRoot.SendMessage ("OnReceiveSignal",signal,SendMessageOptions.DontRequireReceiver);
+		groupRoot.SendMessage ("OnIncomingSignal",signal,SendMessageOptions.DontRequireReceiver);
 
 	}
 
