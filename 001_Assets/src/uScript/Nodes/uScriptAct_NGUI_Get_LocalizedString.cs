@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to get the text that NGUI's Localization holds for one or more keys.")]
 [NodePath("Actions/NGUI Actions")]

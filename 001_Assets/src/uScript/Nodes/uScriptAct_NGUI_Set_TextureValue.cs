@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set the texture (and optionally the material) of a NGUI UITexture.")]
 [NodePath("Actions/NGUI Actions")]

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set a NGUI Tween Transform component's tween targets.")]
 [NodePath("Actions/NGUI Actions")]

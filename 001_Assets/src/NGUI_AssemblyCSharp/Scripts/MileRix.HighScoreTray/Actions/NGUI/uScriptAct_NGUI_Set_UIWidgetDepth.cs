@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set the panel depth of a NGUI UIWidget.")]
 [NodePath("Actions/NGUI Actions")]

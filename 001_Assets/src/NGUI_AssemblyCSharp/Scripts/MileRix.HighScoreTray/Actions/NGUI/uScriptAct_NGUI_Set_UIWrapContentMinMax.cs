@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set the minimum and maximum indexes of a NGUI UIWrapContent.")]
 [NodePath("Actions/NGUI Actions")]

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to to set a NGUI UIWidget's color property.")]
 [NodePath("Actions/NGUI Actions")]
