@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's player state (Unity engine): Application, SystemInfo, Screen, Input, PlayerPrefs,
-// Resources, AsyncOperation. They hold the editor's values (play mode, Android target); a test or the host may set them,
+// Resources, TextAsset, AsyncOperation. They hold the editor's values (play mode, Android target); a test or the host may set them,
 // and EngineLoop.Reset puts them back.
 using System;
 using System.Collections.Generic;
@@ -85,6 +85,7 @@ namespace UnityEngine
 		public static string graphicsDeviceVersion { get; set; }
 		public static int graphicsMemorySize { get; set; }
 		public static int graphicsShaderLevel { get; set; }
+		public static string operatingSystem { get; set; }
 
 		internal static void Reset()
 		{
@@ -93,6 +94,7 @@ namespace UnityEngine
 			graphicsDeviceVersion = "OpenGL ES 3.0";
 			graphicsMemorySize = 1024;
 			graphicsShaderLevel = 45;
+			operatingSystem = "Android OS 8.1.0 / API-27 (OPM1.171019.011/4448085)";
 		}
 
 		static SystemInfo() { Reset(); }
@@ -169,6 +171,14 @@ namespace UnityEngine
 		}
 
 		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation { isDone = true, progress = 1f }; }
+	}
+
+	// A text file among the assets (what Resources.Load finds for a .txt or .csv).
+	public class TextAsset : Object
+	{
+		public TextAsset(string text) { this.text = text; }
+
+		public string text { get; }
 	}
 
 	public class AsyncOperation : YieldInstruction

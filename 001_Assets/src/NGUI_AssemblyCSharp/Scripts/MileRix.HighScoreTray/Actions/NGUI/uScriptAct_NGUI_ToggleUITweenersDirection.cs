@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to toggle the playback direction of NGUI UITweeners.")]
 [NodePath("Actions/NGUI Actions")]
