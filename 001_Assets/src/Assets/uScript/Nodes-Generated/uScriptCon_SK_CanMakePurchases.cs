@@ -15,6 +15,8 @@ public class uScriptCon_SK_CanMakePurchases : uScriptLogic
 	public void In()
 	{
 		bool canMakePurchases = false;
+		if (StoreKitEventManager.Instance != null)
+			canMakePurchases = StoreKitEventManager.Instance.CanMakePayments;
 		
 		this.canMakePurchases = canMakePurchases;
 	}

@@ -17,5 +17,7 @@ public class uScriptCon_SK_IsProductAvailable : uScriptLogic
 		isProductAvailable = false;
 		
 		if (string.IsNullOrEmpty(productId)) { return; }
+		if (StoreKitEventManager.Instance != null)
+			isProductAvailable = StoreKitEventManager.Instance.Data.ContainsProduct(productId);
 	}
 }

@@ -21,5 +21,7 @@ public class uScriptAct_SK_GetProductData : uScriptLogic
 		currency = string.Empty;
 		if (string.IsNullOrEmpty (productId))
 			return;
+		if (StoreKitEventManager.Instance != null && StoreKitEventManager.Instance.Data.GetProductData (productId, out title, out description, out price, out priceFormatted))
+			currency = StoreKitEventManager.Instance.Data.GetProductCurrencyCode (productId);
 	}
 }

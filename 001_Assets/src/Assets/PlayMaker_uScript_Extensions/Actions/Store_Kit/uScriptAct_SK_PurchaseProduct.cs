@@ -20,5 +20,7 @@ public class uScriptAct_SK_PurchaseProduct : uScriptLogic
 			return;
 		if (purchaseQuantity < 1)
 			return;
+		if (StoreKitEventManager.Instance != null)
+			StoreKitEventManager.Instance.Data.PurchaseProduct (productId, purchaseQuantity);
 	}
 }

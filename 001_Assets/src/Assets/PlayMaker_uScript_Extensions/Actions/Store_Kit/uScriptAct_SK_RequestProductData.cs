@@ -18,5 +18,7 @@ public class uScriptAct_SK_RequestProductData : uScriptLogic
 	{
 		if (productIds != null && productIds.Length == 0)
 			return;
+		if (StoreKitEventManager.Instance != null)
+			StoreKitEventManager.Instance.Data.RequestProductData (productIds);
 	}
 }

@@ -16,5 +16,7 @@ public class uScriptAct_SK_RestoreCompletedTransactions : uScriptLogic
 
 	public void In ()
 	{
+		if (StoreKitEventManager.Instance != null)
+			StoreKitEventManager.Instance.Data.RestoreTransactions ();
 	}
 }

@@ -16,6 +16,7 @@ public class uScriptAct_SK_SetPurchaseQueuing : uScriptLogic
 
 	public void In ([FriendlyName ("Queuing Enabled", "Should queuing be enabled in the Store Kit Event Manager.")] bool queuingActive)
 	{
-
+		if (StoreKitEventManager.Instance != null)
+			StoreKitEventManager.Instance.Data.QueuePurchaseEvents = queuingActive;
 	}
 }

@@ -33,5 +33,9 @@ public class uScriptAct_AB_GetProductData : uScriptLogic
 		if(string.IsNullOrEmpty(productId))
 		{
 		}
+		else if(AmazonBillingEventManager.Instance != null)
+		{
+			AmazonBillingEventManager.Instance.Data.GetProductData(productId, out title, out description, out price, out priceFormatted);
+		}
 	}
 }

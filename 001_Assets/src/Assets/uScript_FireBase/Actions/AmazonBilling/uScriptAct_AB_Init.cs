@@ -19,5 +19,9 @@ public class uScriptAct_AB_Init : uScriptLogic
 	public void In(
 	)
 	{
+		if(AmazonBillingEventManager.Instance != null)
+		{
+			AmazonBillingEventManager.Instance.Init();
+		}
 	}
 }

@@ -27,5 +27,9 @@ public class uScriptAct_AB_PurchaseProduct : uScriptLogic
 		else if(purchaseQuantity < 1)
 		{
 		}
+		else if(AmazonBillingEventManager.Instance != null)
+		{
+			AmazonBillingEventManager.Instance.Data.PurchaseProduct(productId, purchaseQuantity);
+		}
 	}
 }

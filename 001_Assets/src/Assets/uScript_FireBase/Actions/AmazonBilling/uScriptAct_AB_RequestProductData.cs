@@ -23,5 +23,9 @@ public class uScriptAct_AB_RequestProductData : uScriptLogic
 		if(productIds != null && productIds.Length == 0)
 		{
 		}
+		else if(AmazonBillingEventManager.Instance != null)
+		{
+			AmazonBillingEventManager.Instance.Data.RequestProductData(productIds);
+		}
 	}
 }

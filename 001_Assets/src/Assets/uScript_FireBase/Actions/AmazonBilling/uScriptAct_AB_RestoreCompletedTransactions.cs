@@ -19,5 +19,9 @@ public class uScriptAct_AB_RestoreCompletedTransactions : uScriptLogic
 	public void In(
 	)
 	{
+		if(AmazonBillingEventManager.Instance != null)
+		{
+			AmazonBillingEventManager.Instance.Data.RestoreTransactions();
+		}
 	}
 }

@@ -20,5 +20,9 @@ public class uScriptAct_AB_SetPurchaseQueuing : uScriptLogic
 		[FriendlyName("Queuing Enabled", "Should queuing be enabled in the Amazon Billing Event Manager.")] bool queuingActive
 	)
 	{
+		if(AmazonBillingEventManager.Instance != null)
+		{
+			AmazonBillingEventManager.Instance.Data.QueuePurchaseEvents = queuingActive;
+		}
 	}
 }

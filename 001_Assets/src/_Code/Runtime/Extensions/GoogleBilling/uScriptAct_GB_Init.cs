@@ -11,6 +11,8 @@ public class uScriptAct_GB_Init : uScriptLogic
 
 	public void In()
 	{
+		if (SingletonMonoBehavior<GoogleBillingEventManager>.Instance != null)
+			SingletonMonoBehavior<GoogleBillingEventManager>.Instance.Init();
 	}
 }
 #pragma warning restore 0162

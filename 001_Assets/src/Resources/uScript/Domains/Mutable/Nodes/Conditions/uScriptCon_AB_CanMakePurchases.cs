@@ -21,6 +21,10 @@ public class uScriptCon_AB_CanMakePurchases : uScriptLogic
 	public void In ()
 	{
 		canMakePurchases = false;	
+		if(AmazonBillingEventManager.Instance != null)
+		{
+			canMakePurchases = AmazonBillingEventManager.Instance.BillingSupported;
+		}
 	}
 
 	private bool canMakePurchases = false;

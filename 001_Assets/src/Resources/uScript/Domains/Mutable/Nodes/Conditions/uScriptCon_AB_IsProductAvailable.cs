@@ -30,6 +30,8 @@ public class uScriptCon_AB_IsProductAvailable : uScriptLogic
 		
 		if (string.IsNullOrEmpty(productId))
 			return;
+		if (AmazonBillingEventManager.Instance != null)
+			isProductAvailable = AmazonBillingEventManager.Instance.Data.ContainsProduct(productId);
 	}
 
 	private bool isProductAvailable = false;
