@@ -13,11 +13,7 @@ public class N17Tests
 	[Fact]
 	public void ProductDataComesBackPurchaseFailsRestoreRestoresNothingAndPaymentsAreOff()
 	{
-		List<string> events = new List<string>();
-		StoreKitData data = StoreKitEventManager.Instance.Data;
-		data.ProductRequestEvent += success => events.Add("products " + success);
-		data.ProductPurchaseEvent += (id, quantity, success, aborted) => events.Add(id + " " + quantity + " " + success);
-		data.RestoreTransactionsEvent += success => events.Add("restore " + success);
+		List<string> events = N18Tests.Listen(StoreKitEventManager.Instance.Data);
 
 		new uScriptAct_SK_RequestProductData().In(new[] { "gems", "sword" });
 		uScriptCon_SK_IsProductAvailable available = new uScriptCon_SK_IsProductAvailable();

@@ -7,15 +7,22 @@ using Xunit;
 // N18 Unity IAP purchases, against the unpaid Unity Purchasing stand-in.
 public class N18Tests
 {
-	private readonly List<string> events = new List<string>();
+	private readonly List<string> events;
 
 	public N18Tests()
 	{
 		EngineLoop.Reset();
-		BillingEventData data = UnityPurchasingEventManager.Instance.Data;
+		events = Listen(UnityPurchasingEventManager.Instance.Data);
+	}
+
+	// What a store manager's data raises, in order (the Store Kit and Amazon Billing tests listen the same way).
+	internal static List<string> Listen(BillingEventData data)
+	{
+		List<string> events = new List<string>();
 		data.ProductRequestEvent += success => events.Add("products " + success);
-		data.ProductPurchaseEvent += (id, quantity, success, aborted) => events.Add(id + " " + success);
+		data.ProductPurchaseEvent += (id, quantity, success, aborted) => events.Add(id + " " + quantity + " " + success);
 		data.RestoreTransactionsEvent += success => events.Add("restore " + success);
+		return events;
 	}
 
 	[Fact]
@@ -37,7 +44,7 @@ public class N18Tests
 		uScriptCon_UIAP_CanMakePurchases canBuy = new uScriptCon_UIAP_CanMakePurchases();
 		canBuy.In();
 		Assert.True(canBuy.False);
-		Assert.Equal(new[] { "products True", "gems False", "restore True" }, events);
+		Assert.Equal(new[] { "products True", "gems 1 False", "restore True" }, events);
 	}
 
 	[Fact]
@@ -60,7 +67,7 @@ public class N18Tests
 		Assert.Equal(0, count);
 
 		queuing.In(false);
-		Assert.Equal(new[] { "sword False", "gems False" }, events);
+		Assert.Equal(new[] { "sword 1 False", "gems 1 False" }, events);
 		queued.In(false, out ids, out count);
 		Assert.Equal(0, count);
 	}

@@ -13,11 +13,7 @@ public class N19Tests
 	[Fact]
 	public void ProductDataComesBackPurchaseFailsRestoreRestoresNothingAndUserCantBuy()
 	{
-		List<string> events = new List<string>();
-		AmazonBillingData data = AmazonBillingEventManager.Instance.Data;
-		data.ProductRequestEvent += success => events.Add("products " + success);
-		data.ProductPurchaseEvent += (id, quantity, success, aborted) => events.Add(id + " " + quantity + " " + success);
-		data.RestoreTransactionsEvent += success => events.Add("restore " + success);
+		List<string> events = N18Tests.Listen(AmazonBillingEventManager.Instance.Data);
 
 		new uScriptAct_AB_Init().In();
 		new uScriptAct_AB_RequestProductData().In(new[] { "gems", "sword" });

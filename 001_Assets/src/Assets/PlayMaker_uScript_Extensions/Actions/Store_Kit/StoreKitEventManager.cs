@@ -31,14 +31,8 @@ public class StoreKitData : BillingEventData
 		StoreKit.PurchaseProduct(productId, quantity, id => PurchaseFinished(id, quantity, true, false), (error, cancelled) => PurchaseFinished(productId, quantity, false, cancelled));
 	}
 
-	// Each restored transaction comes as a purchase, then the restore's result.
 	public void RestoreTransactions()
 	{
-		StoreKit.RestoreCompletedTransactions(restored =>
-		{
-			foreach (string productId in restored)
-				PurchaseFinished(productId, 1, true, false);
-			RestoreFinished(true);
-		}, error => RestoreFinished(false));
+		StoreKit.RestoreCompletedTransactions(Restored, error => RestoreFinished(false));
 	}
 }

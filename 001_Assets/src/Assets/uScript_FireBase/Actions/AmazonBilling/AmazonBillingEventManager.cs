@@ -34,14 +34,9 @@ public class AmazonBillingData : BillingEventData
 		AmazonIap.Purchase(productId, sku => PurchaseFinished(sku, quantity, true, false), (status, cancelled) => PurchaseFinished(productId, quantity, false, cancelled));
 	}
 
-	// The user's receipts come as purchases, then the restore's result.
+	// The user's receipts are restored.
 	public void RestoreTransactions()
 	{
-		AmazonIap.GetPurchaseUpdates(restored =>
-		{
-			foreach (string sku in restored)
-				PurchaseFinished(sku, 1, true, false);
-			RestoreFinished(true);
-		}, status => RestoreFinished(false));
+		AmazonIap.GetPurchaseUpdates(Restored, status => RestoreFinished(false));
 	}
 }

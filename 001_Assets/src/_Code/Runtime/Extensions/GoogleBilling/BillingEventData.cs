@@ -109,6 +109,14 @@ public class BillingEventData
 			RaisePurchase(purchase);
 	}
 
+	// A restore's products come as purchases, then its result.
+	public void Restored(string[] productIds)
+	{
+		foreach (string productId in productIds)
+			PurchaseFinished(productId, 1, true, false);
+		RestoreFinished(true);
+	}
+
 	public void RestoreFinished(bool success)
 	{
 		if (RestoreTransactionsEvent != null)
