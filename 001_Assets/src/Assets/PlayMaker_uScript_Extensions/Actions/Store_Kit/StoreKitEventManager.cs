@@ -1,5 +1,4 @@
 using Prime31;
-using UnityEngine;
 
 // The project's Store Kit manager: asks Apple's Store Kit whether payments can be made and holds, in Data, the
 // product data and purchases that the Store Kit nodes use.

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 using UnityEngine.Purchasing;
 
 // The project's Unity IAP manager: collects products by type, initialises Unity Purchasing with them, buys,

@@ -1,5 +1,4 @@
 using Amazon.InAppPurchasing;
-using UnityEngine;
 
 // The project's Amazon Billing manager: asks Amazon's In-App Purchasing whether the user can buy and holds, in
 // Data, the product data and purchases that the Amazon Billing nodes use.

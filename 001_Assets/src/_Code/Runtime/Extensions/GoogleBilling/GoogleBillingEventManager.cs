@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Globalization;
 using GooglePlayBilling;
-using UnityEngine;
 
 // The project's Google Billing manager: initialises Google Play Billing and holds, in Data, the product data,
 // purchases and consumable products that the Google Billing nodes and event block use.
