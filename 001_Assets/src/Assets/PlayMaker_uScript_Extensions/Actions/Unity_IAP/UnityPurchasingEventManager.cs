@@ -66,20 +66,26 @@ public class UnityPurchasingEventManager : SingletonMonoBehavior<UnityPurchasing
 
 	public bool GetProductSubscriptionState(string productId, out bool isSubscribed, out bool isExpired, out bool isCancelled, out bool isFreeTrial)
 	{
+		isSubscribed = isExpired = isCancelled = isFreeTrial = false;
 		SubscriptionInfo info = GetSubscriptionInfo(productId);
-		isSubscribed = info != null && info.isSubscribed() == Result.True;
-		isExpired = info != null && info.isExpired() == Result.True;
-		isCancelled = info != null && info.isCancelled() == Result.True;
-		isFreeTrial = info != null && info.isFreeTrial() == Result.True;
-		return info != null;
+		if (info == null)
+			return false;
+		isSubscribed = info.isSubscribed() == Result.True;
+		isExpired = info.isExpired() == Result.True;
+		isCancelled = info.isCancelled() == Result.True;
+		isFreeTrial = info.isFreeTrial() == Result.True;
+		return true;
 	}
 
 	public bool GetProductSubscriptionDates(string productId, out DateTime startDate, out DateTime expireDate, bool localTime)
 	{
+		startDate = expireDate = DateTime.MinValue;
 		SubscriptionInfo info = GetSubscriptionInfo(productId);
-		startDate = info == null ? DateTime.MinValue : localTime ? info.getPurchaseDate().ToLocalTime() : info.getPurchaseDate();
-		expireDate = info == null ? DateTime.MinValue : localTime ? info.getExpireDate().ToLocalTime() : info.getExpireDate();
-		return info != null;
+		if (info == null)
+			return false;
+		startDate = localTime ? info.getPurchaseDate().ToLocalTime() : info.getPurchaseDate();
+		expireDate = localTime ? info.getExpireDate().ToLocalTime() : info.getExpireDate();
+		return true;
 	}
 
 	// Only a bought subscription has a receipt to read.
