@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to get the Game Objects that NGUI's UICamera input is currently acting upon.")]
 [NodePath("Actions/NGUI Actions")]

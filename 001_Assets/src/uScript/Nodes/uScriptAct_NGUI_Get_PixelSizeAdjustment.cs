@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to get the pixel size adjustment of the NGUI UIRoot that a Game Object is under.")]
 [NodePath("Actions/NGUI Actions")]

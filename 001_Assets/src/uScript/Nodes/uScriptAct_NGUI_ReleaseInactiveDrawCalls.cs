@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to destroy the NGUI draw calls that are kept inactive for reuse.")]
 [NodePath("Actions/NGUI Actions")]

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to reset NGUI UITweeners to their beginning and play them.")]
 [NodePath("Actions/NGUI Actions")]

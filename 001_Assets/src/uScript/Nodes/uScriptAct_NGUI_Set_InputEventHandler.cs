@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set the Game Object that receives a copy of every NGUI UICamera input event.")]
 [NodePath("Actions/NGUI Actions")]

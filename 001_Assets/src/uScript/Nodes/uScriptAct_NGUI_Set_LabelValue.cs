@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set the text of a NGUI UILabel.")]
 [NodePath("Actions/NGUI Actions")]

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set the Game Object that has NGUI's UICamera input selection, and the input's control scheme.")]
 [NodePath("Actions/NGUI Actions")]

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set the value of a NGUI UISlider.")]
 [NodePath("Actions/NGUI Actions")]
