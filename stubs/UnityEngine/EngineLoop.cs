@@ -35,6 +35,7 @@ namespace UnityEngine
 		{
 			SceneManager.LoadPending();
 			Time.Advance(deltaTime);
+			Networking.NetworkTransport.Deliver(); // what was sent in the last frame arrives
 			foreach (Component c in Live(false))
 			{
 				if (c.started || !Running(c)) continue;
@@ -73,6 +74,8 @@ namespace UnityEngine
 			SystemInfo.Reset();
 			Screen.Reset();
 			Input.Reset();
+			Networking.NetworkTransport.Reset();
+			Amazon.GameLift.GameLiftService.Reset();
 			Resources.assets.Clear();
 			PlayerPrefs.DeleteAll();
 		}

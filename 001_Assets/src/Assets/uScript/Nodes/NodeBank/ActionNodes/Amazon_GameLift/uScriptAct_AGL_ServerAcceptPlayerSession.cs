@@ -16,7 +16,7 @@ public class uScriptAct_AGL_ServerAcceptPlayerSession : uScriptLogic
 
 	public void In([FriendlyName("Player Id", "The session identifer for the player being accepted into the server process session.")]  string playerSessionId)
 	{
-		this.result = false;
+		this.result = Aws.GameLift.Server.GameLiftServerAPI.AcceptPlayerSession(playerSessionId).Success;
 	}
 
 	bool result;

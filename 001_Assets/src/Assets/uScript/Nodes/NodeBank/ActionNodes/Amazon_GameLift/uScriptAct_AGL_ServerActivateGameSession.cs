@@ -16,6 +16,7 @@ public class uScriptAct_AGL_ServerActivateGameSession : uScriptLogic
 
 	public void In()
 	{
+		this.result = Aws.GameLift.Server.GameLiftServerAPI.ActivateGameSession().Success;
 	}
 
 	bool result;

@@ -16,6 +16,7 @@ public class uScriptAct_AGL_ServerDestroy : uScriptLogic
 
 	public void In()
 	{
+		this.result = Aws.GameLift.Server.GameLiftServerAPI.Destroy().Success;
 	}
 
 	bool result;

@@ -12,6 +12,8 @@ public class uScriptAct_AGL_ServerGetGameSessionPlayerCount : uScriptLogic
 	public void In([FriendlyName("Count", "The expected player count for the game session. If the session was not matchmade then the Count will be -1.")]  out System.Int32 count)
 	{
 		count = -1;
+		var session = Aws.GameLift.Server.GameLiftServerAPI.GetGameSession();
+		if (session.Success && session.Result.MatchmakerData != null) { count = session.Result.CurrentPlayerSessionCount; }
 	}
 
 }

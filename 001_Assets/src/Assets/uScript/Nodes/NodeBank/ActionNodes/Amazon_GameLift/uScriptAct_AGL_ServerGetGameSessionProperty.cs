@@ -22,6 +22,10 @@ public class uScriptAct_AGL_ServerGetGameSessionProperty : uScriptLogic
         result = false;
 
         if (string.IsNullOrEmpty(key)) { return; }
+
+        var session = Aws.GameLift.Server.GameLiftServerAPI.GetGameSession();
+        var property = session.Success ? session.Result.GameProperties.Find(p => p.Key == key) : null;
+        if (property != null) { value = property.Value; result = true; }
 	}
 
     private bool result;

@@ -24,6 +24,9 @@ public class uScriptAct_AGL_ServerGetPlayerTeamInfo : uScriptLogic
         result = false;
 
         if (string.IsNullOrEmpty(playerId)) { return; }
+
+        var players = Aws.GameLift.Server.GameLiftServerAPI.DescribePlayerSessions(new Aws.GameLift.Server.Model.DescribePlayerSessionsRequest { PlayerSessionId = playerId }).Result.PlayerSessions;
+        if (players.Count > 0 && players[0].Team != null) { teamName = players[0].Team; teamId = players[0].TeamIndex; result = true; }
     }
 
     private bool result;

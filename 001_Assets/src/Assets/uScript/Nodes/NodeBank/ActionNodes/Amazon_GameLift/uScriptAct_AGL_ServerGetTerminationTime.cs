@@ -18,6 +18,9 @@ public class uScriptAct_AGL_ServerGetTerminationTime : uScriptLogic
 	public void In([FriendlyName("Time", "The time until shut down of the GameLift server process. -1 if shut down is not current scheduled or the shut down time is unknown.")]  out System.Int32 time)
 	{
         time = -1;
+        var termination = Aws.GameLift.Server.GameLiftServerAPI.GetTerminationTime();
+        this.result = termination.Success;
+        if (this.result) { time = (int)System.Math.Max(0, (termination.Result - System.DateTime.UtcNow).TotalSeconds); }
 	}
 
 	bool result;

@@ -16,6 +16,7 @@ public class uScriptAct_AGL_ServerInit : uScriptLogic
 
 	public void In()
 	{
+		this.result = Aws.GameLift.Server.GameLiftServerAPI.InitSDK().Success;
 	}
 
 	bool result;

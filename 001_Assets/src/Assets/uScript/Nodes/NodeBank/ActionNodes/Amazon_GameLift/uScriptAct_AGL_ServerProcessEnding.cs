@@ -16,6 +16,7 @@ public class uScriptAct_AGL_ServerProcessEnding : uScriptLogic
 
 	public void In()
 	{
+		this.result = Aws.GameLift.Server.GameLiftServerAPI.ProcessEnding().Success;
 	}
 
 	bool result;

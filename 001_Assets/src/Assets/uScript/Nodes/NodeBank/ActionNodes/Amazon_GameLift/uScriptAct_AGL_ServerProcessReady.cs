@@ -17,7 +17,7 @@ public class uScriptAct_AGL_ServerProcessReady : uScriptLogic
     public void In([FriendlyName("Files", "A list of paths to files that should be preserved after the server process ends.")] string[] filePaths,
                    [FriendlyName("Port Override", "Optionally specify a port number on which the server process will listen."), SocketState(false, false), DefaultValue(-1)] int portOverride)
 	{
-        this.result = false;
+        this.result = Aws.GameLift.Server.GameLiftServerAPI.ProcessReady(new Aws.GameLift.Server.ProcessParameters { Port = (portOverride >= 0) ? portOverride : UnityEngine.Networking.NetworkServer.listenPort, LogParameters = new Aws.GameLift.Server.LogParameters(new System.Collections.Generic.List<string>(filePaths ?? new string[0])) }).Success;
 	}
 
 	bool result;

@@ -16,7 +16,7 @@ public class uScriptAct_AGL_ServerRemovePlayerSession : uScriptLogic
 
     public void In([FriendlyName("Player Id", "The session identifer for the player being removed from the server process session.")]  string playerSessionId)
 	{
-		this.result = false;
+		this.result = Aws.GameLift.Server.GameLiftServerAPI.RemovePlayerSession(playerSessionId).Success;
 	}
 
 	bool result;

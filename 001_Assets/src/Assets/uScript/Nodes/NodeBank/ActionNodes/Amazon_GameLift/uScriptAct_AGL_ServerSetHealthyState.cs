@@ -10,6 +10,7 @@ public class uScriptAct_AGL_ServerSetHealthyState : uScriptLogic
 
 	public void In([FriendlyName("Healthy", "If true, the server process will report that it is in a healthy state.")] bool healthy)
 	{
+		Aws.GameLift.Server.GameLiftServerAPI.ReportHealth(healthy);
 	}
 
 }

@@ -16,6 +16,7 @@ public class uScriptAct_AGL_ServerTerminateGameSession : uScriptLogic
 
 	public void In()
 	{
+		this.result = Aws.GameLift.Server.GameLiftServerAPI.TerminateGameSession().Success;
 	}
 
 	bool result;
