@@ -138,6 +138,8 @@ namespace UnityEngine.Networking
 		}
 
 		public override string ToString() { return BitConverter.ToString(bytes).Replace("-", "").ToLowerInvariant(); }
+		public override bool Equals(object obj) { return obj is NetworkHash128 other && ToString() == other.ToString(); }
+		public override int GetHashCode() { return ToString().GetHashCode(); }
 	}
 }
 

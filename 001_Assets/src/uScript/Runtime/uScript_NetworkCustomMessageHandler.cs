@@ -57,9 +57,10 @@ public class uScript_NetworkCustomMessageHandler : uScriptEvent
 		}
 	}
 
+	// Custom messages only: those of the types above the Unity Networking ones.
 	void OnMessage(NetworkMessage netMessage)
 	{
-		if (MessageEvent != null)
+		if (MessageEvent != null && netMessage.msgType > MsgType.Highest)
 		{
 			object bytes;
 			GameObject target;
