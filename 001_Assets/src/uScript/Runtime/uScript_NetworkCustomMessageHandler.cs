@@ -4,7 +4,7 @@ using UnityEngine.Networking;
 [NodePath("Events/Network Events")]
 [FriendlyName("Network Custom Message Handler", "Fires an event signal with the content of a custom network message of a type asked of the Network Message Handler component on this Game Object when one arrives.")]
 [NodeToolTip("Fires an event signal with the content of a custom network message of a type asked of the Network Message Handler component on this Game Object when one arrives.")]
-public class uScript_NetworkCustomMessageHandler : uScriptEvent
+public class uScript_NetworkCustomMessageHandler : uScript_NetworkMessageEvent
 {
 	public class TriggerEventArgs : System.EventArgs
 	{
@@ -37,28 +37,10 @@ public class uScript_NetworkCustomMessageHandler : uScriptEvent
 	[FriendlyName("On Message")]
 	public event uScriptEventHandler MessageEvent;
 
-	private NetworkMessageHandler cachedComp;
 	private uScriptAct_ProcessCustomMessage processMessage = new uScriptAct_ProcessCustomMessage();
 
-	void Awake()
-	{
-		cachedComp = GetComponent<NetworkMessageHandler>();
-		if (cachedComp != null)
-		{
-			cachedComp.MessageEvent += OnMessage;
-		}
-	}
-
-	void OnDestroy()
-	{
-		if (cachedComp != null)
-		{
-			cachedComp.MessageEvent -= OnMessage;
-		}
-	}
-
 	// Custom messages only: those of the types above the Unity Networking ones.
-	void OnMessage(NetworkMessage netMessage)
+	protected override void OnMessage(NetworkMessage netMessage)
 	{
 		if (MessageEvent != null && netMessage.msgType > MsgType.Highest)
 		{

@@ -4,7 +4,7 @@ using UnityEngine.Networking;
 [NodePath("Events/Network Events")]
 [FriendlyName("Network Message Handler", "Fires an event signal when a network message of a type asked of the Network Message Handler component on this Game Object arrives.")]
 [NodeToolTip("Fires an event signal when a network message of a type asked of the Network Message Handler component on this Game Object arrives.")]
-public class uScript_NetworkMessageHandler : uScriptEvent
+public class uScript_NetworkMessageHandler : uScript_NetworkMessageEvent
 {
 	public class TriggerEventArgs : System.EventArgs
 	{
@@ -29,26 +29,7 @@ public class uScript_NetworkMessageHandler : uScriptEvent
 	[FriendlyName("On Message")]
 	public event uScriptEventHandler MessageEvent;
 
-	private NetworkMessageHandler cachedComp;
-
-	void Awake()
-	{
-		cachedComp = GetComponent<NetworkMessageHandler>();
-		if (cachedComp != null)
-		{
-			cachedComp.MessageEvent += OnMessage;
-		}
-	}
-
-	void OnDestroy()
-	{
-		if (cachedComp != null)
-		{
-			cachedComp.MessageEvent -= OnMessage;
-		}
-	}
-
-	void OnMessage(NetworkMessage netMessage)
+	protected override void OnMessage(NetworkMessage netMessage)
 	{
 		if (MessageEvent != null)
 		{
