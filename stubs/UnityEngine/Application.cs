@@ -17,7 +17,7 @@ namespace UnityEngine
 
 	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
 
-	public enum SystemLanguage { English = 10, Unknown = 42 }
+	public enum SystemLanguage { Afrikaans = 0, English = 10, Unknown = 42 }
 
 	public enum ThreadPriority { Low = 0, BelowNormal = 1, Normal = 2, High = 4 }
 

@@ -4,10 +4,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Scene = UnityEngine.SceneManagement.Scene;
 
-[FriendlyName("Core Scene Object Manager","")]
-[NodePath("Graphs")]
 
-[System.SerializableAttribute()]
 public partial class CoreSceneObjectManager : uScriptLogic
 {
    private void Relay_In_106()

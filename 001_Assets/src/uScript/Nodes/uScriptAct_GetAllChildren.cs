@@ -17,9 +17,9 @@ public class uScriptAct_GetAllChildren : uScriptLogic
 
 	public void In([FriendlyName("Target", "The Game Object whose children are wanted.")] GameObject Target,
 	               [FriendlyName("Include Inactive", "If true the inactive children are included."), SocketState(false, false)] bool IncludeInactive,
-	               [FriendlyName("First Child", "The first child. Null if there is none.")] out GameObject FirstChild,
-	               [FriendlyName("Children", "The children, parents before their own children.")] out GameObject[] Children,
-	               [FriendlyName("Child Count", "The number of children.")] out int ChildCount)
+	               [FriendlyName("First Child", "The first child. Null if there is none.")] ref GameObject FirstChild,
+	               [FriendlyName("Children", "The children, parents before their own children.")] ref GameObject[] Children,
+	               [FriendlyName("Child Count", "The number of children.")] ref int ChildCount)
 	{
 		List<GameObject> children = new List<GameObject>();
 

@@ -18,7 +18,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
       {
          logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_232.In(
                            local_Child
-                           ,ref value
+                           ,out value
                            );
          }
       local_Result_UnityEngine_GameObject = value;
@@ -82,7 +82,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
                            ,defaultResult
                            ,defaultResult
                            ,defaultResult
-                           ,ref result_value
+                           ,out result_value
                            );
          local_NameToFind_System_String = result_value;
          }
@@ -176,7 +176,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
                            uScript_NewItem
                            ,uScript_Index
                            ,ref uScript_List
-                           ,ref uScript_Count
+                           ,out uScript_Count
                            );
       DestroyOnLoadComplete = uScript_List;
    }
@@ -204,7 +204,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
                            uScript_NewItem
                            ,uScript_Index
                            ,ref uScript_List
-                           ,ref uScript_Count
+                           ,out uScript_Count
                            );
       DestroyOnLoadComplete = uScript_List;
    }
@@ -629,7 +629,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
       {
          logic_uScriptAct_SetInt_uScriptAct_SetInt_258.In(
                   (int)1
-                  ,ref value
+                  ,out value
                   );
          }
       local_LoopMode_System_Int32 = value;
@@ -646,7 +646,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
       {
          logic_uScriptAct_SetInt_uScriptAct_SetInt_261.In(
                   (int)0
-                  ,ref value
+                  ,out value
                   );
          }
       local_LoopMode_System_Int32 = value;
@@ -720,7 +720,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
       {
          logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_265.In(
                            value
-                           ,ref result_value
+                           ,out result_value
                            );
          }
       local_NewOwner_UnityEngine_GameObject = result_value;
@@ -772,7 +772,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
                   ,arg_Path_System_String
                   ,arg_Type_PersistentData_DataType
                   ,arg_DefaultValue_System_Boolean
-                  ,ref value
+                  ,out value
                   );
          }
       local_Loaded_System_Boolean = value;

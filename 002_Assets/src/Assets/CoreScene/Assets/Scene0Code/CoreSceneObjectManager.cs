@@ -168,7 +168,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
          local_Child_UnityEngine_GameObject_previous = local_Child_UnityEngine_GameObject;
       }
       child = local_Child_UnityEngine_GameObject;
-      logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_214.In(child, ref name);
+      logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_214.In(child, out name);
       local_Name_System_String = name;
       // Out
       {
@@ -529,7 +529,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
          System.Array.Resize(ref list, minimumLength);
       }
       index = local_Iterator_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_224.First(list, index, ref item);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_224.First(list, index, out item);
       local_Child_UnityEngine_GameObject = item;
       if (local_Child_UnityEngine_GameObject_previous != local_Child_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -555,7 +555,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
          System.Array.Resize(ref list, minimumLength);
       }
       index = local_Iterator_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_224.Last(list, index, ref item);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_224.Last(list, index, out item);
       local_Child_UnityEngine_GameObject = item;
       if (local_Child_UnityEngine_GameObject_previous != local_Child_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -581,7 +581,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
          System.Array.Resize(ref list, minimumLength);
       }
       index = local_Iterator_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_224.Random(list, index, ref item);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_224.Random(list, index, out item);
       local_Child_UnityEngine_GameObject = item;
       if (local_Child_UnityEngine_GameObject_previous != local_Child_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -607,7 +607,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
          System.Array.Resize(ref list, minimumLength);
       }
       index = local_Iterator_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_224.AtIndex(list, index, ref item);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_224.AtIndex(list, index, out item);
       local_Child_UnityEngine_GameObject = item;
       if (local_Child_UnityEngine_GameObject_previous != local_Child_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {

@@ -14,7 +14,9 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		All,
 		FileSafe = All,
 		PlayerPrefs = Persistent,
-		TextFile = Persistent
+		TextFile = Persistent,
+		Session = Runtime,
+		Profile = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);

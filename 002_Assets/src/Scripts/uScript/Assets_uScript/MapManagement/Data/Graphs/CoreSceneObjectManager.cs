@@ -833,7 +833,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
         }
         #endregion
         
-        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_31.In(local_31_UnityEngine_GameObject_Array, ref local_31_System_Int32);
+        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_31.In(local_31_UnityEngine_GameObject_Array, out local_31_System_Int32);
         local_34_System_Int32 = local_31_System_Int32;
         if (logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_31.Out)
         {
@@ -875,7 +875,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
         }
         #endregion
         
-        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_35.In(local_35_UnityEngine_GameObject_Array, ref local_35_System_Int32);
+        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_35.In(local_35_UnityEngine_GameObject_Array, out local_35_System_Int32);
         local_37_System_Int32 = local_35_System_Int32;
         if (logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_35.Out)
         {
@@ -1081,7 +1081,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
         
         
         #region Execution
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_56.AddToList(local_56_UnityEngine_GameObject_Array, ref local_56_UnityEngine_GameObject_Array1, ref local_56_System_Int32);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_56.AddToList(local_56_UnityEngine_GameObject_Array, ref local_56_UnityEngine_GameObject_Array1, out local_56_System_Int32);
         #endregion
         DestroyOnLoadComplete = local_56_UnityEngine_GameObject_Array1;
     }
@@ -1108,7 +1108,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
         
         
         #region Execution
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_56.RemoveFromList(local_56_UnityEngine_GameObject_Array, ref local_56_UnityEngine_GameObject_Array1, ref local_56_System_Int32);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_56.RemoveFromList(local_56_UnityEngine_GameObject_Array, ref local_56_UnityEngine_GameObject_Array1, out local_56_System_Int32);
         #endregion
         DestroyOnLoadComplete = local_56_UnityEngine_GameObject_Array1;
     }
@@ -1135,7 +1135,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
         
         
         #region Execution
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_56.EmptyList(local_56_UnityEngine_GameObject_Array, ref local_56_UnityEngine_GameObject_Array1, ref local_56_System_Int32);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_56.EmptyList(local_56_UnityEngine_GameObject_Array, ref local_56_UnityEngine_GameObject_Array1, out local_56_System_Int32);
         #endregion
         DestroyOnLoadComplete = local_56_UnityEngine_GameObject_Array1;
     }
@@ -1154,7 +1154,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
         local_58_UnityEngine_SceneManagement_Scene = (UnityEngine.SceneManagement.Scene)local_CurrentScene_UnityEngine_SceneManagement_Scene;
         #endregion
         
-        logic_uScriptAct_GetSceneProperties_uScriptAct_GetSceneProperties_58.In(local_58_UnityEngine_SceneManagement_Scene, ref local_58_System_Int32, ref local_58_System_String, ref local_58_System_String1, ref local_58_System_Boolean, ref local_58_System_Int321);
+        logic_uScriptAct_GetSceneProperties_uScriptAct_GetSceneProperties_58.In(local_58_UnityEngine_SceneManagement_Scene, out local_58_System_Int32, out local_58_System_String, out local_58_System_String1, out local_58_System_Boolean, out local_58_System_Int321);
         local_LoadedScene_System_String = local_58_System_String;
         if (logic_uScriptAct_GetSceneProperties_uScriptAct_GetSceneProperties_58.Out)
         {
@@ -1219,7 +1219,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
         #region Parameter assignments
         #endregion
         
-        logic_uScriptAct_GetActiveScene_uScriptAct_GetActiveScene_72.In(ref local_72_UnityEngine_SceneManagement_Scene);
+        logic_uScriptAct_GetActiveScene_uScriptAct_GetActiveScene_72.In(out local_72_UnityEngine_SceneManagement_Scene);
         local_CurrentScene_UnityEngine_SceneManagement_Scene = local_72_UnityEngine_SceneManagement_Scene;
         if (logic_uScriptAct_GetActiveScene_uScriptAct_GetActiveScene_72.Out)
         {
