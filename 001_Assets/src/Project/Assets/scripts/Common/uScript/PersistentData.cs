@@ -12,7 +12,8 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Persistent,
 		Runtime,
 		All,
-		FileSafe = All
+		FileSafe = All,
+		Int = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
