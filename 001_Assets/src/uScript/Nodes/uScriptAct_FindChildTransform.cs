@@ -25,7 +25,7 @@ public class uScriptAct_FindChildTransform : uScriptLogic
 	}
 
 	// breadth first, so a direct child wins over a deeper one of the same name
-	private static Transform Find(Transform parent, string name)
+	internal static Transform Find(Transform parent, string name)
 	{
 		System.Collections.Generic.Queue<Transform> queue = new System.Collections.Generic.Queue<Transform>();
 		queue.Enqueue(parent);
