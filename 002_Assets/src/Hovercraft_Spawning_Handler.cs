@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Networking;
-using ProBuilder2.Common;
 
 public partial class HovercraftSpawningHandler : uScriptLogic
 {
