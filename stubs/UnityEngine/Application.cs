@@ -85,6 +85,7 @@ namespace UnityEngine
 		public static string graphicsDeviceVersion { get; set; }
 		public static int graphicsMemorySize { get; set; }
 		public static int graphicsShaderLevel { get; set; }
+		public static string operatingSystem { get; set; }
 
 		internal static void Reset()
 		{
@@ -93,6 +94,7 @@ namespace UnityEngine
 			graphicsDeviceVersion = "OpenGL ES 3.0";
 			graphicsMemorySize = 1024;
 			graphicsShaderLevel = 45;
+			operatingSystem = "Android OS 8.1.0 / API-27 (OPM1.171019.011/4448085)";
 		}
 
 		static SystemInfo() { Reset(); }
