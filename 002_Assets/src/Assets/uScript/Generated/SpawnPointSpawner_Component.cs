@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+[AddComponentMenu(@"uScript/Graphs/SpawnPointSpawner")]
+public class SpawnPointSpawner_Component : uScriptCode {
+    public SpawnPointSpawner ExposedVariables = new SpawnPointSpawner();
+    void Awake() {
+        useGUILayout = false;
+        ExposedVariables.Awake();
+        ExposedVariables.SetParent(gameObject);
+        if ("1.CMR" != uScript_MasterComponent.Version) {
+            uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+            ExposedVariables = null;
+            Debug.Break();
+        }
+    }
+}
