@@ -16,7 +16,8 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		PlayerPrefs = Persistent,
 		TextFile = Persistent,
 		Session = Runtime,
-		Profile = Persistent
+		Profile = Persistent,
+		Int = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
