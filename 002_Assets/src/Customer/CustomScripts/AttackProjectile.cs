@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Attack Projectile", "")]
 public partial class AttackProjectile : uScriptLogic
 {
     public override void SetParent(GameObject g)
