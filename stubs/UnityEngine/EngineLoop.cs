@@ -58,6 +58,9 @@ namespace UnityEngine
 			}
 		}
 
+		// The service stand-ins (stubs/<Service>) go back to their first state with the scene.
+		internal static event Action resetting;
+
 		// A new empty scene: the old objects are gone (without messages) and every stand-in state is back to the editor's.
 		public static void Reset()
 		{
@@ -78,6 +81,7 @@ namespace UnityEngine
 			Input.Reset();
 			Resources.assets.Clear();
 			PlayerPrefs.DeleteAll();
+			resetting?.Invoke();
 		}
 
 		private static List<Component> Live(bool startedOnly)

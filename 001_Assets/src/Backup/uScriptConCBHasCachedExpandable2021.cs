@@ -89,6 +89,6 @@ using UnityEngine;
 
 		//check whether Everyplay replays are supported on the current device
 		public static bool IsReplaySupported() {
-			return false;
+			return Everyplay.IsRecordingSupported();
 		}
     }

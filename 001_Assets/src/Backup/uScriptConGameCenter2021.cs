@@ -71,6 +71,6 @@ using UnityEngine;
 
         public void In ()
 		{
-            loggedIn = false;
+            loggedIn = GameCenterDataManager.LoggedIn;
         }
     }

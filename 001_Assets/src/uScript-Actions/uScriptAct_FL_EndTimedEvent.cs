@@ -36,5 +36,6 @@ public class uScriptAct_FL_EndTimedEvent : uScriptLogic
 				eventParams.Add(eventParamKeys[i], eventParamValues[i].ToString());
 			}
 		}
+		FlurryAnalytics.endTimedEvent(eventName, eventParams);
 	}
 }

@@ -38,5 +38,6 @@ public class uScriptAct_FL_LogEvent : uScriptLogic
 				eventParams.Add(eventParamKeys[i], eventParamValues[i].ToString());
 			}
 		}
+		FlurryAnalytics.logEvent(eventName, eventParams, isTimed);
 	}
 }

@@ -16,6 +16,6 @@ public class uScriptAct_GC_GetUserId : uScriptLogic
 	public void In([FriendlyNameAttribute("User Id", "The identifier for the local Game Center user if logged in. ")]
 	               out string id)
 	{
-		id = string.Empty;
+		id = GameCenterDataManager.Instance != null ? GameCenterDataManager.Instance.LocalUserId : string.Empty;
 	}
 }

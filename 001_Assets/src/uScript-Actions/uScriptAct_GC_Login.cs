@@ -46,7 +46,7 @@ public class uScriptAct_GC_Login : uScriptLogic
 	private void OnLoginComplete(){
 		if(!loginInitiated){ return; }
 		
-		bool success = false; // currently not supported
+		bool success = GameCenterDataManager.LoggedIn;
 		
 		if(success){
 			if (LoginSucceed != null) {

@@ -15,5 +15,6 @@ public class uScriptAct_GC_ResetAchievements : uScriptLogic
 	}
 	public void In()
 	{
+		Prime31.GameCenterBinding.resetAchievements();
 	}
 }

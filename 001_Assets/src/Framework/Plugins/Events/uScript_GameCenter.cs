@@ -7,7 +7,7 @@ using System.Collections.Generic;
 [NodeCopyright("Copyright 2014 by Example Games Inc")]
 [FriendlyName("Game Center Manager Events", "Fires an event signal when there is a Game Center Data Manager state change.")]
 [NodeToolTip("Fires an event signal when there is a Game Center Data Manager state change.")]
-public class uScript_GameCenter : uScriptLogic
+public class uScript_GameCenter : uScriptEvent
 {
 	public delegate void uScriptEventHandler(object sender, System.EventArgs args);
 	[FriendlyName("On Friend List Changed")]

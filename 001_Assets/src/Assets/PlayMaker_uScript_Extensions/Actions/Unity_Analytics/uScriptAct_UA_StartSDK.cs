@@ -16,5 +16,6 @@ public class uScriptAct_UA_StartSDK : uScriptLogic
 
     public void In([FriendlyName("App Identifier", "A string identifier that correlates to the app definition on the Unity Analytics dashboard.")] string appId)
     {
+        UnityEngine.Analytics.Analytics.StartSDK(appId);
     }
 }

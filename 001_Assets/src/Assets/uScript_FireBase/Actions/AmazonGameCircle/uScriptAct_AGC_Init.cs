@@ -40,7 +40,7 @@ public class uScriptAct_AGC_Init : uScriptLogic
 			OnDisable();
 			immediateOut = loginInitiated = true;
 			
-			OnInitFailure("Unsupported platform.");
+			AGSClient.Init(supportsLeaderboards, supportsAchievements, supportsWhispersync, OnInitComplete, OnInitFailure);
 		}
 	}
 	

@@ -28,6 +28,7 @@ public class uScriptAct_AGC_PostUserAchievementProgress : uScriptLogic
 	)
 	{
 		immediateOut = true;
+		AGSAchievementsClient.UpdateAchievementProgress(achievementId, progress, OnAchievementUpdateComplete, OnAchievementUpdateFailed);
 	}
 	
 	public void OnDisable()

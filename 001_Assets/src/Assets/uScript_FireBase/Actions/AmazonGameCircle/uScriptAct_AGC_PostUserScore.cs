@@ -29,6 +29,7 @@ public class uScriptAct_AGC_PostUserScore : uScriptLogic
 	)
 	{
 		immediateOut = true;
+		AGSLeaderboardsClient.SubmitScore(leaderboardId, score, OnSubmitScoreComplete, OnSubmitScoreFailed);
 	}
 	
 	public void OnDisable()

@@ -18,5 +18,6 @@ public class uScriptAct_AGC_ShowAchievementDisplay : uScriptLogic
 
 	public void In()
 	{
+		AGSAchievementsClient.ShowAchievementsOverlay();
 	}
 }

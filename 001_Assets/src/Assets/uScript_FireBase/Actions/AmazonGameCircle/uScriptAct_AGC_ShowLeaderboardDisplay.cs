@@ -19,5 +19,6 @@ public class uScriptAct_AGC_ShowLeaderboardDisplay : uScriptLogic
 	public void In(
 	)
 	{
+		AGSLeaderboardsClient.ShowLeaderboardsOverlay();
 	}
 }

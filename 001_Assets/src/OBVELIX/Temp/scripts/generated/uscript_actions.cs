@@ -585,6 +585,7 @@ public class uScriptAct_PauseReplayRecording : uScriptLogic
 
     public void In()
     {
+        Everyplay.PauseRecording();
     }
 }
 
@@ -609,6 +610,7 @@ public class uScriptAct_PlayLastReplayRecording : uScriptLogic
 
     public void In()
     {
+        Everyplay.PlayLastRecording();
     }
 }
 
@@ -633,6 +635,7 @@ public class uScriptAct_ResumeReplayRecording : uScriptLogic
 
     public void In()
     {
+        Everyplay.ResumeRecording();
     }
 }
 
@@ -657,6 +660,7 @@ public class uScriptAct_SetReplayMetaData : uScriptLogic
 
     public void In([FriendlyName("Key", "The key value associated with the provided meta data. ")] string key, [FriendlyName("Data", "The replay meta data.")] object data)
     {
+        Everyplay.SetMetadata(key, data);
     }
 }
 
@@ -681,6 +685,8 @@ public class uScriptAct_SetReplayPerformanceFlags : uScriptLogic
 
     public void In([FriendlyName("Low Memory", "Indicates that Everyplay should run in low memory mode. ")] bool lowMemory, [FriendlyName("Single Core", "Indicates whether Everyplay should be enabled on single core CPU devices.")] bool singleCore)
     {
+        Everyplay.SetLowMemoryDevice(lowMemory);
+        Everyplay.SetDisableSingleCoreDevices(!singleCore);
     }
 }
 
@@ -705,6 +711,7 @@ public class uScriptAct_ShowReplaySharingModal : uScriptLogic
 
     public void In()
     {
+        Everyplay.ShowSharingModal();
     }
 }
 
@@ -729,6 +736,7 @@ public class uScriptAct_StartReplayRecording : uScriptLogic
 
     public void In()
     {
+        Everyplay.StartRecording();
     }
 }
 
@@ -753,6 +761,7 @@ public class uScriptAct_StopReplayRecording : uScriptLogic
 
     public void In()
     {
+        Everyplay.StopRecording();
     }
 }
 
@@ -777,6 +786,7 @@ public class uScriptAct_TakeReplayThumbnail : uScriptLogic
 
     public void In()
     {
+        Everyplay.TakeThumbnail();
     }
 }
 

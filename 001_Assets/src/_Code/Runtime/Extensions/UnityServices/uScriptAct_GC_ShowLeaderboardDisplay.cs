@@ -19,7 +19,7 @@ public class uScriptAct_GC_ShowLeaderboardDisplay : uScriptLogic
 	public void In([SocketState(false, false)][DefaultValue(TimeScope.AllTime)][FriendlyName("Time Scope", "Optional parameter for specifying a specific time scope for the scores of the leaderboard to display.")] TimeScope timeScope,
 		[FriendlyName("Leaderboard", "The Id of the leaderboard within Game Center to which the score to beat is associated.")] string leaderboardId)
 	{
-		
+		Prime31.GameCenterBinding.showLeaderboardWithTimeScopeAndLeaderboard((Prime31.GameCenterLeaderboardTimeScope)timeScope, leaderboardId);
 	}
 }
 #pragma warning restore 0162

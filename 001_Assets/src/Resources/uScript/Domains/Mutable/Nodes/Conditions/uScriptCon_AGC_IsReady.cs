@@ -20,7 +20,7 @@ public class uScriptCon_AGC_IsReady : uScriptLogic
 
 	public void In ()
 	{
-		isReady = false;
+		isReady = AGSClient.IsServiceReady();
 	}
 
 	private bool isReady = false;
