@@ -14,7 +14,7 @@ public static class AGSClient
 
 	private static bool ready;
 
-	static AGSClient() { EngineLoop.resetting += () => { devicePlayer = shownOverlay = null; ready = false; AGSLeaderboardsClient.scores.Clear(); AGSAchievementsClient.progress.Clear(); }; }
+	static AGSClient() { EngineLoop.Resetting += () => { devicePlayer = shownOverlay = null; ready = false; AGSLeaderboardsClient.scores.Clear(); AGSAchievementsClient.progress.Clear(); }; }
 
 	public static void Init(bool supportsLeaderboards, bool supportsAchievements, bool supportsWhispersync, Action serviceReady, Action<string> serviceNotReady)
 	{

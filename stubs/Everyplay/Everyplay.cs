@@ -27,7 +27,7 @@ public static class Everyplay
 
 	static Everyplay()
 	{
-		EngineLoop.resetting += () =>
+		EngineLoop.Resetting += () =>
 		{
 			recording = lastRecording = played = shared = null;
 			paused = lowMemoryDevice = singleCoreDevicesDisabled = false;

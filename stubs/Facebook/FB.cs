@@ -51,7 +51,7 @@ namespace Facebook.Unity
 
 		static FB()
 		{
-			EngineLoop.resetting += () =>
+			EngineLoop.Resetting += () =>
 			{
 				deviceUser = null;
 				AccessToken.CurrentAccessToken = null;

@@ -20,7 +20,7 @@ public static class FlurryAnalytics
 	public static string apiKey;
 	public static readonly List<FlurryEvent> events = new List<FlurryEvent>();
 
-	static FlurryAnalytics() { EngineLoop.resetting += () => { apiKey = null; events.Clear(); }; }
+	static FlurryAnalytics() { EngineLoop.Resetting += () => { apiKey = null; events.Clear(); }; }
 
 	public static void startSession(string apiKey) { FlurryAnalytics.apiKey = apiKey; }
 

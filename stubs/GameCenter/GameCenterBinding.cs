@@ -49,7 +49,7 @@ namespace Prime31
 
 		static GameCenterBinding()
 		{
-			EngineLoop.resetting += () =>
+			EngineLoop.Resetting += () =>
 			{
 				devicePlayer = localPlayer = null;
 				friends.Clear();

@@ -29,7 +29,7 @@ namespace GooglePlayGames
 
 		private bool authenticated;
 
-		static PlayGamesPlatform() { EngineLoop.resetting += () => { Instance = new PlayGamesPlatform(); DebugLogEnabled = false; }; }
+		static PlayGamesPlatform() { EngineLoop.Resetting += () => { Instance = new PlayGamesPlatform(); DebugLogEnabled = false; }; }
 
 		public void Authenticate(Action<bool> callback)
 		{

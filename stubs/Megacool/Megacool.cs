@@ -43,7 +43,7 @@ public class Megacool
 	public MegacoolRecording lastRecording;
 	public readonly List<(MegacoolShareConfig config, MegacoolRecording recording)> shares = new List<(MegacoolShareConfig, MegacoolRecording)>();
 
-	static Megacool() { EngineLoop.resetting += () => Instance = new Megacool(); }
+	static Megacool() { EngineLoop.Resetting += () => Instance = new Megacool(); }
 
 	public void Start() { _HasStarted = true; }
 

@@ -20,7 +20,7 @@ namespace UnityEngine.Analytics
 		public static readonly List<(string name, Dictionary<string, object> data, float time)> customEvents = new List<(string, Dictionary<string, object>, float)>();
 		public static readonly List<(string productId, decimal amount, string currency, string receipt, string signature)> transactions = new List<(string, decimal, string, string, string)>();
 
-		static Analytics() { EngineLoop.resetting += () => { appId = null; customEvents.Clear(); transactions.Clear(); }; }
+		static Analytics() { EngineLoop.Resetting += () => { appId = null; customEvents.Clear(); transactions.Clear(); }; }
 
 		public static AnalyticsResult StartSDK(string appId)
 		{

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to mark NGUI UIWidgets has having changed.")]
 [NodePath("Actions/NGUI Actions")]

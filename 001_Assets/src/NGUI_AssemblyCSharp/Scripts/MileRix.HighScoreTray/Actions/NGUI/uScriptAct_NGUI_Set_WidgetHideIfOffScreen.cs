@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 
 [NodeToolTip("Used to set 'hide if off screen' flag of NGUI UIWidgets.")]
