@@ -18,7 +18,5 @@ public class uScriptAct_FL_StartSession : uScriptLogic
 	 		   string iOSAPIKey, 
 		       [FriendlyNameAttribute("API Key (Android)", "A string identifier that correlates to the API key definition for Android on the Flurry dashboard.")] 
 		       string androidAPIKey) 
-	{
-		FlurryAnalytics.startSession(androidAPIKey);
-	}
+	{ FlurryAnalytics.startSession(androidAPIKey); }
 }
