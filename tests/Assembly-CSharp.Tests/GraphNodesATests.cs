@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Nodes that the batch A graphs create: GetFocusNavigationActive, AttackController.
+// Nodes that the batch A graphs create: GetFocusNavigationActive, AttackController, NumberTicker, AdsPrioritySystemVideo.
 public class GraphNodesATests
 {
 	public GraphNodesATests()
@@ -49,5 +49,56 @@ public class GraphNodesATests
 		Assert.False(args.Can_Attack || args.Attacking);
 		Assert.Null(args.Current_Target);
 		Assert.Contains("AttackController on Turret: deactivated", log.ToString());
+	}
+
+	[Fact]
+	public void TickerCountsOnTheLabelOverTheTimeAndStopsAndResumes()
+	{
+		UILabel label = new GameObject("Points").AddComponent<UILabel>();
+		NumberTicker ticker = new NumberTicker();
+		int interping = 0, finished = 0;
+		ticker.Interping += (o, e) => interping++;
+		ticker.Finished += (o, e) => finished++;
+		float current = 0f, progress = 0f;
+
+		ticker.Initiate(false, false, 0, 100, ref current, ref progress, 0f, 1f, label.gameObject);
+		Assert.Equal("0", label.text);
+		EngineLoop.Step(0.25f);
+		ticker.Update();
+		Assert.Equal("25", label.text);
+		ticker.Stop(false, false, 0, 100, ref current, ref progress, 0f, 1f, label.gameObject);
+		Assert.Equal(0.25f, progress, 3);
+		ticker.Update();
+		Assert.Equal("25", label.text);
+
+		ticker.Resume(false, false, 0, 100, ref current, ref progress, 0f, 1f, label.gameObject);
+		for (int frame = 0; frame < 4; frame++) ticker.Update();
+		Assert.Equal("100", label.text);
+		Assert.Equal(new[] { 3, 1 }, new[] { interping, finished });
+
+		// Down counts from End to Start; a Proportion gives the time by the difference (2 x 0.1 s)
+		ticker.Initiate(true, false, 3, 5, ref current, ref progress, 0.1f, 10f, label.gameObject);
+		Assert.Equal("5", label.text);
+		ticker.Update();
+		ticker.Update();
+		Assert.Equal("3", label.text);
+		Assert.Equal(2, finished);
+	}
+
+	[Fact]
+	public void TheFirstNetworkWithAVideoReadyIsAvailableElseNone()
+	{
+		AdsPrioritySystemVideo node = new AdsPrioritySystemVideo();
+		string available = null, none = null;
+		node.Available += (o, e) => available = e.VidCo;
+		node.None += (o, e) => none = e.VidCo;
+
+		node.Initialize(new object[] { "EarnCoins" });
+		Assert.Equal("", none);
+
+		UnityAdsManager.Instance.LoadAd("EarnCoins");
+		EngineLoop.Step(0.1f);
+		node.Initialize(new object[] { "Other", "EarnCoins" });
+		Assert.Equal("UnityAds", available);
 	}
 }
