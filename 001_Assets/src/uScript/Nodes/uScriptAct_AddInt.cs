@@ -8,8 +8,8 @@ public class uScriptAct_AddInt : uScriptLogic
 	public void In(
 		[FriendlyName("A", "The first integers.")] int[] A,
 		[FriendlyName("B", "The integers to add to them.")] int[] B,
-		[FriendlyName("Result", "The integer sum.")] out int IntResult,
-		[FriendlyName("Float Result", "The sum as a float.")] out float FloatResult)
+		[FriendlyName("Result", "The integer sum.")] ref int IntResult,
+		[FriendlyName("Float Result", "The sum as a float.")] ref float FloatResult)
 	{
 		IntResult = 0;
 		foreach (int a in A)

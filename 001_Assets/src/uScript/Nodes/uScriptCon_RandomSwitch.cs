@@ -27,7 +27,7 @@ public class uScriptCon_RandomSwitch : uScriptLogic
 
 	public void In(
 		[FriendlyName("Max Output Used", "How many outputs to choose from (1 to 6).")] int MaxOutputUsed,
-		[FriendlyName("Current Output", "The number of the output that fired.")] out int CurrentOutput)
+		[FriendlyName("Current Output", "The number of the output that fired.")] ref int CurrentOutput)
 	{
 		m_Output = Random.Range(1, Mathf.Clamp(MaxOutputUsed, 1, 6) + 1);
 		CurrentOutput = m_Output;

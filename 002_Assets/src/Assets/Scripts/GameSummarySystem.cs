@@ -607,7 +607,7 @@ public partial class GameSummarySystem : uScriptLogic
    System.Single local_233_System_Single = (System.Single) 0;
    System.Boolean local_234_System_Boolean = (bool) false;
    local_232_System_Single = (System.Single) PrizeDelay;
-   logic_uScriptAct_Delay_uScriptAct_Delay_238.In((System.Single) local_232_System_Single, ref local_233_System_Single, (System.Boolean) local_234_System_Boolean);
+   logic_uScriptAct_Delay_uScriptAct_Delay_238.In((System.Single) local_232_System_Single, out local_233_System_Single, (System.Boolean) local_234_System_Boolean);
    logic_uScriptAct_Delay_DrivenDelay_238 = true;
    bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_238.AfterDelay;
    if (test_0 == true)
@@ -623,7 +623,7 @@ public partial class GameSummarySystem : uScriptLogic
    System.Single local_233_System_Single = (System.Single) 0;
    System.Boolean local_234_System_Boolean = (bool) false;
    local_232_System_Single = (System.Single) PrizeDelay;
-   logic_uScriptAct_Delay_uScriptAct_Delay_238.Stop((System.Single) local_232_System_Single, ref local_233_System_Single, (System.Boolean) local_234_System_Boolean);
+   logic_uScriptAct_Delay_uScriptAct_Delay_238.Stop((System.Single) local_232_System_Single, out local_233_System_Single, (System.Boolean) local_234_System_Boolean);
    logic_uScriptAct_Delay_DrivenDelay_238 = true;
    bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_238.AfterDelay;
    if (test_0 == true)
@@ -639,7 +639,7 @@ public partial class GameSummarySystem : uScriptLogic
    System.Single local_233_System_Single = (System.Single) 0;
    System.Boolean local_234_System_Boolean = (bool) false;
    local_232_System_Single = (System.Single) PrizeDelay;
-   logic_uScriptAct_Delay_uScriptAct_Delay_238.Remaining((System.Single) local_232_System_Single, ref local_233_System_Single, (System.Boolean) local_234_System_Boolean);
+   logic_uScriptAct_Delay_uScriptAct_Delay_238.Remaining((System.Single) local_232_System_Single, out local_233_System_Single, (System.Boolean) local_234_System_Boolean);
    logic_uScriptAct_Delay_DrivenDelay_238 = true;
    bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_238.AfterDelay;
    if (test_0 == true)
@@ -652,7 +652,7 @@ public partial class GameSummarySystem : uScriptLogic
    {
 
    System.Single local_235_System_Single = (System.Single) 0;
-   logic_uScriptAct_Delay_DrivenDelay_238 = (System.Boolean) logic_uScriptAct_Delay_uScriptAct_Delay_238.DrivenDelay(ref local_235_System_Single);
+   logic_uScriptAct_Delay_DrivenDelay_238 = (System.Boolean) logic_uScriptAct_Delay_uScriptAct_Delay_238.DrivenDelay(out local_235_System_Single);
    if (logic_uScriptAct_Delay_DrivenDelay_238 && logic_uScriptAct_Delay_uScriptAct_Delay_238.AfterDelay)
    {
       Relay_In_237();
@@ -666,7 +666,7 @@ public partial class GameSummarySystem : uScriptLogic
    System.Single local_237_System_Single = (System.Single) 0;
    System.Boolean local_238_System_Boolean = (bool) false;
    local_236_System_Single = (System.Single) PrizeDelay;
-   logic_uScriptAct_Delay_uScriptAct_Delay_241.In((System.Single) local_236_System_Single, ref local_237_System_Single, (System.Boolean) local_238_System_Boolean);
+   logic_uScriptAct_Delay_uScriptAct_Delay_241.In((System.Single) local_236_System_Single, out local_237_System_Single, (System.Boolean) local_238_System_Boolean);
    logic_uScriptAct_Delay_DrivenDelay_241 = true;
    bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_241.AfterDelay;
    if (test_0 == true)
@@ -682,7 +682,7 @@ public partial class GameSummarySystem : uScriptLogic
    System.Single local_237_System_Single = (System.Single) 0;
    System.Boolean local_238_System_Boolean = (bool) false;
    local_236_System_Single = (System.Single) PrizeDelay;
-   logic_uScriptAct_Delay_uScriptAct_Delay_241.Stop((System.Single) local_236_System_Single, ref local_237_System_Single, (System.Boolean) local_238_System_Boolean);
+   logic_uScriptAct_Delay_uScriptAct_Delay_241.Stop((System.Single) local_236_System_Single, out local_237_System_Single, (System.Boolean) local_238_System_Boolean);
    logic_uScriptAct_Delay_DrivenDelay_241 = true;
    bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_241.AfterDelay;
    if (test_0 == true)
@@ -698,7 +698,7 @@ public partial class GameSummarySystem : uScriptLogic
    System.Single local_237_System_Single = (System.Single) 0;
    System.Boolean local_238_System_Boolean = (bool) false;
    local_236_System_Single = (System.Single) PrizeDelay;
-   logic_uScriptAct_Delay_uScriptAct_Delay_241.Remaining((System.Single) local_236_System_Single, ref local_237_System_Single, (System.Boolean) local_238_System_Boolean);
+   logic_uScriptAct_Delay_uScriptAct_Delay_241.Remaining((System.Single) local_236_System_Single, out local_237_System_Single, (System.Boolean) local_238_System_Boolean);
    logic_uScriptAct_Delay_DrivenDelay_241 = true;
    bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_241.AfterDelay;
    if (test_0 == true)
@@ -711,7 +711,7 @@ public partial class GameSummarySystem : uScriptLogic
    {
 
    System.Single local_239_System_Single = (System.Single) 0;
-   logic_uScriptAct_Delay_DrivenDelay_241 = (System.Boolean) logic_uScriptAct_Delay_uScriptAct_Delay_241.DrivenDelay(ref local_239_System_Single);
+   logic_uScriptAct_Delay_DrivenDelay_241 = (System.Boolean) logic_uScriptAct_Delay_uScriptAct_Delay_241.DrivenDelay(out local_239_System_Single);
    if (logic_uScriptAct_Delay_DrivenDelay_241 && logic_uScriptAct_Delay_uScriptAct_Delay_241.AfterDelay)
    {
       Relay_SetActive_225();

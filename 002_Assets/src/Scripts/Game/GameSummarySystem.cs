@@ -405,7 +405,7 @@ public partial class GameSummarySystem : uScriptLogic
 				if (local_Replacements_System_String_Array == null || local_Replacements_System_String_Array.Length < count2) {
 						System.Array.Resize<string> (ref local_Replacements_System_String_Array, count2);
 				}
-				logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_182.In (local_Keys_System_String_Array, out local_DefaultLanguage_System_String, out local_Replacements_System_String_Array);
+				logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_182.In (local_Keys_System_String_Array, ref local_DefaultLanguage_System_String, ref local_Replacements_System_String_Array);
 				local_CrateName_System_String = local_DefaultLanguage_System_String;
 				if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_182.Out) {
 						Relay_In_195 ();

@@ -210,7 +210,7 @@ public partial class GameSummarySystem : uScriptLogic
             In_337_variables2[0] = local_XPTxt_System_String;
          }
       }
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_337.In(In_337_variables, In_337_variables2, In_337_separator, ref In_337_result);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_337.In(In_337_variables, In_337_variables2, In_337_separator, out In_337_result);
       local_338_System_String = In_337_result;
       bool logic_uScriptAct_Concatenate_uScriptAct_Concatenate_337_Out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_337.Out;
 
@@ -234,7 +234,7 @@ public partial class GameSummarySystem : uScriptLogic
             In_339_variables2[0] = local_CoinsTxt_System_String;
          }
       }
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_339.In(In_339_variables, In_339_variables2, In_339_separator, ref In_339_result);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_339.In(In_339_variables, In_339_variables2, In_339_separator, out In_339_result);
       local_341_System_String = In_339_result;
       bool logic_uScriptAct_Concatenate_uScriptAct_Concatenate_339_Out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_339.Out;
 
@@ -257,7 +257,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_344_section = PlayerCollection;
       }
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_344.In(In_344_index, In_344_section, In_344_type, In_344_defaultValue, ref In_344_value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_344.In(In_344_index, In_344_section, In_344_type, In_344_defaultValue, out In_344_value);
       local_Points_System_Int32 = In_344_value;
       bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_344_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_344.Out;
 
@@ -280,7 +280,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_347_section = PlayerCollection;
       }
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_347.In(In_347_index, In_347_section, In_347_type, In_347_defaultValue, ref In_347_value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_347.In(In_347_index, In_347_section, In_347_type, In_347_defaultValue, out In_347_value);
       local_Kills_System_Int32 = In_347_value;
       bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_347_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_347.Out;
 
@@ -304,7 +304,7 @@ public partial class GameSummarySystem : uScriptLogic
             In_350_variables2[0] = (System.Object)local_Points_System_Int32;
          }
       }
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_350.In(In_350_variables, In_350_variables2, In_350_separator, ref In_350_result);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_350.In(In_350_variables, In_350_variables2, In_350_separator, out In_350_result);
       local_PointsTxt_System_String = In_350_result;
       bool logic_uScriptAct_Concatenate_uScriptAct_Concatenate_350_Out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_350.Out;
 
@@ -328,7 +328,7 @@ public partial class GameSummarySystem : uScriptLogic
             In_352_variables2[0] = (System.Object)local_Kills_System_Int32;
          }
       }
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_352.In(In_352_variables, In_352_variables2, In_352_separator, ref In_352_result);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_352.In(In_352_variables, In_352_variables2, In_352_separator, out In_352_result);
       local_KillsTxt_System_String = In_352_result;
       bool logic_uScriptAct_Concatenate_uScriptAct_Concatenate_352_Out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_352.Out;
 
@@ -520,7 +520,7 @@ public partial class GameSummarySystem : uScriptLogic
 
          In_363_multiply_1 = local_PointBase_System_Int32;
       }
-      logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_363.In(In_363_multiply_0, In_363_multiply_1, ref In_363_product);
+      logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_363.In(In_363_multiply_0, In_363_multiply_1, out In_363_product);
       local_XPPoints_System_Int32 = In_363_product;
       bool logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_363_Out = logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_363.Out;
 
@@ -540,7 +540,7 @@ public partial class GameSummarySystem : uScriptLogic
 
          In_368_multiply_1 = local_KillBase_System_Int32;
       }
-      logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_368.In(In_368_multiply_0, In_368_multiply_1, ref In_368_product);
+      logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_368.In(In_368_multiply_0, In_368_multiply_1, out In_368_product);
       local_XPKills_System_Int32 = In_368_product;
       bool logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_368_Out = logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_368.Out;
 
@@ -560,7 +560,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_371_index = local_372_System_String;
       }
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_371.In(In_371_index, In_371_section, In_371_type, In_371_defaultValue, ref In_371_value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_371.In(In_371_index, In_371_section, In_371_type, In_371_defaultValue, out In_371_value);
       local_PointBase_System_Int32 = In_371_value;
       bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_371_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_371.Out;
 
@@ -600,7 +600,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_376_index = local_377_System_String;
       }
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_376.In(In_376_index, In_376_section, In_376_type, In_376_defaultValue, ref In_376_value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_376.In(In_376_index, In_376_section, In_376_type, In_376_defaultValue, out In_376_value);
       local_SCMatch_System_Int32 = In_376_value;
       bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_376_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_376.Out;
 
@@ -620,7 +620,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_379_index = local_375_System_String;
       }
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_379.In(In_379_index, In_379_section, In_379_type, In_379_defaultValue, ref In_379_value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_379.In(In_379_index, In_379_section, In_379_type, In_379_defaultValue, out In_379_value);
       local_XPMatch_System_Int32 = In_379_value;
       bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_379_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_379.Out;
 
@@ -640,7 +640,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_380_index = local_381_System_String;
       }
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_380.In(In_380_index, In_380_section, In_380_type, In_380_defaultValue, ref In_380_value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_380.In(In_380_index, In_380_section, In_380_type, In_380_defaultValue, out In_380_value);
       local_KillBase_System_Int32 = In_380_value;
       bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_380_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_380.Out;
 
@@ -660,7 +660,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_385_index = local_384_System_String;
       }
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_385.In(In_385_index, In_385_section, In_385_type, In_385_defaultValue, ref In_385_value);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_385.In(In_385_index, In_385_section, In_385_type, In_385_defaultValue, out In_385_value);
       local_WonPerfect_System_Boolean = In_385_value;
       bool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_385_Out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_385.Out;
 
@@ -862,7 +862,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_410_target = EarnCoinsLong;
       }
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_410.In(In_410_target, ref In_410_gameObject);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_410.In(In_410_target, out In_410_gameObject);
       local_EarnCoins_UnityEngine_GameObject = In_410_gameObject;
 
       if (local_EarnCoins_UnityEngine_GameObject != local_EarnCoins_UnityEngine_GameObject_previous || m_RegisteredForEvents == false)
@@ -890,7 +890,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_413_target = EarnCoinsShort;
       }
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_413.In(In_413_target, ref In_413_gameObject);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_413.In(In_413_target, out In_413_gameObject);
       local_EarnCoins_UnityEngine_GameObject = In_413_gameObject;
 
       if (local_EarnCoins_UnityEngine_GameObject != local_EarnCoins_UnityEngine_GameObject_previous || m_RegisteredForEvents == false)
@@ -938,7 +938,7 @@ public partial class GameSummarySystem : uScriptLogic
       {
          In_416_target = RateUsLong;
       }
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_416.In(In_416_target, ref In_416_gameObject);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_416.In(In_416_target, out In_416_gameObject);
       local_RateUs_UnityEngine_GameObject = In_416_gameObject;
 
       if (local_RateUs_UnityEngine_GameObject != local_RateUs_UnityEngine_GameObject_previous || m_RegisteredForEvents == false)

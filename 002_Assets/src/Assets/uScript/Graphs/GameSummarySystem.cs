@@ -195,7 +195,7 @@ public partial class GameSummarySystem : uScriptLogic
       
       local_delay_System_Single = (float)PrizeDelay;
       {
-         logic_uScriptAct_Delay_uScriptAct_Delay_525.In(local_delay_System_Single, ref local_elapsedTime_System_Single, local_once_System_Boolean);
+         logic_uScriptAct_Delay_uScriptAct_Delay_525.In(local_delay_System_Single, out local_elapsedTime_System_Single, local_once_System_Boolean);
          
          logic_uScriptAct_Delay_DrivenDelay_525 = true;
       }
@@ -217,7 +217,7 @@ public partial class GameSummarySystem : uScriptLogic
       
       local_delay_System_Single = (float)PrizeDelay;
       {
-         logic_uScriptAct_Delay_uScriptAct_Delay_525.Stop(local_delay_System_Single, ref local_elapsedTime_System_Single, local_once_System_Boolean);
+         logic_uScriptAct_Delay_uScriptAct_Delay_525.Stop(local_delay_System_Single, out local_elapsedTime_System_Single, local_once_System_Boolean);
          
          logic_uScriptAct_Delay_DrivenDelay_525 = true;
       }
@@ -239,7 +239,7 @@ public partial class GameSummarySystem : uScriptLogic
       
       local_delay_System_Single = (float)PrizeDelay;
       {
-         logic_uScriptAct_Delay_uScriptAct_Delay_525.Remaining(local_delay_System_Single, ref local_elapsedTime_System_Single, local_once_System_Boolean);
+         logic_uScriptAct_Delay_uScriptAct_Delay_525.Remaining(local_delay_System_Single, out local_elapsedTime_System_Single, local_once_System_Boolean);
          
          logic_uScriptAct_Delay_DrivenDelay_525 = true;
       }
@@ -256,7 +256,7 @@ public partial class GameSummarySystem : uScriptLogic
       //Variable Declaration
       float local_delay_System_Single = 0f;
       
-      logic_uScriptAct_Delay_DrivenDelay_525 = logic_uScriptAct_Delay_uScriptAct_Delay_525.DrivenDelay(ref local_delay_System_Single);
+      logic_uScriptAct_Delay_DrivenDelay_525 = logic_uScriptAct_Delay_uScriptAct_Delay_525.DrivenDelay(out local_delay_System_Single);
       if ((logic_uScriptAct_Delay_DrivenDelay_525) && (logic_uScriptAct_Delay_uScriptAct_Delay_525.AfterDelay))
       {
          Relay_In_478();
@@ -651,7 +651,7 @@ public partial class GameSummarySystem : uScriptLogic
       }
       local_target_UnityEngine_GameObject = (GameObject)RateUsLong;
       {
-         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_563.In(local_target_UnityEngine_GameObject, ref local_UnityEngine_GameObject_UnityEngine_GameObject);
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_563.In(local_target_UnityEngine_GameObject, out local_UnityEngine_GameObject_UnityEngine_GameObject);
          
          local_RateUs_UnityEngine_GameObject = local_UnityEngine_GameObject_UnityEngine_GameObject;
          if ((local_RateUs_UnityEngine_GameObject_previous != local_RateUs_UnityEngine_GameObject) || !m_RegisteredForEvents)
@@ -887,7 +887,7 @@ public partial class GameSummarySystem : uScriptLogic
          local_append_System_Object_array[(int)index++] = (object)local_CoinsTxt_System_String;
       }
       {
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_584.In(local_elements_System_Object_array, local_append_System_Object_array, local_separator_System_String, ref local_concatenated_System_String);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_584.In(local_elements_System_Object_array, local_append_System_Object_array, local_separator_System_String, out local_concatenated_System_String);
       }
       
       local_585_System_String = local_concatenated_System_String;
@@ -929,7 +929,7 @@ public partial class GameSummarySystem : uScriptLogic
          local_append_System_Object_array[(int)index++] = (object)local_SCNew_System_Int32;
       }
       {
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_588.In(local_elements_System_Object_array, local_append_System_Object_array, local_separator_System_String, ref local_concatenated_System_String);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_588.In(local_elements_System_Object_array, local_append_System_Object_array, local_separator_System_String, out local_concatenated_System_String);
       }
       
       local_589_System_String = local_concatenated_System_String;
@@ -997,7 +997,7 @@ public partial class GameSummarySystem : uScriptLogic
          local_append_System_Object_array[(int)index++] = (object)local_XPNew_System_Int32;
       }
       {
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_595.In(local_elements_System_Object_array, local_append_System_Object_array, local_separator_System_String, ref local_concatenated_System_String);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_595.In(local_elements_System_Object_array, local_append_System_Object_array, local_separator_System_String, out local_concatenated_System_String);
       }
       
       local_596_System_String = local_concatenated_System_String;
@@ -1039,7 +1039,7 @@ public partial class GameSummarySystem : uScriptLogic
          local_append_System_Object_array[(int)index++] = (object)local_XPTxt_System_String;
       }
       {
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_597.In(local_elements_System_Object_array, local_append_System_Object_array, local_separator_System_String, ref local_concatenated_System_String);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_597.In(local_elements_System_Object_array, local_append_System_Object_array, local_separator_System_String, out local_concatenated_System_String);
       }
       
       local_594_System_String = local_concatenated_System_String;
@@ -1203,7 +1203,7 @@ public partial class GameSummarySystem : uScriptLogic
       
       local_delay_System_Single = (float)PrizeDelay;
       {
-         logic_uScriptAct_Delay_uScriptAct_Delay_606.In(local_delay_System_Single, ref local_elapsedTime_System_Single, local_once_System_Boolean);
+         logic_uScriptAct_Delay_uScriptAct_Delay_606.In(local_delay_System_Single, out local_elapsedTime_System_Single, local_once_System_Boolean);
          
          logic_uScriptAct_Delay_DrivenDelay_606 = true;
       }
@@ -1225,7 +1225,7 @@ public partial class GameSummarySystem : uScriptLogic
       
       local_delay_System_Single = (float)PrizeDelay;
       {
-         logic_uScriptAct_Delay_uScriptAct_Delay_606.Stop(local_delay_System_Single, ref local_elapsedTime_System_Single, local_once_System_Boolean);
+         logic_uScriptAct_Delay_uScriptAct_Delay_606.Stop(local_delay_System_Single, out local_elapsedTime_System_Single, local_once_System_Boolean);
          
          logic_uScriptAct_Delay_DrivenDelay_606 = true;
       }
@@ -1247,7 +1247,7 @@ public partial class GameSummarySystem : uScriptLogic
       
       local_delay_System_Single = (float)PrizeDelay;
       {
-         logic_uScriptAct_Delay_uScriptAct_Delay_606.Remaining(local_delay_System_Single, ref local_elapsedTime_System_Single, local_once_System_Boolean);
+         logic_uScriptAct_Delay_uScriptAct_Delay_606.Remaining(local_delay_System_Single, out local_elapsedTime_System_Single, local_once_System_Boolean);
          
          logic_uScriptAct_Delay_DrivenDelay_606 = true;
       }
@@ -1264,7 +1264,7 @@ public partial class GameSummarySystem : uScriptLogic
       //Variable Declaration
       float local_delay_System_Single = 0f;
       
-      logic_uScriptAct_Delay_DrivenDelay_606 = logic_uScriptAct_Delay_uScriptAct_Delay_606.DrivenDelay(ref local_delay_System_Single);
+      logic_uScriptAct_Delay_DrivenDelay_606 = logic_uScriptAct_Delay_uScriptAct_Delay_606.DrivenDelay(out local_delay_System_Single);
       if ((logic_uScriptAct_Delay_DrivenDelay_606) && (logic_uScriptAct_Delay_uScriptAct_Delay_606.AfterDelay))
       {
          Relay_In_623();

@@ -101,7 +101,7 @@ Relay_Not_Found_451();}
       bool her_value = (bool) false; 
       
       her_k1 = local_RateVKey_System_String;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_0.In(her_k1, her_section, her_dataTyp, her_writeDefaultValueIfNo, ref her_value);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_0.In(her_k1, her_section, her_dataTyp, her_writeDefaultValueIfNo, out her_value);
       local_AppRated__System_Boolean = her_value;
       
       //Here we currently check for the output link to determine if we want to call the output code.
@@ -167,7 +167,7 @@ Relay_Not_Found_451();}
    { 
       string her_Version = string.Empty; 
       
-      logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_13.In(ref her_Version);
+      logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_13.In(out her_Version);
       local_Version_System_String = her_Version;
       
       //Here we currently check for the output link to determine if we want to call the output code.
@@ -216,7 +216,7 @@ Relay_Not_Found_451();}
       {System.Array.Resize<object>(ref logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_Append, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_v__count);}
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_Append[logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_v__current++] = local_Version_System_String;
       
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17.In(logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_Value, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_Append, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_Separator, ref her_output);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17.In(logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_Value, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_Append, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_17_Separator, out her_output);
       local_RateVKey_System_String = her_output;
       
       //Here we currently check for the output link to determine if we want to call the output code.
@@ -231,7 +231,7 @@ Relay_Not_Found_451();}
    { 
       bool her_output = (bool) false; 
       
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_20.True(ref her_output);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_20.True(out her_output);
       local_VidAvailable__System_Boolean = her_output;
       
       //Here we currently check for the output link to determine if we want to call the output code.
@@ -246,7 +246,7 @@ Relay_Not_Found_451();}
    { 
       bool her_output = (bool) false; 
       
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_20.False(ref her_output);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_20.False(out her_output);
       local_VidAvailable__System_Boolean = her_output;
       
       //Here we currently check for the output link to determine if we want to call the output code.
@@ -271,7 +271,7 @@ Relay_Not_Found_451();}
       int her_AddDays = (int) 0; 
       
       logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_k1 = local_23_System_String;
-      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22.In(logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_k1, logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_section, logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_dataTyp, logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_writeDefaultValueIfNo, ref her_value, logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_inFormat, ref her_outValue, ref her_AddYears, ref her_AddMonths, ref her_AddDays);
+      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22.In(logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_k1, logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_section, logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_dataTyp, logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_writeDefaultValueIfNo, out her_value, logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22_inFormat, out her_outValue, out her_AddYears, out her_AddMonths, out her_AddDays);
       
       //Here we currently check for the output link to determine if we want to call the output code.
       bool branchUsed = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_22.InPast;
@@ -358,7 +358,7 @@ Relay_In_124();
       int her_value = (int) 0; 
       
       logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41_k1 = local_ShownVKey_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41.In(logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41_k1, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41_section, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41_dataTyp, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41_writeDefaultValueIfNo, ref her_value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41.In(logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41_k1, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41_section, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41_dataTyp, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_41_writeDefaultValueIfNo, out her_value);
       local_ShownCount_System_Int32 = her_value;
       
       //Here we currently check for the output link to determine if we want to call the output code.
@@ -458,7 +458,7 @@ Relay_In_124();
       {System.Array.Resize<object>(ref logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_Append, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_v__count);}
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_Append[logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_v__current++] = local_VidCo_System_String;
       
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60.In(logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_Value, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_Append, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_Separator, ref her_output);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60.In(logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_Value, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_Append, logic_uScriptAct_Concatenate_uScriptAct_Concatenate_60_Separator, out her_output);
       local_VidCoSignal_System_String = her_output;
       
       //Here we currently check for the output link to determine if we want to call the output code.
@@ -537,7 +537,7 @@ Relay_In_124();
       float logic_uScriptAct_Delay_uScriptAct_Delay_73_OutSeconds = (float) 0; 
       bool logic_uScriptAct_Delay_uScriptAct_Delay_73_ExecuteOnZero = (bool) true; 
       
-      logic_uScriptAct_Delay_uScriptAct_Delay_73.In(logic_uScriptAct_Delay_uScriptAct_Delay_73_TimeAmount, ref logic_uScriptAct_Delay_uScriptAct_Delay_73_OutSeconds, logic_uScriptAct_Delay_uScriptAct_Delay_73_ExecuteOnZero);
+      logic_uScriptAct_Delay_uScriptAct_Delay_73.In(logic_uScriptAct_Delay_uScriptAct_Delay_73_TimeAmount, out logic_uScriptAct_Delay_uScriptAct_Delay_73_OutSeconds, logic_uScriptAct_Delay_uScriptAct_Delay_73_ExecuteOnZero);
       logic_uScriptAct_Delay_DrivenDelay_73 = true;
       bool branchUsed = logic_uScriptAct_Delay_uScriptAct_Delay_73.AfterDelay;
       if(branchUsed)
@@ -552,7 +552,7 @@ Relay_In_124();
       float logic_uScriptAct_Delay_uScriptAct_Delay_73_OutSeconds = (float) 0; 
       bool logic_uScriptAct_Delay_uScriptAct_Delay_73_ExecuteOnZero = (bool) true; 
       
-      logic_uScriptAct_Delay_uScriptAct_Delay_73.Stop(logic_uScriptAct_Delay_uScriptAct_Delay_73_TimeAmount, ref logic_uScriptAct_Delay_uScriptAct_Delay_73_OutSeconds, logic_uScriptAct_Delay_uScriptAct_Delay_73_ExecuteOnZero);
+      logic_uScriptAct_Delay_uScriptAct_Delay_73.Stop(logic_uScriptAct_Delay_uScriptAct_Delay_73_TimeAmount, out logic_uScriptAct_Delay_uScriptAct_Delay_73_OutSeconds, logic_uScriptAct_Delay_uScriptAct_Delay_73_ExecuteOnZero);
       logic_uScriptAct_Delay_DrivenDelay_73 = true;
       bool branchUsed = logic_uScriptAct_Delay_uScriptAct_Delay_73.AfterDelay;
       if(branchUsed)
@@ -567,7 +567,7 @@ Relay_In_124();
       float logic_uScriptAct_Delay_uScriptAct_Delay_73_OutSeconds = (float) 0; 
       bool logic_uScriptAct_Delay_uScriptAct_Delay_73_ExecuteOnZero = (bool) true; 
       
-      logic_uScriptAct_Delay_uScriptAct_Delay_73.Remaining(logic_uScriptAct_Delay_uScriptAct_Delay_73_TimeAmount, ref logic_uScriptAct_Delay_uScriptAct_Delay_73_OutSeconds, logic_uScriptAct_Delay_uScriptAct_Delay_73_ExecuteOnZero);
+      logic_uScriptAct_Delay_uScriptAct_Delay_73.Remaining(logic_uScriptAct_Delay_uScriptAct_Delay_73_TimeAmount, out logic_uScriptAct_Delay_uScriptAct_Delay_73_OutSeconds, logic_uScriptAct_Delay_uScriptAct_Delay_73_ExecuteOnZero);
       logic_uScriptAct_Delay_DrivenDelay_73 = true;
       bool branchUsed = logic_uScriptAct_Delay_uScriptAct_Delay_73.AfterDelay;
       if(branchUsed)
@@ -580,7 +580,7 @@ Relay_In_124();
    { 
       float logic_uScriptAct_Delay_uScriptAct_Delay_73_TimeAmount = (float) 0; 
       
-      logic_uScriptAct_Delay_DrivenDelay_73 = logic_uScriptAct_Delay_uScriptAct_Delay_73.DrivenDelay(ref logic_uScriptAct_Delay_uScriptAct_Delay_73_TimeAmount);
+      logic_uScriptAct_Delay_DrivenDelay_73 = logic_uScriptAct_Delay_uScriptAct_Delay_73.DrivenDelay(out logic_uScriptAct_Delay_uScriptAct_Delay_73_TimeAmount);
       if (logic_uScriptAct_Delay_DrivenDelay_73 && logic_uScriptAct_Delay_uScriptAct_Delay_73.AfterDelay)
       {Relay_In_52(); }
    }
@@ -590,7 +590,7 @@ Relay_In_124();
    { 
       bool her_output = (bool) false; 
       
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_75.True(ref her_output);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_75.True(out her_output);
       local_ExitSession_System_Boolean = her_output;
       
       //Here we currently check for the output link to determine if we want to call the output code.
@@ -605,7 +605,7 @@ Relay_In_124();
    { 
       bool her_output = (bool) false; 
       
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_75.False(ref her_output);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_75.False(out her_output);
       local_ExitSession_System_Boolean = her_output;
       
       //Here we currently check for the output link to determine if we want to call the output code.
@@ -638,7 +638,7 @@ Relay_In_124();
    { 
       bool her_output = (bool) false; 
       
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_78.True(ref her_output);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_78.True(out her_output);
       local_Amazon_System_Boolean = her_output;
       
       
@@ -649,7 +649,7 @@ Relay_In_124();
    { 
       bool her_output = (bool) false; 
       
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_78.False(ref her_output);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_78.False(out her_output);
       local_Amazon_System_Boolean = her_output;
       
       
@@ -852,7 +852,7 @@ Relay_In_124();
    { 
       bool her_output = (bool) false; 
       
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_108.True(ref her_output);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_108.True(out her_output);
       local_ExitSession_System_Boolean = her_output;
       
       

@@ -1,4 +1,3 @@
-using ProBuilder2.Common;
 using UnityEngine;
 using UnityEngine.Networking;
 using System;

@@ -19,7 +19,13 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Profile = Persistent,
 		Int = Persistent,
 		Float = Persistent,
-		String = Persistent
+		String = Persistent,
+		BoolData = Persistent,
+		IntData = Persistent,
+		Global = Persistent,
+		Local = Persistent,
+		Person = Persistent,
+		Player = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);

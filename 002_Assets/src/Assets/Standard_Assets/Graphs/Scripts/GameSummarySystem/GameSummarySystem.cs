@@ -1,7 +1,6 @@
 using System;
 
 
-using UnityEngine.Events;
 using Object=UnityEngine.Object;
 using Array = System.Array;
 
@@ -587,7 +586,7 @@ public partial class GameSummarySystem : uScriptLogic {
             }
             // #endinit
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_488.In(uScriptAct_NGUI_Get_LocalizedStringKeys, out uScriptAct_NGUI_Get_LocalizedStringValue, out uScriptAct_NGUI_Get_LocalizedStringArrayValue);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_488.In(uScriptAct_NGUI_Get_LocalizedStringKeys, ref uScriptAct_NGUI_Get_LocalizedStringValue, ref uScriptAct_NGUI_Get_LocalizedStringArrayValue);
         local_TotalTxt_System_String = uScriptAct_NGUI_Get_LocalizedStringValue;
         bool uScriptAct_NGUI_Get_LocalizedStringOut = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_488.Out;
         if (uScriptAct_NGUI_Get_LocalizedStringOut == true) {
