@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Events;
 
 [FriendlyName("Gameplay Targeting Manager")]
 [NodePath("Graphs")]
