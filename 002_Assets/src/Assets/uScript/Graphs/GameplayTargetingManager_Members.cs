@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The members that GameplayTargetingManager.cs hands its GameObject to and that no piece declares.
+// The members that the pieces of GameplayTargetingManager use and none declares, as uScript names them.
 public partial class GameplayTargetingManager : uScriptLogic
 {
    private GameObject parentGameObject = null;
