@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Networking;
 
 public partial class CoreUI : uScriptLogic
 {
@@ -289,7 +288,7 @@ public partial class CoreUI : uScriptLogic
     }
     void Instance_OnReceiveSignal_0(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
     {
-        event_UnityEngine_GameObject_Signal_0 = (UnityEngine.GameObject)e.Signal;
+        event_UnityEngine_GameObject_Signal_0 = (System.String)e.Signal;
         Relay_OnReceiveSignal_0();
     }
     void Instance_uScriptStart_67(object o, System.EventArgs e)
