@@ -1,0 +1,6 @@
+// The WeaponLoadout graph creates this node and hands it the graph's GameObject; it calls nothing else on it.
+[FriendlyName("Weapon System Configuration")]
+[NodePath("Actions/Weapons")]
+public class WeaponSystemConfiguration : uScriptLogic
+{
+}
