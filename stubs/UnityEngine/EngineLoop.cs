@@ -21,8 +21,16 @@ namespace UnityEngine
 
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		private static readonly List<Object> doomed = new List<Object>();
+		private static readonly List<(Object obj, float time)> doomedLater = new List<(Object obj, float time)>();
 		private static readonly List<Routine> routines = new List<Routine>();
 		private static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
+		private static readonly List<Action> nextFrame = new List<Action>();
+
+		// The stand-ins of outside services forget their state with the scene.
+		internal static event Action Resetting;
+
+		// Outside services' stand-ins answer on the next frame, after Start, as their SDKs answer on the main thread.
+		internal static void NextFrame(Action callback) { nextFrame.Add(callback); }
 
 		// Registers a scene name in the build settings; its build index is the order of registration.
 		public static void AddScene(string name) { SceneManager.buildScenes.Add(name); }
@@ -30,18 +38,20 @@ namespace UnityEngine
 		// Registers an asset that Resources.Load finds under the given path.
 		public static void AddResource(string path, Object asset) { Resources.assets[path] = asset; }
 
-		// One frame in Unity's order: Start, FixedUpdate, Update, coroutines, LateUpdate, OnGUI, end of frame, destroy.
+		// One frame in Unity's order: Start, the services' answers, FixedUpdate, Update, coroutines, LateUpdate, OnGUI, end of frame, destroy.
 		public static void Step(float deltaTime)
 		{
 			SceneManager.LoadPending();
 			Time.Advance(deltaTime);
-			Networking.NetworkTransport.Deliver(); // what was sent in the last frame arrives
 			foreach (Component c in Live(false))
 			{
 				if (c.started || !Running(c)) continue;
 				c.started = true;
 				Send(c, "Start", null);
 			}
+			Action[] answers = nextFrame.ToArray();
+			nextFrame.Clear();
+			Array.ForEach(answers, answer => answer());
 			Broadcast("FixedUpdate");
 			Broadcast("Update");
 			Resume(false);
@@ -49,6 +59,7 @@ namespace UnityEngine
 			Broadcast("OnGUI");
 			Broadcast("OnDrawGizmos"); // the editor's scene view draws the gizmos of play mode
 			Resume(true);
+			doomedLater.FindAll(d => d.time <= Time.time).ForEach(d => { doomedLater.Remove(d); QueueDestroy(d.obj); });
 			while (doomed.Count > 0)
 			{
 				Object obj = doomed[0];
@@ -67,15 +78,17 @@ namespace UnityEngine
 			}
 			objects.Clear();
 			doomed.Clear();
+			doomedLater.Clear();
 			routines.Clear();
+			nextFrame.Clear();
+			Resetting?.Invoke();
 			SceneManager.Reset();
 			Time.Reset();
 			Application.Reset();
 			SystemInfo.Reset();
 			Screen.Reset();
 			Input.Reset();
-			Networking.NetworkTransport.Reset();
-			Amazon.GameLift.GameLiftService.Reset();
+			iOS.NotificationServices.Reset();
 			Resources.assets.Clear();
 			PlayerPrefs.DeleteAll();
 		}
@@ -162,6 +175,12 @@ namespace UnityEngine
 					else Wake(c);
 				}
 			}
+		}
+
+		// Destroy with a delay: at the end of the first frame whose time has reached the given time.
+		internal static void QueueDestroy(Object obj, float time)
+		{
+			if (obj != null) doomedLater.Add((obj, time));
 		}
 
 		internal static void QueueDestroy(Object obj)

@@ -1,8 +1,8 @@
 // Stand-in for UNET, the engine's networking layer (UnityEngine.Networking): the server and its clients live in one
 // process. NetworkServer.Listen makes the server active; a client that connects (to a port the server listens on at an
 // address of this machine, to its match, or locally) gets a NetworkConnection on both sides; a message sent either way
-// is serialized at once and reaches the handlers registered on the other side on the next frame (EngineLoop.Step),
-// as do spawns, unspawns, owner changes and the changes of dirty behaviours.
+// is serialized at once and reaches the handlers registered on the other side on the next frame (EngineLoop.NextFrame),
+// as do spawns, unspawns, owner changes and the changes of dirty behaviours. EngineLoop.Reset drops it all.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -67,7 +67,9 @@ namespace UnityEngine.Networking
 
 	public static class NetworkTransport
 	{
-		private static List<Action> pending = new List<Action>();
+		private static int generation;
+
+		static NetworkTransport() { EngineLoop.Resetting += Shutdown; }
 
 		public static bool IsStarted { get; private set; }
 
@@ -78,31 +80,17 @@ namespace UnityEngine.Networking
 		{
 			NetworkServer.Close();
 			NetworkClient.CloseAll();
-			pending.Clear();
+			generation++;
 			IsStarted = false;
 		}
 
 		// Milliseconds of real time, the clock that every host shares.
 		public static int GetNetworkTimestamp() { return (int)(Time.realtimeSinceStartup * 1000f); }
 
-		internal static void Post(Action delivery) { pending.Add(delivery); }
-
-		// The start of a frame (EngineLoop.Step): what was sent before it arrives, then the dirty behaviours go out.
-		internal static void Deliver()
+		internal static void Post(Action delivery)
 		{
-			List<Action> due = pending;
-			pending = new List<Action>();
-			foreach (Action delivery in due) delivery();
-			NetworkServer.SendDirtyBehaviours();
-		}
-
-		// A new scene (EngineLoop.Reset): no server, clients, client scene, matches or messages.
-		internal static void Reset()
-		{
-			Shutdown();
-			NetworkServer.Reset();
-			ClientScene.Clear();
-			NetworkMatch.matches.Clear();
+			int sent = generation;
+			EngineLoop.NextFrame(() => { if (sent == generation) delivery(); });
 		}
 
 		// The addresses that reach this machine: the loopback names and the machine's own name.
@@ -202,6 +190,8 @@ namespace UnityEngine.Networking
 		// Indexed by connection id (0: the local client); a slot whose client left is null.
 		public static ReadOnlyCollection<NetworkConnection> connections { get { return connectionView; } }
 		public static List<NetworkConnection> localConnections { get; } = new List<NetworkConnection>();
+
+		static NetworkServer() { EngineLoop.Resetting += () => { Close(); Reset(); }; }
 
 		public static bool Configure(ConnectionConfig config, int maxConnections)
 		{
@@ -403,7 +393,7 @@ namespace UnityEngine.Networking
 			return written;
 		}
 
-		// The changes of the behaviours whose dirty bits are set go to the remote ready clients (the local one shares the object).
+		// The changes of the behaviours whose dirty bits were set go to the remote ready clients (the local one shares the object).
 		internal static void SendDirtyBehaviours()
 		{
 			foreach (NetworkIdentity identity in new List<NetworkIdentity>(objects.Values))
@@ -426,6 +416,8 @@ namespace UnityEngine.Networking
 		internal int channelCount = 2;
 		private static readonly List<NetworkClient> allClients = new List<NetworkClient>();
 		private bool connected;
+
+		static NetworkClient() { EngineLoop.Resetting += CloseAll; }
 
 		public NetworkConnection connection { get; private set; }
 
@@ -506,6 +498,8 @@ namespace UnityEngine.Networking
 
 		public static Dictionary<NetworkInstanceId, NetworkIdentity> objects { get; } = new Dictionary<NetworkInstanceId, NetworkIdentity>();
 
+		static ClientScene() { EngineLoop.Resetting += Clear; }
+
 		public static GameObject FindLocalObject(NetworkInstanceId netId)
 		{
 			NetworkIdentity identity;
@@ -547,7 +541,7 @@ namespace UnityEngine.Networking
 			unspawnHandlers[assetId] = unspawnHandler;
 		}
 
-		internal static void Clear()
+		private static void Clear()
 		{
 			objects.Clear();
 			spawnHandlers.Clear();

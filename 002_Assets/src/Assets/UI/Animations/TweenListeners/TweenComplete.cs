@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScript_NGUI;
 
 public class TweenComplete : MonoBehaviour {
 
@@ -21,7 +20,7 @@ public class TweenComplete : MonoBehaviour {
 
 	void TweenComplete_TweenerFinishedEvent (object sender, System.EventArgs e)
 	{
-		groupRoot.SendMessage ("OnReceiveSignal",signal,SendMessageOptions.DontRequireReceiver);
+		groupRoot.SendMessage ("OnIncomingSignal",signal,SendMessageOptions.DontRequireReceiver);
 
 	}
 

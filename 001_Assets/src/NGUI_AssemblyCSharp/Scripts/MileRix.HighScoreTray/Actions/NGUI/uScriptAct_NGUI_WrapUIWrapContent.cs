@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to trigger the wrapping behavior of a NGUI UIWrapContent.")]
 [NodePath("Actions/NGUI Actions")]
