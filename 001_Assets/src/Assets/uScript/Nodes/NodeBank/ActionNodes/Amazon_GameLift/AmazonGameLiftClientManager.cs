@@ -130,9 +130,11 @@ public class AmazonGameLiftClientManager : SingletonMonoBehavior<AmazonGameLiftC
 				return;
 			}
 
-			if (ticket.GameSessionConnectionInfo != null)
+			MatchedPlayerSession matched = (ticket.GameSessionConnectionInfo != null) ? ticket.GameSessionConnectionInfo.MatchedPlayerSessions.Find(session => session.PlayerId == PlayerId) : null;
+
+			if (matched != null)
 			{
-				PlayerSessionId = ticket.GameSessionConnectionInfo.MatchedPlayerSessions.Find(matched => matched.PlayerId == PlayerId).PlayerSessionId;
+				PlayerSessionId = matched.PlayerSessionId;
 			}
 
 			onComplete(ticket.TicketId);
