@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using UnityEngine.Networking;
 
 public partial class CoreUI : uScriptLogic
 {
