@@ -269,7 +269,7 @@ public partial class ImpactDamage : uScriptLogic
 	{
 		bool
 			local_uScriptAct_SetBool_Target = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True( ref local_uScriptAct_SetBool_Target );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True( out local_uScriptAct_SetBool_Target );
 		local_ShouldDisable_System_Boolean = local_uScriptAct_SetBool_Target;
 		bool
 			test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetTrue;
@@ -284,7 +284,7 @@ public partial class ImpactDamage : uScriptLogic
 	{
 		bool
 			local_uScriptAct_SetBool_Target = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False( ref local_uScriptAct_SetBool_Target );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False( out local_uScriptAct_SetBool_Target );
 		local_ShouldDisable_System_Boolean = local_uScriptAct_SetBool_Target;
 		bool
 			test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetTrue;
@@ -358,7 +358,7 @@ public partial class ImpactDamage : uScriptLogic
 		local_uScriptAct_SetGameObject_Value = local_Collision_UnityEngine_GameObject;
 		UnityEngine.GameObject
 			local_uScriptAct_SetGameObject_Target = default(UnityEngine.GameObject);
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23.In( local_uScriptAct_SetGameObject_Value, ref local_uScriptAct_SetGameObject_Target );
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_23.In( local_uScriptAct_SetGameObject_Value, out local_uScriptAct_SetGameObject_Target );
 		local_DamageRecipient_UnityEngine_GameObject = local_uScriptAct_SetGameObject_Target;
 
 		if ( (UnityEngine.Object)local_DamageRecipient_UnityEngine_GameObject_previous != (UnityEngine.Object)local_DamageRecipient_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -436,7 +436,7 @@ public partial class ImpactDamage : uScriptLogic
 		local_uScriptAct_SetGameObject_Value = local_SignalObj_UnityEngine_GameObject;
 		UnityEngine.GameObject
 			local_uScriptAct_SetGameObject_Target = default(UnityEngine.GameObject);
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_33.In( local_uScriptAct_SetGameObject_Value, ref local_uScriptAct_SetGameObject_Target );
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_33.In( local_uScriptAct_SetGameObject_Value, out local_uScriptAct_SetGameObject_Target );
 		local_DamageRecipient_UnityEngine_GameObject = local_uScriptAct_SetGameObject_Target;
 
 		if ( (UnityEngine.Object)local_DamageRecipient_UnityEngine_GameObject_previous != (UnityEngine.Object)local_DamageRecipient_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -482,7 +482,7 @@ public partial class ImpactDamage : uScriptLogic
 		local_uScriptAct_SetGameObject_Value = local_SignalObj_UnityEngine_GameObject;
 		UnityEngine.GameObject
 			local_uScriptAct_SetGameObject_Target = default(UnityEngine.GameObject);
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_40.In( local_uScriptAct_SetGameObject_Value, ref local_uScriptAct_SetGameObject_Target );
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_40.In( local_uScriptAct_SetGameObject_Value, out local_uScriptAct_SetGameObject_Target );
 		local_DamageRecipient_UnityEngine_GameObject = local_uScriptAct_SetGameObject_Target;
 
 		if ( (UnityEngine.Object)local_DamageRecipient_UnityEngine_GameObject_previous != (UnityEngine.Object)local_DamageRecipient_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -502,7 +502,7 @@ public partial class ImpactDamage : uScriptLogic
 	{
 		bool
 			local_uScriptAct_SetBool_Target = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_44.True( ref local_uScriptAct_SetBool_Target );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_44.True( out local_uScriptAct_SetBool_Target );
 		local_ShouldDisable_System_Boolean = local_uScriptAct_SetBool_Target;
 		bool
 			test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_44.SetTrue;
@@ -517,7 +517,7 @@ public partial class ImpactDamage : uScriptLogic
 	{
 		bool
 			local_uScriptAct_SetBool_Target = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_44.False( ref local_uScriptAct_SetBool_Target );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_44.False( out local_uScriptAct_SetBool_Target );
 		local_ShouldDisable_System_Boolean = local_uScriptAct_SetBool_Target;
 		bool
 			test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_44.SetTrue;
@@ -532,7 +532,7 @@ public partial class ImpactDamage : uScriptLogic
 	{
 		bool
 			local_uScriptAct_SetBool_Target = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_45.True( ref local_uScriptAct_SetBool_Target );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_45.True( out local_uScriptAct_SetBool_Target );
 		local_ShouldDisable_System_Boolean = local_uScriptAct_SetBool_Target;
 		bool
 			test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_45.SetFalse;
@@ -547,7 +547,7 @@ public partial class ImpactDamage : uScriptLogic
 	{
 		bool
 			local_uScriptAct_SetBool_Target = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_45.False( ref local_uScriptAct_SetBool_Target );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_45.False( out local_uScriptAct_SetBool_Target );
 		local_ShouldDisable_System_Boolean = local_uScriptAct_SetBool_Target;
 		bool
 			test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_45.SetFalse;
@@ -612,7 +612,7 @@ public partial class ImpactDamage : uScriptLogic
 		local_uScriptAct_SetFloat_Value = local_Data_System_Single;
 		float
 			local_uScriptAct_SetFloat_Target = (float)0;
-		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_60.In( local_uScriptAct_SetFloat_Value, ref local_uScriptAct_SetFloat_Target );
+		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_60.In( local_uScriptAct_SetFloat_Value, out local_uScriptAct_SetFloat_Target );
 		Damage = local_uScriptAct_SetFloat_Target;
 	}
 	private void Relay_In_62()
@@ -622,7 +622,7 @@ public partial class ImpactDamage : uScriptLogic
 		local_uScriptAct_SetFloat_Value_305 = local_Data_System_Single;
 		float
 			local_uScriptAct_SetFloat_Target_305 = (float)0;
-		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_62.In( local_uScriptAct_SetFloat_Value_305, ref local_uScriptAct_SetFloat_Target_305 );
+		logic_uScriptAct_SetFloat_uScriptAct_SetFloat_62.In( local_uScriptAct_SetFloat_Value_305, out local_uScriptAct_SetFloat_Target_305 );
 		DamageForce = local_uScriptAct_SetFloat_Target_305;
 	}
 	private void Relay_In_64()
@@ -665,7 +665,7 @@ public partial class ImpactDamage : uScriptLogic
 			local_Invert_Z = (bool)false;
 		UnityEngine.Vector3
 			local_Inverted_Vector3 = default(UnityEngine.Vector3);
-		logic_uScriptAct_InvertVector3_uScriptAct_InvertVector3_66.In( local_InvertVector3_Input, local_Invert_X, local_Invert_Y, local_Invert_Z, ref local_Inverted_Vector3 );
+		logic_uScriptAct_InvertVector3_uScriptAct_InvertVector3_66.In( local_InvertVector3_Input, local_Invert_X, local_Invert_Y, local_Invert_Z, out local_Inverted_Vector3 );
 		local_68_UnityEngine_Vector3 = local_Inverted_Vector3;
 		bool
 			test_0 = logic_uScriptAct_InvertVector3_uScriptAct_InvertVector3_66.Out;
@@ -685,7 +685,7 @@ public partial class ImpactDamage : uScriptLogic
 		local_LookAtQuaternion_DirectionB = local_Up_UnityEngine_Vector3;
 		UnityEngine.Quaternion
 			local_Quaternion_Value = default(UnityEngine.Quaternion);
-		logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_69.In( local_LookAtQuaternion_DirectionA, local_LookAtQuaternion_DirectionB, ref local_Quaternion_Value );
+		logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_69.In( local_LookAtQuaternion_DirectionA, local_LookAtQuaternion_DirectionB, out local_Quaternion_Value );
 		local_ParticleOrientation_UnityEngine_Quaternion = local_Quaternion_Value;
 		bool
 			test_0 = logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_69.Out;
@@ -720,7 +720,7 @@ public partial class ImpactDamage : uScriptLogic
 			local_uScriptAct_PlayParticlePooled_WorldPositionStays = (bool)true;
 		UnityEngine.GameObject
 			local_uScriptAct_PlayParticlePooled_ParticleInstance = default(UnityEngine.GameObject);
-		logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_71.In( local_uScriptAct_PlayParticlePooled_PooledPrefab, local_uScriptAct_PlayParticlePooled_Position, local_uScriptAct_PlayParticlePooled_UseLocalPosition, local_uScriptAct_PlayParticlePooled_Parent, local_uScriptAct_PlayParticlePooled_WorldPositionStays, ref local_uScriptAct_PlayParticlePooled_ParticleInstance );
+		logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_71.In( local_uScriptAct_PlayParticlePooled_PooledPrefab, local_uScriptAct_PlayParticlePooled_Position, local_uScriptAct_PlayParticlePooled_UseLocalPosition, local_uScriptAct_PlayParticlePooled_Parent, local_uScriptAct_PlayParticlePooled_WorldPositionStays, out local_uScriptAct_PlayParticlePooled_ParticleInstance );
 		local_ParticleInstance_UnityEngine_GameObject = local_uScriptAct_PlayParticlePooled_ParticleInstance;
 
 		if ( (UnityEngine.Object)local_ParticleInstance_UnityEngine_GameObject_previous != (UnityEngine.Object)local_ParticleInstance_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -758,7 +758,7 @@ public partial class ImpactDamage : uScriptLogic
 			local_uScriptAct_PlayParticlePooled_WorldPositionStays = (bool)true;
 		UnityEngine.GameObject
 			local_uScriptAct_PlayParticlePooled_ParticleInstance = default(UnityEngine.GameObject);
-		logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_71.Stop( local_uScriptAct_PlayParticlePooled_PooledPrefab, local_uScriptAct_PlayParticlePooled_Position, local_uScriptAct_PlayParticlePooled_UseLocalPosition, local_uScriptAct_PlayParticlePooled_Parent, local_uScriptAct_PlayParticlePooled_WorldPositionStays, ref local_uScriptAct_PlayParticlePooled_ParticleInstance );
+		logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_71.Stop( local_uScriptAct_PlayParticlePooled_PooledPrefab, local_uScriptAct_PlayParticlePooled_Position, local_uScriptAct_PlayParticlePooled_UseLocalPosition, local_uScriptAct_PlayParticlePooled_Parent, local_uScriptAct_PlayParticlePooled_WorldPositionStays, out local_uScriptAct_PlayParticlePooled_ParticleInstance );
 		local_ParticleInstance_UnityEngine_GameObject = local_uScriptAct_PlayParticlePooled_ParticleInstance;
 
 		if ( (UnityEngine.Object)local_ParticleInstance_UnityEngine_GameObject_previous != (UnityEngine.Object)local_ParticleInstance_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -837,7 +837,7 @@ public partial class ImpactDamage : uScriptLogic
 		local_GetTransform_GameObject = local_DamageRecipient_UnityEngine_GameObject;
 		UnityEngine.Transform
 			local_GetTransform_Transform = default(UnityEngine.Transform);
-		logic_uScriptAct_GetTransform_uScriptAct_GetTransform_81.In( local_GetTransform_GameObject, ref local_GetTransform_Transform );
+		logic_uScriptAct_GetTransform_uScriptAct_GetTransform_81.In( local_GetTransform_GameObject, out local_GetTransform_Transform );
 		local_ParticleParent_UnityEngine_Transform = local_GetTransform_Transform;
 		bool
 			test_0 = logic_uScriptAct_GetTransform_uScriptAct_GetTransform_81.Out;
