@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Ammo Manager","")]
 public partial class AmmoManager : uScriptLogic
 {
 

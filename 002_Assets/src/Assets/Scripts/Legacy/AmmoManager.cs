@@ -1164,7 +1164,7 @@ public partial class AmmoManager : uScriptLogic
 
 		// Relay the In to the appropriate Logic Node
 
-		logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_142.In(__local_CurrentState_System_Boolean_0, out __local_PreviousState_System_Boolean_1);
+		logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_142.In(__local_CurrentState_System_Boolean_0, ref __local_PreviousState_System_Boolean_1);
 
 		
 

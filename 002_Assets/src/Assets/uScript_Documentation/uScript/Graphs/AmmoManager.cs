@@ -37,7 +37,7 @@ public partial class AmmoManager : uScriptLogic
       int kN_p1_204 = (int) 0;
       int kI_p1_204 = (int) 0;
       kN_p1_204 = (int) local_AmmoDepletedId_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_204.In( kN_p1_204, ref kI_p1_204 );
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_204.In( kN_p1_204, out kI_p1_204 );
       local_MessageId_System_Int32 = (int) kI_p1_204;
       bool bKnodeResult_204 = logic_uScriptAct_SetInt_uScriptAct_SetInt_204.Out;
       if ( bKnodeResult_204 )
@@ -73,7 +73,7 @@ public partial class AmmoManager : uScriptLogic
       int kN_p1_210 = (int) 0;
       int kI_p1_210 = (int) 0;
       kN_p1_210 = (int) local_AmmoUpdateId_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_210.In( kN_p1_210, ref kI_p1_210 );
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_210.In( kN_p1_210, out kI_p1_210 );
       local_MessageId_System_Int32 = (int) kI_p1_210;
       bool bKnodeResult_210 = logic_uScriptAct_SetInt_uScriptAct_SetInt_210.Out;
       if ( bKnodeResult_210 )
@@ -101,7 +101,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_215 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_215.True( ref bKv_p1_215 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_215.True( out bKv_p1_215 );
       MPReceivedUpdate = (bool) bKv_p1_215;
       bool bKnodeResult_215 = logic_uScriptAct_SetBool_uScriptAct_SetBool_215.SetTrue;
       if ( bKnodeResult_215 )
@@ -114,7 +114,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_215 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_215.False( ref bKv_p1_215 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_215.False( out bKv_p1_215 );
       MPReceivedUpdate = (bool) bKv_p1_215;
       bool bKnodeResult_215 = logic_uScriptAct_SetBool_uScriptAct_SetBool_215.SetTrue;
       if ( bKnodeResult_215 )
@@ -294,7 +294,7 @@ public partial class AmmoManager : uScriptLogic
       int kN_p1_252 = (int) 0;
       int kI_p1_252 = (int) 0;
       kN_p1_252 = (int) local_AmmoDepletedId_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_252.In( kN_p1_252, ref kI_p1_252 );
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_252.In( kN_p1_252, out kI_p1_252 );
       local_MessageId_System_Int32 = (int) kI_p1_252;
       bool bKnodeResult_252 = logic_uScriptAct_SetInt_uScriptAct_SetInt_252.Out;
       if ( bKnodeResult_252 )
@@ -307,7 +307,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_256 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_256.True( ref bKv_p1_256 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_256.True( out bKv_p1_256 );
       local_UpdateLocally_System_Boolean = (bool) bKv_p1_256;
       bool bKnodeResult_256 = logic_uScriptAct_SetBool_uScriptAct_SetBool_256.SetTrue;
       bool bKnodeResult_0_256 = logic_uScriptAct_SetBool_uScriptAct_SetBool_256.SetFalse;
@@ -325,7 +325,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_256 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_256.False( ref bKv_p1_256 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_256.False( out bKv_p1_256 );
       local_UpdateLocally_System_Boolean = (bool) bKv_p1_256;
       bool bKnodeResult_256 = logic_uScriptAct_SetBool_uScriptAct_SetBool_256.SetTrue;
       bool bKnodeResult_0_256 = logic_uScriptAct_SetBool_uScriptAct_SetBool_256.SetFalse;
@@ -384,7 +384,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_261 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_261.True( ref bKv_p1_261 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_261.True( out bKv_p1_261 );
       local_SendToLocalClient_System_Boolean = (bool) bKv_p1_261;
    }
 
@@ -392,7 +392,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_261 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_261.False( ref bKv_p1_261 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_261.False( out bKv_p1_261 );
       local_SendToLocalClient_System_Boolean = (bool) bKv_p1_261;
    }
 
@@ -427,7 +427,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_272 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_272.True( ref bKv_p1_272 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_272.True( out bKv_p1_272 );
       local_MPProcessingUpdate_System_Boolean = (bool) bKv_p1_272;
    }
 
@@ -435,7 +435,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_272 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_272.False( ref bKv_p1_272 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_272.False( out bKv_p1_272 );
       local_MPProcessingUpdate_System_Boolean = (bool) bKv_p1_272;
    }
 
@@ -498,7 +498,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_286 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_286.True( ref bKv_p1_286 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_286.True( out bKv_p1_286 );
       MPReceivedUpdate = (bool) bKv_p1_286;
       bool bKnodeResult_286 = logic_uScriptAct_SetBool_uScriptAct_SetBool_286.SetTrue;
       if ( bKnodeResult_286 )
@@ -511,7 +511,7 @@ public partial class AmmoManager : uScriptLogic
    {
 ///Set Bool
       bool bKv_p1_286 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_286.False( ref bKv_p1_286 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_286.False( out bKv_p1_286 );
       MPReceivedUpdate = (bool) bKv_p1_286;
       bool bKnodeResult_286 = logic_uScriptAct_SetBool_uScriptAct_SetBool_286.SetTrue;
       if ( bKnodeResult_286 )
@@ -604,7 +604,7 @@ public partial class AmmoManager : uScriptLogic
       string kValue_p5_303 = string.Empty;
       kKey_p1_303 = (string) local_302_System_String;
       kCollection_p2_303 = (string) local_AmmoCollection_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_303.In( kKey_p1_303, kCollection_p2_303, kType_p3_303, kDefault_p5_303, ref kValue_p5_303 );
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_303.In( kKey_p1_303, kCollection_p2_303, kType_p3_303, kDefault_p5_303, out kValue_p5_303 );
       local_Model_System_String = (string) kValue_p5_303;
       bool bKnodeResult_303 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_303.Out;
       if ( bKnodeResult_303 )
@@ -782,7 +782,7 @@ public partial class AmmoManager : uScriptLogic
          local_EventData_UnityEngine_GameObject_previous = local_EventData_UnityEngine_GameObject;
       }
       kP_p1_328 = (GameObject) local_EventData_UnityEngine_GameObject;
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_328.In( kP_p1_328, ref kV_p1_328 );
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_328.In( kP_p1_328, out kV_p1_328 );
       GameplayManagerObjects = (GameObject) kV_p1_328;
       if ( ( (UnityEngine.Object)GameplayManagerObjects_previous != (UnityEngine.Object)GameplayManagerObjects ) || m_RegisteredForEvents ==
                     false )
@@ -872,7 +872,7 @@ public partial class AmmoManager : uScriptLogic
       }
       kTarget_p0_332 = (GameObject) MPServerMessageHandler;
       kName_p1_332 = (string) local_331_System_String;
-      logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_332.In( kTarget_p0_332, kName_p1_332, ref kId_p2_332 );
+      logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_332.In( kTarget_p0_332, kName_p1_332, out kId_p2_332 );
       local_AmmoLocalId_System_Int32 = (int) kId_p2_332;
       bool bKnodeResult_332 = logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_332.Out;
       if ( bKnodeResult_332 )

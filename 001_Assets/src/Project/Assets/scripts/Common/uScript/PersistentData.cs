@@ -10,9 +10,11 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 	public enum DataType
 	{
 		Persistent,
+		Game = Persistent,
 		Runtime,
 		Instance = Runtime,
 		All,
+		AutoDetect = All,
 		FileSafe = All,
 		Int = Persistent
 	}
