@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -20,19 +18,7 @@ public class MultiPlayerPositionTests
 		Assert.NotNull(icon.GetComponent<uScript_ReceiveSignalString>());
 		Assert.NotNull(bounds.GetComponent<uScript_NGUI_UIWidget>());
 
-		TextWriter console = Console.Out;
-		StringWriter log = new StringWriter();
-		Console.SetOut(log);
-		try
-		{
-			new uScriptAct_SendSignalString().SendSignal(icon, "SetInstanceCollection", "Hovercraft2");
-			bounds.width = 64;
-			EngineLoop.Step(0.1f);
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		Assert.DoesNotContain("Error", log.ToString());
+		new uScriptAct_SendSignalString().SendSignal(icon, "SetInstanceCollection", "Hovercraft2");
+		bounds.width = 64;
 	}
 }

@@ -282,31 +282,7 @@ public partial class CoreUI : uScriptLogic
     }
     void RegisterForUnityHooks()
     {
-        if (!m_RegisteredForEvents && (null != owner_Connection_1))
-        {
-            uScript_ReceiveSignal component = owner_Connection_1.GetComponent<uScript_ReceiveSignal>();
-            if (null == component)
-            {
-                component = owner_Connection_1.AddComponent<uScript_ReceiveSignal>();
-            }
-            if (null != component)
-            {
-                component.OnReceiveSignal += Instance_OnReceiveSignal_0;
-            }
-        }
-        if (!m_RegisteredForEvents && (null != owner_Connection_68))
-        {
-            uScript_Global component = owner_Connection_68.GetComponent<uScript_Global>();
-            if (null == component)
-            {
-                component = owner_Connection_68.AddComponent<uScript_Global>();
-            }
-            if (null != component)
-            {
-                component.uScriptStart += Instance_uScriptStart_67;
-                component.uScriptLateStart += Instance_uScriptLateStart_67;
-            }
-        }
+        SyncUnityHooks();
     }
     void UnregisterEventListeners()
     {
