@@ -279,7 +279,7 @@ public partial class AmmoManager : uScriptLogic
 ///Set Object
       object kP_p1_250 = (object) string.Empty;
       object kV_p1_250 = (object) string.Empty;
-      logic_uScriptAct_SetObject_uScriptAct_SetObject_250.In( kP_p1_250, ref kV_p1_250 );
+      logic_uScriptAct_SetObject_uScriptAct_SetObject_250.In( kP_p1_250, out kV_p1_250 );
       local_MessageData_System_Object = (object) kV_p1_250;
       bool bKnodeResult_250 = logic_uScriptAct_SetObject_uScriptAct_SetObject_250.Out;
       if ( bKnodeResult_250 )
@@ -485,7 +485,7 @@ public partial class AmmoManager : uScriptLogic
       object kP_p1_282 = (object) string.Empty;
       object kV_p1_282 = (object) string.Empty;
       kP_p1_282 = (object) local_MessageData_System_Object;
-      logic_uScriptAct_SetObject_uScriptAct_SetObject_282.In( kP_p1_282, ref kV_p1_282 );
+      logic_uScriptAct_SetObject_uScriptAct_SetObject_282.In( kP_p1_282, out kV_p1_282 );
       local_DataReceived_System_Object = (object) kV_p1_282;
       bool bKnodeResult_282 = logic_uScriptAct_SetObject_uScriptAct_SetObject_282.Out;
       if ( bKnodeResult_282 )
@@ -526,7 +526,7 @@ public partial class AmmoManager : uScriptLogic
       object kP_p1_288 = (object) string.Empty;
       object kV_p1_288 = (object) string.Empty;
       kP_p1_288 = (object) local_MessageData_System_Object;
-      logic_uScriptAct_SetObject_uScriptAct_SetObject_288.In( kP_p1_288, ref kV_p1_288 );
+      logic_uScriptAct_SetObject_uScriptAct_SetObject_288.In( kP_p1_288, out kV_p1_288 );
       local_DataReceived_System_Object = (object) kV_p1_288;
    }
 
