@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ProBuilder2.Common;
 
 //VoxelCollisionManagement
 
@@ -45,7 +44,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_989_UnityEngine_GameObjectArray = new GameObject[] {};
         }
         local_990_System_Int32 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_252.First(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, ref local_992_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_252.First(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, out local_992_UnityEngine_GameObject);
         local_GroupObj_UnityEngine_GameObject = local_992_UnityEngine_GameObject;
         if ((local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -70,7 +69,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_989_UnityEngine_GameObjectArray = new GameObject[] {};
         }
         local_990_System_Int32 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_252.Last(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, ref local_992_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_252.Last(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, out local_992_UnityEngine_GameObject);
         local_GroupObj_UnityEngine_GameObject = local_992_UnityEngine_GameObject;
         if ((local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -95,7 +94,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_989_UnityEngine_GameObjectArray = new GameObject[] {};
         }
         local_990_System_Int32 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_252.Random(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, ref local_992_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_252.Random(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, out local_992_UnityEngine_GameObject);
         local_GroupObj_UnityEngine_GameObject = local_992_UnityEngine_GameObject;
         if ((local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -120,7 +119,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_989_UnityEngine_GameObjectArray = new GameObject[] {};
         }
         local_990_System_Int32 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_252.AtIndex(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, ref local_992_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_252.AtIndex(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, out local_992_UnityEngine_GameObject);
         local_GroupObj_UnityEngine_GameObject = local_992_UnityEngine_GameObject;
         if ((local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -138,7 +137,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         int local_297_System_Int32 = (int)0;
         int local_298_System_Int32 = (int)0;
         //We pass the local vars by reference, so that they can be set in the method.
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_257.In(local_297_System_Int32, ref local_298_System_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_257.In(local_297_System_Int32, out local_298_System_Int32);
         local_GroupListCount_System_Int32 = local_298_System_Int32;
         bool test_3 = logic_uScriptAct_SetInt_uScriptAct_SetInt_257.Out;
         if (test_3)
@@ -152,7 +151,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         int local_296_System_Int32 = (int)0;
         int local_301_System_Int32 = (int)0;
         //We pass the local vars by reference, so that they can be set in the method.
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_258.In(local_296_System_Int32, ref local_301_System_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_258.In(local_296_System_Int32, out local_301_System_Int32);
         local_GroupIndex_System_Int32 = local_301_System_Int32;
         bool test_3 = logic_uScriptAct_SetInt_uScriptAct_SetInt_258.Out;
         if (test_3)
@@ -200,7 +199,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_989_UnityEngine_GameObjectArray = new GameObject[] {};
         }
         local_990_System_Int32 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_266.First(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, ref local_992_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_266.First(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, out local_992_UnityEngine_GameObject);
         local_GroupObj_UnityEngine_GameObject = local_992_UnityEngine_GameObject;
         if ((local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -225,7 +224,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_989_UnityEngine_GameObjectArray = new GameObject[] {};
         }
         local_990_System_Int32 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_266.Last(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, ref local_992_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_266.Last(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, out local_992_UnityEngine_GameObject);
         local_GroupObj_UnityEngine_GameObject = local_992_UnityEngine_GameObject;
         if ((local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -250,7 +249,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_989_UnityEngine_GameObjectArray = new GameObject[] {};
         }
         local_990_System_Int32 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_266.Random(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, ref local_992_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_266.Random(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, out local_992_UnityEngine_GameObject);
         local_GroupObj_UnityEngine_GameObject = local_992_UnityEngine_GameObject;
         if ((local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -275,7 +274,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_989_UnityEngine_GameObjectArray = new GameObject[] {};
         }
         local_990_System_Int32 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_266.AtIndex(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, ref local_992_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_266.AtIndex(local_989_UnityEngine_GameObjectArray, local_990_System_Int32, out local_992_UnityEngine_GameObject);
         local_GroupObj_UnityEngine_GameObject = local_992_UnityEngine_GameObject;
         if ((local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -295,7 +294,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         int local_275_System_Int32 = (int)0;
         //We pass the local vars by reference, so that they can be set in the method.
         local_273_System_Int32 = local_GroupListCount_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_269.In(local_273_System_Int32, local_274_System_Int32, ref local_275_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_269.In(local_273_System_Int32, local_274_System_Int32, out local_275_System_Int32);
         local_GroupListCount_System_Int32 = local_275_System_Int32;
         bool test_0 = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_269.Out;
         if (test_0)
@@ -335,7 +334,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         GameObject local_387_UnityEngine_GameObject = (GameObject)null;
         //We pass the local vars by reference, so that they can be set in the method.
         local_383_System_String = local_275_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_274.In(local_383_System_String, local_384_UnityEngine_Vector3, ref local_387_UnityEngine_GameObject);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_274.In(local_383_System_String, local_384_UnityEngine_Vector3, out local_387_UnityEngine_GameObject);
         local_CollisionAllocatorIterator_UnityEngine_GameObject = local_387_UnityEngine_GameObject;
         if ((local_CollisionAllocatorIterator_UnityEngine_GameObject_previous != local_CollisionAllocatorIterator_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -381,7 +380,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         GameObject local_407_UnityEngine_GameObject = (GameObject)null;
         //We pass the local vars by reference, so that they can be set in the method.
         local_405_System_String = local_277_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_278.In(local_405_System_String, local_406_UnityEngine_Vector3, ref local_407_UnityEngine_GameObject);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_278.In(local_405_System_String, local_406_UnityEngine_Vector3, out local_407_UnityEngine_GameObject);
         local_CollisionResetIterator_UnityEngine_GameObject = local_407_UnityEngine_GameObject;
         if ((local_CollisionResetIterator_UnityEngine_GameObject_previous != local_CollisionResetIterator_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
         {
@@ -427,7 +426,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         Vector3 local_290_UnityEngine_Vector3 = new Vector3();
         //We pass the local vars by reference, so that they can be set in the method.
         local_287_UnityEngine_Vector3 = local_Extent_UnityEngine_Vector3;
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_284.In(local_287_UnityEngine_Vector3, local_289_System_Single, ref local_290_UnityEngine_Vector3);
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_284.In(local_287_UnityEngine_Vector3, local_289_System_Single, out local_290_UnityEngine_Vector3);
         local_285_UnityEngine_Vector3 = local_290_UnityEngine_Vector3;
         bool test_0 = logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_284.Out;
         if (test_0)
@@ -443,7 +442,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         System.Single local_299_System_Single = (float)0;
         //We pass the local vars by reference, so that they can be set in the method.
         local_294_System_Single = local_RayCastRange_System_Single;
-        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_286.In(local_294_System_Single, local_295_System_Single, ref local_299_System_Single);
+        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_286.In(local_294_System_Single, local_295_System_Single, out local_299_System_Single);
         local_RayCastRange_System_Single = local_299_System_Single;
         bool test_0 = logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_286.Out;
         if (test_0)
@@ -457,7 +456,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         int local_295_System_Int32 = (int)0;
         int local_300_System_Int32 = (int)0;
         //We pass the local vars by reference, so that they can be set in the method.
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_289.In(local_295_System_Int32, ref local_300_System_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_289.In(local_295_System_Int32, out local_300_System_Int32);
         local_GroupListCount_System_Int32 = local_300_System_Int32;
         bool test_3 = logic_uScriptAct_SetInt_uScriptAct_SetInt_289.Out;
         if (test_3)

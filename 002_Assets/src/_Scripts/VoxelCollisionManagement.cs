@@ -1,9 +1,6 @@
 using System;
 
 
-using UnityEngine.Networking;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
 
 [System.Serializable]
 [NodePath("Graphs")]

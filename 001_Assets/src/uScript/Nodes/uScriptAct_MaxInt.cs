@@ -9,7 +9,7 @@ public class uScriptAct_MaxInt : uScriptLogic
 
 	public void In(
 		[FriendlyName("Target", "The integers to compare.")] int[] Target,
-		[FriendlyName("Result", "The largest integer.")] out int IntResult)
+		[FriendlyName("Result", "The largest integer.")] ref int IntResult)
 	{
 		IntResult = Target.Max();
 	}

@@ -264,7 +264,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         }
         
         _Value_replacement_1129 = local_Current_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_302.In(_Value_replacement_1129, ref _Value_replacement_1130);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_302.In(_Value_replacement_1129, out _Value_replacement_1130);
         local_Previous_UnityEngine_GameObject = _Value_replacement_1130;
         if (local_Previous_UnityEngine_GameObject_previous != local_Previous_UnityEngine_GameObject || false == m_RegisteredForEvents)
         {
@@ -278,7 +278,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         Vector3 _Result_replacement_1131 = new Vector3();
         
         _Value1_replacement_1131 = local_SignalVector_UnityEngine_Vector3;
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_306.In(_Value1_replacement_1131, ref _Result_replacement_1131);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_306.In(_Value1_replacement_1131, out _Result_replacement_1131);
         local_Extent_UnityEngine_Vector3 = _Result_replacement_1131;
     }
     
@@ -520,7 +520,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         int _Value_replacement_1139 = 0;
         int _Result_replacement_1139 = 0;
         _Value_replacement_1139 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_322.In(_Value_replacement_1139, ref _Result_replacement_1139);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_322.In(_Value_replacement_1139, out _Result_replacement_1139);
         GroupsZYPlane = _Result_replacement_1139;
     }
     
@@ -529,7 +529,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         int _Value_replacement_1140 = 0;
         int _Result_replacement_1140 = 0;
         _Value_replacement_1140 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_327.In(_Value_replacement_1140, ref _Result_replacement_1140);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_327.In(_Value_replacement_1140, out _Result_replacement_1140);
         GroupsXZPlane = _Result_replacement_1140;
     }
     
@@ -538,7 +538,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         int _Value_replacement_1141 = 0;
         int _Result_replacement_1141 = 0;
         _Value_replacement_1141 = local_GroupIndex_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_328.In(_Value_replacement_1141, ref _Result_replacement_1141);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_328.In(_Value_replacement_1141, out _Result_replacement_1141);
         GroupsXYPlane = _Result_replacement_1141;
     }
     
@@ -548,7 +548,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         Vector3 _Position_replacement_1142 = new Vector3(0.0f, 0.0f, 0.0f);
         GameObject _Out_replacement_1142 = default;
         _Name_replacement_1142 = local_332_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_333.In(_Name_replacement_1142, _Position_replacement_1142, ref _Out_replacement_1142);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_333.In(_Name_replacement_1142, _Position_replacement_1142, out _Out_replacement_1142);
         local_CollisionActivateIterator_UnityEngine_GameObject = _Out_replacement_1142;
         if (local_CollisionActivateIterator_UnityEngine_GameObject_previous != local_CollisionActivateIterator_UnityEngine_GameObject || false == m_RegisteredForEvents)
         {
@@ -666,7 +666,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         var _RemoveAll_replacement_1147 = bool.Parse("False");
         string _Out_replacement_1147 = string.Empty;
         _Value_replacement_1147 = local_ZYGroup_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_344.In(_Value_replacement_1147, _DirtyFlag_replacement_1147, _DirtyAll_replacement_1147, _RemoveAll_replacement_1147, ref _Out_replacement_1147);
+        logic_uScriptAct_SetString_uScriptAct_SetString_344.In(_Value_replacement_1147, _DirtyFlag_replacement_1147, _DirtyAll_replacement_1147, _RemoveAll_replacement_1147, out _Out_replacement_1147);
         local_ActivateGroup_System_String = _Out_replacement_1147;
         var _Out_Out_0_replacement_1147 = logic_uScriptAct_SetString_uScriptAct_SetString_344.Out;
         
@@ -684,7 +684,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         var _RemoveAll_replacement_1148 = bool.Parse("False");
         string _Out_replacement_1148 = string.Empty;
         _Value_replacement_1148 = local_XZGroup_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_349.In(_Value_replacement_1148, _DirtyFlag_replacement_1148, _DirtyAll_replacement_1148, _RemoveAll_replacement_1148, ref _Out_replacement_1148);
+        logic_uScriptAct_SetString_uScriptAct_SetString_349.In(_Value_replacement_1148, _DirtyFlag_replacement_1148, _DirtyAll_replacement_1148, _RemoveAll_replacement_1148, out _Out_replacement_1148);
         local_ActivateGroup_System_String = _Out_replacement_1148;
         var _Out_Out_0_replacement_1148 = logic_uScriptAct_SetString_uScriptAct_SetString_349.Out;
         
@@ -717,7 +717,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         var _RemoveAll_replacement_1150 = bool.Parse("False");
         string _Out_replacement_1150 = string.Empty;
         _Value_replacement_1150 = local_XYGroup_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_353.In(_Value_replacement_1150, _DirtyFlag_replacement_1150, _DirtyAll_replacement_1150, _RemoveAll_replacement_1150, ref _Out_replacement_1150);
+        logic_uScriptAct_SetString_uScriptAct_SetString_353.In(_Value_replacement_1150, _DirtyFlag_replacement_1150, _DirtyAll_replacement_1150, _RemoveAll_replacement_1150, out _Out_replacement_1150);
         local_ActivateGroup_System_String = _Out_replacement_1150;
         var _Out_Out_0_replacement_1150 = logic_uScriptAct_SetString_uScriptAct_SetString_353.Out;
         
