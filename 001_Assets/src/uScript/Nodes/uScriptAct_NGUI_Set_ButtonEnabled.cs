@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to enable or disable a NGUI UIButton.")]
 [NodePath("Actions/NGUI Actions")]

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set a NGUI Tweener's ending value to its current value.")]
 [NodePath("Actions/NGUI Actions")]

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to set the design (inspector) height of a NGUI UIWidget.")]
 [NodePath("Actions/NGUI Actions")]

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using OEM;
 
 [NodeToolTip("Used to trigger an anchoring update for a NGUI UIWidget.")]
 [NodePath("Actions/NGUI Actions")]
