@@ -1,12 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Networking;
-using UnityEngine.EventSystems;
-using LuaInterface;
-using Sellelia.USmartInput;
-using Sellelia.SabreCore;
-using Sellelia.SabreCore.uScript;
-using Prototypical;
 
 public partial class SessionController : uScriptLogic
 {
@@ -356,7 +350,7 @@ public partial class SessionController : uScriptLogic
       {
          string local_VariableName_System_String = (string)string.Empty;
          string local_Collection_System_String = (string)string.Empty;
-         Sellelia.SabreCore.PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Int;
+         PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Int;
          bool local_Value_System_Boolean = (bool)false;
          local_VariableName_System_String = (System.String)local_OffScreenIndicators_System_String;
          local_Collection_System_String = (System.String)local_GameplayCollection_System_String;
