@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 // What the pieces of DamageHandler use and none holds, written as uScript writes a graph: the members it
-// names, the owner handed on to its nodes, the listeners registered, the event handlers and relays.
+// names, the lifecycle that calls its hooks and drives its delay, the event handlers and relays.
 public partial class DamageHandler : uScriptLogic
 {
    UnityEngine.GameObject local_Slider_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
@@ -60,7 +60,6 @@ public partial class DamageHandler : uScriptLogic
    GameObject owner_Connection_566 = null;
    GameObject owner_Connection_572 = null;
    GameObject owner_Connection_616 = null;
-   //graph nodes
    private UnityEngine.GameObject event_UnityEngine_GameObject_EventData_136 = default(UnityEngine.GameObject);
    private UnityEngine.GameObject event_UnityEngine_GameObject_EventData_141 = default(UnityEngine.GameObject);
    private UnityEngine.GameObject event_UnityEngine_GameObject_EventData_155 = default(UnityEngine.GameObject);
