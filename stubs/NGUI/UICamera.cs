@@ -25,6 +25,9 @@ public class UICamera : MonoBehaviour
 	private int mWidth;
 	private int mHeight;
 
+	// A new scene: the listeners of the last one went with it.
+	static UICamera() { EngineLoop.Resetting += () => onScreenResize = null; }
+
 	public Camera cachedCamera { get { return GetComponent<Camera>(); } }
 
 	public static GameObject selectedObject

@@ -551,14 +551,14 @@ public partial class HoverCameraControl : uScriptLogic
 	private void Relay_True_11()
 	{
 		bool local_Target_System_Boolean = false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_11.True( ref local_Target_System_Boolean );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_11.True( out local_Target_System_Boolean );
 		local_OverSurface_System_Boolean = (bool) local_Target_System_Boolean;
 	}
 	
 	private void Relay_False_11()
 	{
 		bool local_Target_System_Boolean = false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_11.False( ref local_Target_System_Boolean );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_11.False( out local_Target_System_Boolean );
 		local_OverSurface_System_Boolean = (bool) local_Target_System_Boolean;
 	}
 	
@@ -600,7 +600,7 @@ public partial class HoverCameraControl : uScriptLogic
 		float local_ProductOfAB_System_Single = 0f;
 		local_FactorA_System_Single = local_SpeedScale_System_Single;
 		local_FactorB_System_Single = DistanceOffsetMax;
-		logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_18.In(local_FactorA_System_Single, local_FactorB_System_Single, ref local_ProductOfAB_System_Single );
+		logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_18.In(local_FactorA_System_Single, local_FactorB_System_Single, out local_ProductOfAB_System_Single );
 		local_CurrentOffset_System_Single = (float) local_ProductOfAB_System_Single;
 		bool test_0 = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_18.Out;
 		if ( test_0 == true )
@@ -616,7 +616,7 @@ public partial class HoverCameraControl : uScriptLogic
 		UnityEngine.Vector3 local_Result_UnityEngine_Vector3 = new UnityEngine.Vector3();
 		local_VectorA_UnityEngine_Vector3 = local_TargetPos_UnityEngine_Vector3;
 		local_VectorB_UnityEngine_Vector3 = local_TargetPosPrev_UnityEngine_Vector3;
-		logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_19.In(local_VectorA_UnityEngine_Vector3, local_VectorB_UnityEngine_Vector3, ref local_Result_UnityEngine_Vector3 );
+		logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_19.In(local_VectorA_UnityEngine_Vector3, local_VectorB_UnityEngine_Vector3, out local_Result_UnityEngine_Vector3 );
 		local_TargetDelta_UnityEngine_Vector3 = (UnityEngine.Vector3) local_Result_UnityEngine_Vector3;
 		bool test_0 = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_19.Out;
 		if ( test_0 == true )

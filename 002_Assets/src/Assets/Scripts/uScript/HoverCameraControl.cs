@@ -1,8 +1,5 @@
 using System;
 
-[FriendlyNameAttribute("Hover Camera Control", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class HoverCameraControl : uScriptLogic
 {
    public float CollisionLookAmount = 1f;

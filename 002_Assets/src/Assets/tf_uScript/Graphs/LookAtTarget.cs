@@ -529,7 +529,7 @@ public class LookAtTarget : uScriptLogic
         UnityEngine.Quaternion local_Value_UnityEngine_Quaternion = (Quaternion)new Quaternion( (float)0, (float)0, (float)0, (float)0 );
         UnityEngine.Quaternion local_Output_UnityEngine_Quaternion = (Quaternion)new Quaternion( (float)0, (float)0, (float)0, (float)0 );
         local_Value_UnityEngine_Quaternion = local_NewOrientation_UnityEngine_Quaternion;
-        logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_22.In( local_Value_UnityEngine_Quaternion, out local_Output_UnityEngine_Quaternion );
+        logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_22.In( local_Value_UnityEngine_Quaternion, ref local_Output_UnityEngine_Quaternion );
         local_Orientation_UnityEngine_Quaternion = local_Output_UnityEngine_Quaternion;
         
         if ( logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_22.Out == true )

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Networking;
 [AddComponentMenu(@"uScript/Graphs/HoverCameraControl")]
 public class HoverCameraControl_Component : uScriptCode {
     public HoverCameraControl ExposedVariables = new HoverCameraControl();

@@ -1,5 +1,4 @@
 using UnityEngine.SceneManagement;
-using UnityEngine.Events;
 using UnityEngine;
 public partial class HoverCameraControl : uScriptLogic
 {
