@@ -493,7 +493,7 @@ public partial class MultiNodeHovering : uScriptLogic
       Quaternion set_InValue_0 = new Quaternion( (float) 0, (float) 0, (float) 0, (float) 1 );
       Quaternion set_OutValue_0 = new Quaternion();
 
-      logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_56.In(set_InValue_0, out set_OutValue_0 );
+      logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_56.In(set_InValue_0, ref set_OutValue_0 );
       local_ForceOrientation_UnityEngine_Quaternion = set_OutValue_0;
       bool set_Out_0 = logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_56.Out;
 
@@ -576,7 +576,7 @@ public partial class MultiNodeHovering : uScriptLogic
 
       CompState_A_0 = local_OverSurface_System_Boolean;
       CompState_B_0 = local_OverSurfacePrev_System_Boolean;
-      logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_68.In(CompState_A_0, out CompState_B_0);
+      logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_68.In(CompState_A_0, ref CompState_B_0);
       local_OverSurfacePrev_System_Boolean = CompState_B_0;
       bool CompState_WasTrue_True_0 = logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_68.WasTrue;
       bool CompState_WasFalse_False_0 = logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_68.WasFalse;
@@ -626,7 +626,7 @@ public partial class MultiNodeHovering : uScriptLogic
       // set from variable
       addElement_list_0_arraysize = (int) 0;
       if ( addElement_List_0 == null || addElement_List_0.Length < addElement_list_0_arraysize) { System.Array.Resize<GameObject>(ref addElement_List_0, addElement_list_0_arraysize); }
-      logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_74.TestIfInList(addElement_Element_0, out addElement_List_0, out addElement_Index_0 );
+      logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_74.TestIfInList(addElement_Element_0, ref addElement_List_0, out addElement_Index_0 );
       ForceNodes = addElement_List_0;
       bool addElement_NotInList_True_0 = logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_74.NotInList;
 
@@ -730,7 +730,7 @@ public partial class MultiNodeHovering : uScriptLogic
       // set from variable
       GetElementIndex_list_0_arraysize = (int) 0;
       if ( GetElementIndex_List_0 == null || GetElementIndex_List_0.Length < GetElementIndex_list_0_arraysize) { System.Array.Resize<GameObject>(ref GetElementIndex_List_0, GetElementIndex_list_0_arraysize); }
-      logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_93.TestIfInList(GetElementIndex_Element_0, out GetElementIndex_List_0, out GetElementIndex_Index_0 );
+      logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_93.TestIfInList(GetElementIndex_Element_0, ref GetElementIndex_List_0, out GetElementIndex_Index_0 );
       ForceNodes = GetElementIndex_List_0;
       bool GetElementIndex_InList_True_0 = logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_93.InList;
 

@@ -68,7 +68,7 @@ public partial class MultiNodeHovering : uScriptLogic
       {
          System.Array.Resize(ref listAddReceiver, listAddReceiverOffset);
       }
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_220.AddToEnd( listAddToEnd, listLocation, out listAddReceiver, out listLocationTelltale );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_220.AddToEnd( listAddToEnd, listLocation, ref listAddReceiver, out listLocationTelltale );
       ForceNodes = listAddReceiver;
       local_NodeCount_System_Int32 = listLocationTelltale;
       bool bOut = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_220.Out;
@@ -96,7 +96,7 @@ public partial class MultiNodeHovering : uScriptLogic
       {
          System.Array.Resize(ref listAddReceiver, listAddReceiverOffset);
       }
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_220.AddAtIndex( listAddToAtIndex, listLocation, out listAddReceiver, out listLocationTelltale );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_220.AddAtIndex( listAddToAtIndex, listLocation, ref listAddReceiver, out listLocationTelltale );
       ForceNodes = listAddReceiver;
       local_NodeCount_System_Int32 = listLocationTelltale;
       bool bOut = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_220.Out;
@@ -124,7 +124,7 @@ public partial class MultiNodeHovering : uScriptLogic
       {
          System.Array.Resize(ref listAddReceiver, listAddReceiverOffset);
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveFromList( listToRemoveFrom, listLocation, out listAddReceiver, out listLocationTelltale );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveFromList( listToRemoveFrom, listLocation, ref listAddReceiver, out listLocationTelltale );
       ForceNodes = listAddReceiver;
       local_NodeCount_System_Int32 = listLocationTelltale;
       bool bOut = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.Out;
@@ -152,7 +152,7 @@ public partial class MultiNodeHovering : uScriptLogic
       {
          System.Array.Resize(ref listAddReceiver, listAddReceiverOffset);
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveFromEnd( listToRemoveFrom, listLocation, out listAddReceiver, out listLocationTelltale );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveFromEnd( listToRemoveFrom, listLocation, ref listAddReceiver, out listLocationTelltale );
       ForceNodes = listAddReceiver;
       local_NodeCount_System_Int32 = listLocationTelltale;
       bool bOut = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.Out;
@@ -180,7 +180,7 @@ public partial class MultiNodeHovering : uScriptLogic
       {
          System.Array.Resize(ref listAddReceiver, listAddReceiverOffset);
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveAtIndex( listToRemoveAtIndex, listLocation, out listAddReceiver, out listLocationTelltale );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveAtIndex( listToRemoveAtIndex, listLocation, ref listAddReceiver, out listLocationTelltale );
       ForceNodes = listAddReceiver;
       local_NodeCount_System_Int32 = listLocationTelltale;
       bool bOut = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.Out;
@@ -504,7 +504,7 @@ public partial class MultiNodeHovering : uScriptLogic
       {
          System.Array.Resize(ref listAddReceiver, listAddReceiverOffset);
       }
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_254.AddToEnd( listAddToEnd, listLocation, out listAddReceiver, out listLocationTelltale );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_254.AddToEnd( listAddToEnd, listLocation, ref listAddReceiver, out listLocationTelltale );
       local_InternalNodes_UnityEngine_GameObjectArray = listAddReceiver;
       local_InternalNodeCount_System_Int32 = listLocationTelltale;
    }
@@ -527,7 +527,7 @@ public partial class MultiNodeHovering : uScriptLogic
       {
          System.Array.Resize(ref listAddReceiver, listAddReceiverOffset);
       }
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_254.AddAtIndex( listAddToAtIndex, listLocation, out listAddReceiver, out listLocationTelltale );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_254.AddAtIndex( listAddToAtIndex, listLocation, ref listAddReceiver, out listLocationTelltale );
       local_InternalNodes_UnityEngine_GameObjectArray = listAddReceiver;
       local_InternalNodeCount_System_Int32 = listLocationTelltale;
    }

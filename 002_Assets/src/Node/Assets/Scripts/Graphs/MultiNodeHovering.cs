@@ -1,6 +1,5 @@
 using UnityEngine;
 using Object = UnityEngine.Object;
-using UnityEngine.Networking;
 using System;
 
 [System.Serializable]

@@ -13,7 +13,8 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Runtime,
 		All,
 		FileSafe = All,
-		Int = Persistent
+		Int = Persistent,
+		Float = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
