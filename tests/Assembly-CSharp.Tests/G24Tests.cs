@@ -7,8 +7,19 @@ using Xunit;
 public class G24Tests
 {
 	private readonly List<TrackDistanceSegment.LogicEventArgs> done = new List<TrackDistanceSegment.LogicEventArgs>();
+	private readonly TrackDistanceSegment node = new TrackDistanceSegment();
+	private readonly GameObject first, second;
 
-	public G24Tests() { EngineLoop.Reset(); }
+	// Two straight segments of 10 under one track, each with its spline a child.
+	public G24Tests()
+	{
+		EngineLoop.Reset();
+		GameObject track = new GameObject("Track");
+		first = Segment(track, 0f);
+		second = Segment(track, 10f);
+		node.Update_Done += (o, e) => done.Add(e);
+		node.Reset_Done += (o, e) => done.Add(e);
+	}
 
 	private static void Send(GameObject target, string signal, GameObject node)
 	{
@@ -33,18 +44,6 @@ public class G24Tests
 		Assert.Equal(new[] { back }, graph.ForceNodes);
 	}
 
-	// Two straight segments of 10 under one track, each with its spline a child.
-	private TrackDistanceSegment Track(out GameObject first, out GameObject second)
-	{
-		GameObject track = new GameObject("Track");
-		first = Segment(track, 0f);
-		second = Segment(track, 10f);
-		TrackDistanceSegment node = new TrackDistanceSegment();
-		node.Update_Done += (o, e) => done.Add(e);
-		node.Reset_Done += (o, e) => done.Add(e);
-		return node;
-	}
-
 	private static GameObject Segment(GameObject track, float z)
 	{
 		GameObject segment = new GameObject("Segment");
@@ -64,9 +63,6 @@ public class G24Tests
 	[Fact]
 	public void UpdateDistanceGoesOnAlongTheSegmentThenTheNextOne()
 	{
-		GameObject first, second;
-		TrackDistanceSegment node = Track(out first, out second);
-
 		node.Update_Distance(null, 0.2f, 5f, first);
 		Assert.Same(first, done[0].Current_Segment);
 		Assert.Same(first.GetComponentInChildren<Spline>().gameObject, done[0].Current_Spline);
@@ -85,9 +81,6 @@ public class G24Tests
 	[Fact]
 	public void UpdateParamTakesTheRangeAsAShareOfTheSplineAndResetKeepsThePlace()
 	{
-		GameObject first, second;
-		TrackDistanceSegment node = Track(out first, out second);
-
 		node.Update_Param(null, 0.9f, 0.5f, first);
 		Assert.Same(second, done[0].Current_Segment);
 		Assert.Equal(0.4f, done[0].Param, 4);
