@@ -33,11 +33,11 @@ public partial class BeautyRollCameraControl : uScriptLogic
     private GameObject local_SignalObject_UnityEngine_GameObject = null;
     private GameObject local_SignalObject_UnityEngine_GameObject_previous = null;
     private string local_Signal_System_String = string.Empty;
-    // the Session Controller's signal names (SessionController graph)
+    private string local_RecreatedBuffers_System_String = string.Empty;
+    // the Session Controller's signal names, as its graph gives them
     private string local_SelectSpawnPoint_System_String = "SelectSpawnPoint";
     private string local_SelectedSpawnPoint_System_String = "SelectedSpawnPoint";
     private string local_SetSpawnTeam_System_String = "SetSpawnPointTeam";
-    private string local_RecreatedBuffers_System_String = "RecreatedBuffers";
     private Vector3 local_Position_UnityEngine_Vector3 = Vector3.zero;
     private Quaternion local_Rotation_UnityEngine_Quaternion = Quaternion.identity;
 
@@ -48,7 +48,6 @@ public partial class BeautyRollCameraControl : uScriptLogic
     private string event_UnityEngine_GameObject_Signal_946 = string.Empty;
 
     //graph nodes
-    uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_83 = new uScriptAct_SendSignal( );
     CoreSceneObjectSearch logic_CoreSceneObjectSearch_CoreSceneObjectSearch_421 = new CoreSceneObjectSearch( );
     uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_422 = new uScriptCon_CompareGameObjects( );
     CoreSceneObjectSearch logic_CoreSceneObjectSearch_CoreSceneObjectSearch_425 = new CoreSceneObjectSearch( );
@@ -118,7 +117,6 @@ public partial class BeautyRollCameraControl : uScriptLogic
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
-        logic_uScriptAct_SendSignal_uScriptAct_SendSignal_83.SetParent(g);
         logic_CoreSceneObjectSearch_CoreSceneObjectSearch_421.SetParent(g);
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_422.SetParent(g);
         logic_CoreSceneObjectSearch_CoreSceneObjectSearch_425.SetParent(g);
@@ -240,16 +238,14 @@ public partial class BeautyRollCameraControl : uScriptLogic
     {
     }
 
+    // No piece holds node 83 (nor names which Send Signal it is): there is no input to relay to.
     void Relay_SendSignal_83()
     {
-        UnityEngine.GameObject local_SendSignalGameObject_UnityEngine_GameObject = null;
-        System.String local_Signal_System_String = string.Empty;
-        logic_uScriptAct_SendSignal_uScriptAct_SendSignal_83.SendSignal( local_SendSignalGameObject_UnityEngine_GameObject, local_Signal_System_String );
     }
 
+    // No piece holds node 184 (nor names its type): there is no input to relay to.
     void Relay_In_184()
     {
-        //node 184 is in none of the pieces: what its In does is not known
     }
 
     void Relay_Find_421()
