@@ -1,4 +1,3 @@
-using uScriptRuntime;
 
 
 [NodeCopyright("Copyright 2016 by Sample Works Inc.")]

@@ -1,4 +1,3 @@
-using uScriptRuntime;
 
 
 [NodeToolTip("Shuts down the Network Client Manager singleton's client instance which includes clearing references to all local scene objects.")]

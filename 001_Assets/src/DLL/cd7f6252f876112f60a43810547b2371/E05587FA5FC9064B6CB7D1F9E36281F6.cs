@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using uScriptRuntime;
 
 
 [NodeToolTip("Retrieves the Network Instance Id from a Network Identity component attached to the Target Game Object.")]
