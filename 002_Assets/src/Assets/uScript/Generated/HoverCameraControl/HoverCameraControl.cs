@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using UnityEngine.Networking;
 public partial class HoverCameraControl : uScriptLogic {
     //uScriptAct_SampleAnimationCurve ( AnimationCurve Curve , Single TimeValue , out Single ValueScalar )
     private UnityEngine.AnimationCurve logic_uScriptAct_SampleAnimationCurve_Target_753 = default(UnityEngine.AnimationCurve);

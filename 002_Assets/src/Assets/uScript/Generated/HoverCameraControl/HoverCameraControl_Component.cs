@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using UnityEngine.Networking;
 [AddComponentMenu(@"uScript/Graphs/HoverCameraControl")]
 public class HoverCameraControl_Component : uScriptCode {
     public HoverCameraControl ExposedVariables = new HoverCameraControl();

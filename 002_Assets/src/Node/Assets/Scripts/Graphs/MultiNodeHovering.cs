@@ -1,5 +1,6 @@
 using UnityEngine;
 using Object = UnityEngine.Object;
+using UnityEngine.Networking;
 using System;
 
 [System.Serializable]
