@@ -16,7 +16,10 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		All,
 		AutoDetect = All,
 		FileSafe = All,
-		Int = Persistent
+		Int = Persistent,
+		Int32 = Persistent,
+		RunTime = Runtime,
+		Float = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
