@@ -1,7 +1,7 @@
 // Stand-in for the Amazon GameLift client SDK (AWS SDK for .NET, Amazon.GameLift and Amazon.GameLift.Model): a client
 // for a region whose requests (create, search and describe game sessions, create player sessions, start, describe and
-// stop matchmaking) work on the in-memory GameLift service and answer through their callback at once, with the
-// response or with the service's exception. The model classes also serve the server SDK stand-in.
+// stop matchmaking) work on the in-memory GameLift service at once and answer through their callback on the next
+// frame (EngineLoop.NextFrame, as the SDK answers on the main thread), with the response or the service's exception. The model classes also serve the server SDK stand-in.
 using System;
 using System.Collections.Generic;
 using Amazon.GameLift.Model;
@@ -96,10 +96,10 @@ namespace Amazon.GameLift
 			}
 			catch (AmazonGameLiftException exception)
 			{
-				callback(default(TResponse), exception);
+				UnityEngine.EngineLoop.NextFrame(() => callback(default(TResponse), exception));
 				return;
 			}
-			callback(response, null);
+			UnityEngine.EngineLoop.NextFrame(() => callback(response, null));
 		}
 	}
 }

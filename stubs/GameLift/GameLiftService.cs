@@ -31,7 +31,9 @@ namespace Amazon.GameLift
 		internal static readonly List<PlayerSession> playerSessions = new List<PlayerSession>();
 		internal static readonly List<MatchmakingTicket> tickets = new List<MatchmakingTicket>();
 
-		public static void Reset()
+		static GameLiftService() { UnityEngine.EngineLoop.Resetting += Reset; }
+
+		private static void Reset()
 		{
 			process = new ServerProcess();
 			MatchmakingConfigurations.Clear();

@@ -43,7 +43,6 @@ namespace UnityEngine
 		{
 			SceneManager.LoadPending();
 			Time.Advance(deltaTime);
-			Networking.NetworkTransport.Deliver(); // what was sent in the last frame arrives
 			foreach (Component c in Live(false))
 			{
 				if (c.started || !Running(c)) continue;
@@ -90,8 +89,6 @@ namespace UnityEngine
 			Screen.Reset();
 			Input.Reset();
 			iOS.NotificationServices.Reset();
-			Networking.NetworkTransport.Reset();
-			Amazon.GameLift.GameLiftService.Reset();
 			Resources.assets.Clear();
 			PlayerPrefs.DeleteAll();
 		}

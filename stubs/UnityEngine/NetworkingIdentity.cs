@@ -32,12 +32,16 @@ namespace UnityEngine.Networking
 		public bool isServer { get { return identity != null && identity.isServer; } }
 		public NetworkInstanceId netId { get { return identity != null ? identity.netId : new NetworkInstanceId(0); } }
 
-		// A non-zero mask has the server send this behaviour's changes to the clients on the next frame.
+		// A non-zero mask has the server send this behaviour's changes to the clients on the next frame (they arrive on the one after).
 		protected uint syncVarDirtyBits { get { return dirtyBits; } }
 
 		internal bool dirty { get { return dirtyBits != 0; } }
 
-		public void SetDirtyBit(uint dirtyBit) { dirtyBits |= dirtyBit; }
+		public void SetDirtyBit(uint dirtyBit)
+		{
+			if (dirtyBits == 0 && dirtyBit != 0) EngineLoop.NextFrame(NetworkServer.SendDirtyBehaviours);
+			dirtyBits |= dirtyBit;
+		}
 
 		public void ClearAllDirtyBits() { dirtyBits = 0; }
 

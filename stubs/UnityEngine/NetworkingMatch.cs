@@ -1,5 +1,5 @@
 // Stand-in for UNET's match maker (UnityEngine.Networking.Match, UnityEngine.Networking.Types): an in-memory match
-// list answers the requests of NetworkMatch on the next frame. A match is listed while it is advertised, in the
+// list (gone with EngineLoop.Reset) answers the requests of NetworkMatch on the next frame. A match is listed while it is advertised, in the
 // request's domain; it is private with a password; it ends when its last node drops.
 using System;
 using System.Collections.Generic;
@@ -45,8 +45,10 @@ namespace UnityEngine.Networking.Match
 			public readonly List<NodeID> nodes = new List<NodeID>();
 		}
 
-		internal static readonly List<Match> matches = new List<Match>();
+		private static readonly List<Match> matches = new List<Match>();
 		private static ulong nextNetworkId = 1;
+
+		static NetworkMatch() { EngineLoop.Resetting += matches.Clear; }
 
 		// The creator joins the new match as its first node.
 		public void CreateMatch(string matchName, uint matchSize, bool matchAdvertise, string matchPassword, string publicClientAddress, string privateClientAddress, int eloScoreForMatch, int requestDomain, DataResponseDelegate<MatchInfo> callback)

@@ -21,6 +21,12 @@ public class N16Tests
 		new uScriptAct_AGL_ClientInit().In(Region);
 	}
 
+	// The client SDK answers on the next frame.
+	private static void Step()
+	{
+		UnityEngine.EngineLoop.Step(0.1f);
+	}
+
 	private static string PlayerSessionId()
 	{
 		string playerId, playerSessionId;
@@ -40,6 +46,7 @@ public class N16Tests
 	{
 		string sessionId = null;
 		manager.CreateNewGameSession(4, id => sessionId = id);
+		Step();
 		uScriptAct_AGL_ClientCreatePlayerSession join = new uScriptAct_AGL_ClientCreatePlayerSession();
 		join.CreationSucceed += (sender, args) => fired.Add("joined");
 		join.CreationFailed += (sender, args) => fired.Add("not active");
@@ -47,6 +54,7 @@ public class N16Tests
 		uScriptAct_AGL_ServerActivateGameSession activate = new uScriptAct_AGL_ServerActivateGameSession();
 		activate.In();
 		join.In(sessionId, Fleet, Region);
+		Step();
 		uScriptAct_AGL_ServerAcceptPlayerSession accept = new uScriptAct_AGL_ServerAcceptPlayerSession();
 		accept.In(PlayerSessionId());
 		Assert.True(activate.Success && accept.Success);
@@ -68,6 +76,7 @@ public class N16Tests
 		new uScriptAct_AGL_ServerTerminateGameSession().In();
 		search.In();
 		create.In(4);
+		Step();
 		Assert.Equal(new[] { "not active", "joined", "not in region", "described", "busy", "found", "none", "created" }, fired);
 	}
 
@@ -80,7 +89,9 @@ public class N16Tests
 		GameLiftService.MatchmakingConfigurations.Add(duel);
 		string ticketId = null;
 		manager.StartMatchmaking("duel", 3, 1, null, id => ticketId = id);
+		Step();
 		new uScriptAct_AGL_ClientDescribeMatchmaking().In(ticketId);
+		Step();
 		string playerSessionId = PlayerSessionId();
 		Assert.Equal(0, PlayerCount());
 
@@ -117,6 +128,7 @@ public class N16Tests
 		start.In("solo", 1, 0, new string[0]);
 		string ticketId = null;
 		manager.StartMatchmaking("squads", 1, 0, new[] { "rival" }, id => ticketId = id);
+		Step();
 		uScriptAct_AGL_ClientDescribeMatchmaking describe = new uScriptAct_AGL_ClientDescribeMatchmaking();
 		describe.DescribeSucceed += (sender, args) => fired.Add("searching");
 		describe.DescribeFailed += (sender, args) => fired.Add("stopped");
@@ -125,9 +137,11 @@ public class N16Tests
 		stop.StopFailed += (sender, args) => fired.Add("cannot stop");
 
 		describe.In(ticketId);
+		Step();
 		stop.In(ticketId);
 		describe.In(ticketId);
 		stop.In(ticketId);
+		Step();
 		Assert.Equal(new[] { "no configuration", "searching", "stop", "stopped", "cannot stop" }, fired);
 	}
 
@@ -141,6 +155,7 @@ public class N16Tests
 		create.In(2);
 		new uScriptAct_AGL_ServerSetHealthyState().In(true);
 		create.In(2);
+		Step();
 		new uScriptAct_AGL_ServerTerminateGameSession().In();
 
 		uScriptAct_AGL_ServerGetTerminationTime termination = new uScriptAct_AGL_ServerGetTerminationTime();
@@ -152,6 +167,7 @@ public class N16Tests
 		Assert.True(termination.Success);
 		Assert.Equal(0, seconds);
 		create.In(2);
+		Step();
 
 		uScriptAct_AGL_ServerDestroy destroy = new uScriptAct_AGL_ServerDestroy();
 		destroy.In();

@@ -1,5 +1,4 @@
 using System;
-using uScriptRuntime;
 
 
 [NodeToolTip("Configures connection related properties of the Network Client Manager singleton's client instance using properties defined by the Connection Configurator class.")]

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using uScriptRuntime;
 
 
 [NodeCopyright("Copyright 2016 by Sample Works Inc.")]
