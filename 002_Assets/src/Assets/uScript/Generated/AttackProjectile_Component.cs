@@ -20,4 +20,24 @@ public class AttackProjectile_Component : uScriptCode
       }
    }
 
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
+
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
+
 }

@@ -1,7 +1,8 @@
 using System;
 using UnityEngine;
 
-// The members that the pieces of AttackProjectile use and none declares, as uScript names them.
+// The members that the pieces of AttackProjectile use and none declares, as uScript names them, and the lifecycle
+// that registers its hooks and forwards the messages to its graph events and nodes.
 public partial class AttackProjectile : uScriptLogic
 {
    public GameObject DebugVisuals;
@@ -94,6 +95,33 @@ public partial class AttackProjectile : uScriptLogic
    GameObject owner_Connection_8 = null;
    GameObject owner_Connection_84 = null;
    private GameObject parentGameObject = null;
+
+
+   public void Start()
+   {
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+      logic_uScript_GraphEvents_uScript_GraphEvents_310.OnEnable();
+   }
+
+   public void OnDisable()
+   {
+      logic_uScript_GraphEvents_uScript_GraphEvents_310.OnDisable();
+      logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_218.OnDisable();
+      logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_224.OnDisable();
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void OnDestroy()
+   {
+      logic_uScript_GraphEvents_uScript_GraphEvents_310.OnDestroy();
+   }
 
    void GetHovercraftStat_Out_479(object o, GetHovercraftStat.LogicEventArgs e)
    {
