@@ -86,6 +86,27 @@ public class GraphNodesATests
 	}
 
 	[Fact]
+	public void TheCratePrizeFormShowsTheSignStepsAtItsRateAndReportsThePercentDone()
+	{
+		UILabel label = new GameObject("Gems").AddComponent<UILabel>();
+		NumberTicker ticker = new NumberTicker();
+		bool ticking;
+		float percent, seconds;
+
+		ticker.Initiate(out ticking, true, 10, 20, out percent, out seconds, 1f, 0.5f, label.gameObject);
+		Assert.Equal("+10", label.text);
+		EngineLoop.Step(0.25f);
+		ticker.Update();
+		Assert.Equal("+10", label.text);
+		ticker.Update();
+		Assert.Equal("+15", label.text);
+		ticker.Stop(out ticking, true, 10, 20, out percent, out seconds, 1f, 0.5f, label.gameObject);
+		Assert.False(ticking);
+		Assert.Equal(50f, percent, 3);
+		Assert.Equal(0.5f, seconds, 3);
+	}
+
+	[Fact]
 	public void TheFirstNetworkWithAVideoReadyIsAvailableElseNone()
 	{
 		AdsPrioritySystemVideo node = new AdsPrioritySystemVideo();
