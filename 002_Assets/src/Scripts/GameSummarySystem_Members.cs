@@ -152,250 +152,7 @@ public partial class GameSummarySystem : uScriptLogic
 
    private void SyncUnityHooks()
    {
-      if (GroupCrate_previous != GroupCrate || !m_RegisteredForEvents)
-      {
-         if (null != GroupCrate_previous)
-         {
-            uScript_NGUI_UITweener component = GroupCrate_previous.GetComponent<uScript_NGUI_UITweener>();
-            if (null != component)
-            {
-               component.TweenerFinishedEvent -= Instance_TweenerFinishedEvent_273;
-            }
-         }
-         GroupCrate_previous = GroupCrate;
-         if (null != GroupCrate)
-         {
-            uScript_NGUI_UITweener component = GroupCrate.GetComponent<uScript_NGUI_UITweener>();
-            if (null == component)
-            {
-               component = GroupCrate.AddComponent<uScript_NGUI_UITweener>();
-            }
-            if (null != component)
-            {
-               component.TweenerFinishedEvent += Instance_TweenerFinishedEvent_273;
-            }
-         }
-      }
-      if (GameplayHUD_previous != GameplayHUD || !m_RegisteredForEvents)
-      {
-         if (null != GameplayHUD_previous)
-         {
-            uScript_CustomEventString component = GameplayHUD_previous.GetComponent<uScript_CustomEventString>();
-            if (null != component)
-            {
-               component.OnCustomEventString -= Instance_OnCustomEventString_435;
-            }
-         }
-         GameplayHUD_previous = GameplayHUD;
-         if (null != GameplayHUD)
-         {
-            uScript_CustomEventString component = GameplayHUD.GetComponent<uScript_CustomEventString>();
-            if (null == component)
-            {
-               component = GameplayHUD.AddComponent<uScript_CustomEventString>();
-            }
-            if (null != component)
-            {
-               component.OnCustomEventString += Instance_OnCustomEventString_435;
-            }
-         }
-      }
-      if (GameplayEventRoot_previous != GameplayEventRoot || !m_RegisteredForEvents)
-      {
-         if (null != GameplayEventRoot_previous)
-         {
-            uScript_CustomEventGameObject component = GameplayEventRoot_previous.GetComponent<uScript_CustomEventGameObject>();
-            if (null != component)
-            {
-               component.OnCustomEventGameObject -= Instance_OnCustomEventGameObject_280;
-            }
-         }
-         GameplayEventRoot_previous = GameplayEventRoot;
-         if (null != GameplayEventRoot)
-         {
-            uScript_CustomEventGameObject component = GameplayEventRoot.GetComponent<uScript_CustomEventGameObject>();
-            if (null == component)
-            {
-               component = GameplayEventRoot.AddComponent<uScript_CustomEventGameObject>();
-            }
-            if (null != component)
-            {
-               component.OnCustomEventGameObject += Instance_OnCustomEventGameObject_280;
-            }
-         }
-      }
-      if (VictoryLabel_previous != VictoryLabel || !m_RegisteredForEvents)
-      {
-         if (null != VictoryLabel_previous)
-         {
-            uScript_NGUI_UITweener component = VictoryLabel_previous.GetComponent<uScript_NGUI_UITweener>();
-            if (null != component)
-            {
-               component.TweenerFinishedEvent -= Instance_TweenerFinishedEvent_482;
-            }
-         }
-         VictoryLabel_previous = VictoryLabel;
-         if (null != VictoryLabel)
-         {
-            uScript_NGUI_UITweener component = VictoryLabel.GetComponent<uScript_NGUI_UITweener>();
-            if (null == component)
-            {
-               component = VictoryLabel.AddComponent<uScript_NGUI_UITweener>();
-            }
-            if (null != component)
-            {
-               component.TweenerFinishedEvent += Instance_TweenerFinishedEvent_482;
-            }
-         }
-      }
-      if (PointsLabel_previous != PointsLabel || !m_RegisteredForEvents)
-      {
-         if (null != PointsLabel_previous)
-         {
-            uScript_NGUI_UITweener component = PointsLabel_previous.GetComponent<uScript_NGUI_UITweener>();
-            if (null != component)
-            {
-               component.TweenerFinishedEvent -= Instance_TweenerFinishedEvent_519;
-            }
-         }
-         PointsLabel_previous = PointsLabel;
-         if (null != PointsLabel)
-         {
-            uScript_NGUI_UITweener component = PointsLabel.GetComponent<uScript_NGUI_UITweener>();
-            if (null == component)
-            {
-               component = PointsLabel.AddComponent<uScript_NGUI_UITweener>();
-            }
-            if (null != component)
-            {
-               component.TweenerFinishedEvent += Instance_TweenerFinishedEvent_519;
-            }
-         }
-      }
-      if (KillsLabel_previous != KillsLabel || !m_RegisteredForEvents)
-      {
-         if (null != KillsLabel_previous)
-         {
-            uScript_NGUI_UITweener component = KillsLabel_previous.GetComponent<uScript_NGUI_UITweener>();
-            if (null != component)
-            {
-               component.TweenerFinishedEvent -= Instance_TweenerFinishedEvent_521;
-            }
-         }
-         KillsLabel_previous = KillsLabel;
-         if (null != KillsLabel)
-         {
-            uScript_NGUI_UITweener component = KillsLabel.GetComponent<uScript_NGUI_UITweener>();
-            if (null == component)
-            {
-               component = KillsLabel.AddComponent<uScript_NGUI_UITweener>();
-            }
-            if (null != component)
-            {
-               component.TweenerFinishedEvent += Instance_TweenerFinishedEvent_521;
-            }
-         }
-      }
-      if (WinLossLabel_previous != WinLossLabel || !m_RegisteredForEvents)
-      {
-         if (null != WinLossLabel_previous)
-         {
-            uScript_NGUI_UITweener component = WinLossLabel_previous.GetComponent<uScript_NGUI_UITweener>();
-            if (null != component)
-            {
-               component.TweenerFinishedEvent -= Instance_TweenerFinishedEvent_642;
-            }
-         }
-         WinLossLabel_previous = WinLossLabel;
-         if (null != WinLossLabel)
-         {
-            uScript_NGUI_UITweener component = WinLossLabel.GetComponent<uScript_NGUI_UITweener>();
-            if (null == component)
-            {
-               component = WinLossLabel.AddComponent<uScript_NGUI_UITweener>();
-            }
-            if (null != component)
-            {
-               component.TweenerFinishedEvent += Instance_TweenerFinishedEvent_642;
-            }
-         }
-      }
-      if (GroupSC_previous != GroupSC || !m_RegisteredForEvents)
-      {
-         if (null != GroupSC_previous)
-         {
-            uScript_NGUI_UITweener component = GroupSC_previous.GetComponent<uScript_NGUI_UITweener>();
-            if (null != component)
-            {
-               component.TweenerFinishedEvent -= Instance_TweenerFinishedEvent_269;
-            }
-         }
-         GroupSC_previous = GroupSC;
-         if (null != GroupSC)
-         {
-            uScript_NGUI_UITweener component = GroupSC.GetComponent<uScript_NGUI_UITweener>();
-            if (null == component)
-            {
-               component = GroupSC.AddComponent<uScript_NGUI_UITweener>();
-            }
-            if (null != component)
-            {
-               component.TweenerFinishedEvent += Instance_TweenerFinishedEvent_269;
-            }
-         }
-      }
-      if (DefeatLabel_previous != DefeatLabel || !m_RegisteredForEvents)
-      {
-         if (null != DefeatLabel_previous)
-         {
-            uScript_NGUI_UITweener component = DefeatLabel_previous.GetComponent<uScript_NGUI_UITweener>();
-            if (null != component)
-            {
-               component.TweenerFinishedEvent -= Instance_TweenerFinishedEvent_484;
-            }
-         }
-         DefeatLabel_previous = DefeatLabel;
-         if (null != DefeatLabel)
-         {
-            uScript_NGUI_UITweener component = DefeatLabel.GetComponent<uScript_NGUI_UITweener>();
-            if (null == component)
-            {
-               component = DefeatLabel.AddComponent<uScript_NGUI_UITweener>();
-            }
-            if (null != component)
-            {
-               component.TweenerFinishedEvent += Instance_TweenerFinishedEvent_484;
-            }
-         }
-      }
-      if (WrapUpPanel_previous != WrapUpPanel || !m_RegisteredForEvents)
-      {
-         if (null != WrapUpPanel_previous)
-         {
-            uScript_GameObject component = WrapUpPanel_previous.GetComponent<uScript_GameObject>();
-            if (null != component)
-            {
-               component.EnableEvent -= Instance_EnableEvent_773;
-               component.DisableEvent -= Instance_DisableEvent_773;
-               component.DestroyEvent -= Instance_DestroyEvent_773;
-            }
-         }
-         WrapUpPanel_previous = WrapUpPanel;
-         if (null != WrapUpPanel)
-         {
-            uScript_GameObject component = WrapUpPanel.GetComponent<uScript_GameObject>();
-            if (null == component)
-            {
-               component = WrapUpPanel.AddComponent<uScript_GameObject>();
-            }
-            if (null != component)
-            {
-               component.EnableEvent += Instance_EnableEvent_773;
-               component.DisableEvent += Instance_DisableEvent_773;
-               component.DestroyEvent += Instance_DestroyEvent_773;
-            }
-         }
-      }
+      HookExposedVariables();
       if (null == owner_Connection_7 || !m_RegisteredForEvents)
       {
          owner_Connection_7 = parentGameObject;
@@ -590,7 +347,8 @@ public partial class GameSummarySystem : uScriptLogic
       }
    }
 
-   private void RegisterForUnityHooks()
+   // The listeners on the exposed variables, moved to the new object when one changes: Sync and Register share them.
+   private void HookExposedVariables()
    {
       if (GroupCrate_previous != GroupCrate || !m_RegisteredForEvents)
       {
@@ -836,6 +594,11 @@ public partial class GameSummarySystem : uScriptLogic
             }
          }
       }
+   }
+
+   private void RegisterForUnityHooks()
+   {
+      HookExposedVariables();
       if (!m_RegisteredForEvents && null != owner_Connection_7)
       {
          uScript_ReceiveSignal component = owner_Connection_7.GetComponent<uScript_ReceiveSignal>();

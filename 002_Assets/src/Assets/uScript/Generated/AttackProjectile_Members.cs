@@ -352,7 +352,8 @@ public partial class AttackProjectile : uScriptLogic
    {
    }
 
-   void AttackController_Deactivated_0(object o, AttackController.LogicEventArgs e)
+   // What every Attack Controller event gives the graph.
+   void TakeAttackControllerArgs(AttackController.LogicEventArgs e)
    {
       local_Attacking_System_Boolean = e.Attacking;
       local_DelayDelta_System_Single = e.Delay_Delta;
@@ -361,6 +362,11 @@ public partial class AttackProjectile : uScriptLogic
       {
          local_CurrentTarget_UnityEngine_GameObject_previous = local_CurrentTarget_UnityEngine_GameObject;
       }
+   }
+
+   void AttackController_Deactivated_0(object o, AttackController.LogicEventArgs e)
+   {
+      TakeAttackControllerArgs(e);
       Relay_Deactivated_0();
    }
 
@@ -370,13 +376,7 @@ public partial class AttackProjectile : uScriptLogic
 
    void AttackController_Warm_Up_Begin_0(object o, AttackController.LogicEventArgs e)
    {
-      local_Attacking_System_Boolean = e.Attacking;
-      local_DelayDelta_System_Single = e.Delay_Delta;
-      local_CurrentTarget_UnityEngine_GameObject = e.Current_Target;
-      if (local_CurrentTarget_UnityEngine_GameObject_previous != local_CurrentTarget_UnityEngine_GameObject || !m_RegisteredForEvents)
-      {
-         local_CurrentTarget_UnityEngine_GameObject_previous = local_CurrentTarget_UnityEngine_GameObject;
-      }
+      TakeAttackControllerArgs(e);
       Relay_Warm_Up_Begin_0();
    }
 
@@ -386,13 +386,7 @@ public partial class AttackProjectile : uScriptLogic
 
    void AttackController_Attacking_Begin_0(object o, AttackController.LogicEventArgs e)
    {
-      local_Attacking_System_Boolean = e.Attacking;
-      local_DelayDelta_System_Single = e.Delay_Delta;
-      local_CurrentTarget_UnityEngine_GameObject = e.Current_Target;
-      if (local_CurrentTarget_UnityEngine_GameObject_previous != local_CurrentTarget_UnityEngine_GameObject || !m_RegisteredForEvents)
-      {
-         local_CurrentTarget_UnityEngine_GameObject_previous = local_CurrentTarget_UnityEngine_GameObject;
-      }
+      TakeAttackControllerArgs(e);
       Relay_Attacking_Begin_0();
    }
 
@@ -402,13 +396,7 @@ public partial class AttackProjectile : uScriptLogic
 
    void AttackController_Cool_Down_Begin_0(object o, AttackController.LogicEventArgs e)
    {
-      local_Attacking_System_Boolean = e.Attacking;
-      local_DelayDelta_System_Single = e.Delay_Delta;
-      local_CurrentTarget_UnityEngine_GameObject = e.Current_Target;
-      if (local_CurrentTarget_UnityEngine_GameObject_previous != local_CurrentTarget_UnityEngine_GameObject || !m_RegisteredForEvents)
-      {
-         local_CurrentTarget_UnityEngine_GameObject_previous = local_CurrentTarget_UnityEngine_GameObject;
-      }
+      TakeAttackControllerArgs(e);
       Relay_Cool_Down_Begin_0();
    }
 
@@ -418,13 +406,7 @@ public partial class AttackProjectile : uScriptLogic
 
    void AttackController_Target_Lost_0(object o, AttackController.LogicEventArgs e)
    {
-      local_Attacking_System_Boolean = e.Attacking;
-      local_DelayDelta_System_Single = e.Delay_Delta;
-      local_CurrentTarget_UnityEngine_GameObject = e.Current_Target;
-      if (local_CurrentTarget_UnityEngine_GameObject_previous != local_CurrentTarget_UnityEngine_GameObject || !m_RegisteredForEvents)
-      {
-         local_CurrentTarget_UnityEngine_GameObject_previous = local_CurrentTarget_UnityEngine_GameObject;
-      }
+      TakeAttackControllerArgs(e);
       Relay_Target_Lost_0();
    }
 
@@ -434,13 +416,7 @@ public partial class AttackProjectile : uScriptLogic
 
    void AttackController_Attack_Pending_0(object o, AttackController.LogicEventArgs e)
    {
-      local_Attacking_System_Boolean = e.Attacking;
-      local_DelayDelta_System_Single = e.Delay_Delta;
-      local_CurrentTarget_UnityEngine_GameObject = e.Current_Target;
-      if (local_CurrentTarget_UnityEngine_GameObject_previous != local_CurrentTarget_UnityEngine_GameObject || !m_RegisteredForEvents)
-      {
-         local_CurrentTarget_UnityEngine_GameObject_previous = local_CurrentTarget_UnityEngine_GameObject;
-      }
+      TakeAttackControllerArgs(e);
       Relay_Attack_Pending_0();
    }
 
@@ -450,13 +426,7 @@ public partial class AttackProjectile : uScriptLogic
 
    void AttackController_Targeting_Refresh_0(object o, AttackController.LogicEventArgs e)
    {
-      local_Attacking_System_Boolean = e.Attacking;
-      local_DelayDelta_System_Single = e.Delay_Delta;
-      local_CurrentTarget_UnityEngine_GameObject = e.Current_Target;
-      if (local_CurrentTarget_UnityEngine_GameObject_previous != local_CurrentTarget_UnityEngine_GameObject || !m_RegisteredForEvents)
-      {
-         local_CurrentTarget_UnityEngine_GameObject_previous = local_CurrentTarget_UnityEngine_GameObject;
-      }
+      TakeAttackControllerArgs(e);
       Relay_Targeting_Refresh_0();
    }
 
