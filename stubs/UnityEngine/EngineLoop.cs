@@ -53,6 +53,7 @@ namespace UnityEngine
 			nextFrame.Clear();
 			Array.ForEach(answers, answer => answer());
 			Broadcast("FixedUpdate");
+			Physics.SendTriggerMessages();
 			Broadcast("Update");
 			Resume(false);
 			Broadcast("LateUpdate");

@@ -30,6 +30,44 @@ namespace UnityEngine
 		public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
 		public static bool queriesHitTriggers { get; set; } = true;
 
+		// Pairs of a trigger and another collider, one of them with a Rigidbody, whose bounds overlapped at the last step.
+		private static HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
+
+		static Physics() { EngineLoop.Resetting += () => touching.Clear(); }
+
+		// After the fixed step, as Unity does: OnTriggerEnter when such a pair first overlaps, OnTriggerStay while it
+		// does, OnTriggerExit once it no longer does; each collider's object hears of the other collider.
+		internal static void SendTriggerMessages()
+		{
+			Collider[] colliders = Object.FindObjectsOfType<Collider>();
+			HashSet<(Collider, Collider)> now = new HashSet<(Collider, Collider)>();
+			foreach (Collider a in colliders)
+			{
+				foreach (Collider b in colliders)
+				{
+					if (a.GetInstanceID() >= b.GetInstanceID() || !a.enabled || !b.enabled || !(a.isTrigger || b.isTrigger)) continue;
+					if ((a.attachedRigidbody != null || b.attachedRigidbody != null) && Overlap(a.bounds, b.bounds)) now.Add((a, b));
+				}
+			}
+			foreach ((Collider a, Collider b) in now) SendTrigger(touching.Contains((a, b)) ? "OnTriggerStay" : "OnTriggerEnter", a, b);
+			foreach ((Collider a, Collider b) in touching)
+			{
+				if (!now.Contains((a, b)) && a != null && b != null) SendTrigger("OnTriggerExit", a, b);
+			}
+			touching = now;
+		}
+
+		private static bool Overlap(Bounds a, Bounds b)
+		{
+			return a.min.x <= b.max.x && b.min.x <= a.max.x && a.min.y <= b.max.y && b.min.y <= a.max.y && a.min.z <= b.max.z && b.min.z <= a.max.z;
+		}
+
+		private static void SendTrigger(string message, Collider a, Collider b)
+		{
+			a.gameObject.SendMessage(message, b, SendMessageOptions.DontRequireReceiver);
+			b.gameObject.SendMessage(message, a, SendMessageOptions.DontRequireReceiver);
+		}
+
 		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
 		{
 			return Nearest(Cast(origin, direction, 0f, maxDistance, layerMask, queryTriggerInteraction), out hitInfo);

@@ -46,8 +46,8 @@ public class ImpactDamageTests
 		rock.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => asked.Add(e.Signal + ":" + e.EventData.name);
 
 		hull.layer = 8;
-		projectile.SendMessage("OnTriggerEnter", hull.GetComponent<Collider>());
-		projectile.SendMessage("OnTriggerEnter", rock.GetComponent<Collider>());
+		projectile.AddComponent<Rigidbody>();
+		EngineLoop.Step(0.1f); // both overlap the projectile's trigger: the stand-in's physics sends OnTriggerEnter
 		Assert.Equal(new[] { "GetDamageReceiver:Projectile" }, asked);
 	}
 }
