@@ -111,7 +111,7 @@ public partial class XPDisplay : uScriptLogic
         int level = local_Level_System_Int32;
         string text = string.Empty;
 
-        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_48.In(level, ref text);
+        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_48.In(level, out text);
 
         local_LvlReqKey_System_String = text;
 
@@ -127,7 +127,7 @@ public partial class XPDisplay : uScriptLogic
         int level = local_LastLvl_System_Int32;
         string text = string.Empty;
 
-        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_55.In(level, ref text);
+        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_55.In(level, out text);
 
         local_LvlReqKey_System_String = text;
 
@@ -167,7 +167,7 @@ public partial class XPDisplay : uScriptLogic
         int defaultValue = 0;
         int value = 0;
 
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_58.In(key, section, dataType, defaultValue, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_58.In(key, section, dataType, defaultValue, out value);
 
         local_XPProg_System_Int32 = value;
 
@@ -186,7 +186,7 @@ public partial class XPDisplay : uScriptLogic
         int defaultValue = 0;
         int value = 0;
 
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_60.In(key, section, dataType, defaultValue, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_60.In(key, section, dataType, defaultValue, out value);
 
         local_XPReq_System_Int32 = value;
 
@@ -205,7 +205,7 @@ public partial class XPDisplay : uScriptLogic
         int defaultValue = 0;
         int value = 0;
 
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In(key, section, dataType, defaultValue, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In(key, section, dataType, defaultValue, out value);
 
         local_Level_System_Int32 = value;
 
@@ -241,7 +241,7 @@ public partial class XPDisplay : uScriptLogic
         int defaultValue = 0;
         int value = 0;
 
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_69.In(key, section, dataType, defaultValue, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_69.In(key, section, dataType, defaultValue, out value);
 
         local_XPReq_System_Int32 = value;
 
@@ -257,7 +257,7 @@ public partial class XPDisplay : uScriptLogic
         int level = local_Level_System_Int32;
         string text = string.Empty;
 
-        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_73.In(level, ref text);
+        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_73.In(level, out text);
 
         local_LevelTxt_System_String = text;
 
@@ -293,7 +293,7 @@ public partial class XPDisplay : uScriptLogic
         string separator = "/";
         string result = string.Empty;
 
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_77.In(progress, required, separator, ref result);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_77.In(progress, required, separator, out result);
 
         local_80_System_String = result;
 
@@ -327,7 +327,7 @@ public partial class XPDisplay : uScriptLogic
         int required = local_XPReq_System_Int32;
         float value = 0f;
 
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_84.In(required, ref value);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_84.In(required, out value);
 
         local_XPReqFlt_System_Single = value;
 
@@ -356,7 +356,7 @@ public partial class XPDisplay : uScriptLogic
         int progress = local_XPProg_System_Int32;
         float value = 0f;
 
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_86.In(progress, ref value);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_86.In(progress, out value);
 
         local_XPProgFlt_System_Single = value;
 
@@ -374,7 +374,7 @@ public partial class XPDisplay : uScriptLogic
         float quotient = 0f;
         int quotientInt = 0;
 
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_90.In(dividend, divisor, ref quotient, ref quotientInt);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_90.In(dividend, divisor, out quotient, out quotientInt);
 
         local_StartFlt_System_Single = quotient;
 
@@ -436,7 +436,7 @@ public partial class XPDisplay : uScriptLogic
         bool defaultValue = false;
         bool value = false;
 
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_102.In(key, section, dataType, defaultValue, ref value);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_102.In(key, section, dataType, defaultValue, out value);
 
         local_XPDisplayHold_System_Boolean = value;
 
@@ -511,7 +511,7 @@ public partial class XPDisplay : uScriptLogic
         int defaultValue = 0;
         int value = 0;
 
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_114.In(key, section, dataType, defaultValue, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_114.In(key, section, dataType, defaultValue, out value);
 
         local_LevelNew_System_Int32 = value;
 
@@ -529,7 +529,7 @@ public partial class XPDisplay : uScriptLogic
         int difference = 0;
         float differenceFloat = 0f;
 
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_118.In(newLevel, level, ref difference, ref differenceFloat);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_118.In(newLevel, level, out difference, out differenceFloat);
 
         local_LevelUps_System_Int32 = difference;
 
@@ -572,7 +572,7 @@ public partial class XPDisplay : uScriptLogic
         int loopCount = -1;
         float current = 0f;
 
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_125.Begin(start, end, duration, loopType, loopDelay, smooth, loopCount, ref current);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_125.Begin(start, end, duration, loopType, loopDelay, smooth, loopCount, out current);
 
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_125 = true;
         local_Slide_System_Single = current;
@@ -592,7 +592,7 @@ public partial class XPDisplay : uScriptLogic
         int loopCount = -1;
         float current = 0f;
 
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_125.Stop(start, end, duration, loopType, loopDelay, smooth, loopCount, ref current);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_125.Stop(start, end, duration, loopType, loopDelay, smooth, loopCount, out current);
 
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_125 = true;
         local_Slide_System_Single = current;
@@ -612,7 +612,7 @@ public partial class XPDisplay : uScriptLogic
         int loopCount = -1;
         float current = 0f;
 
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_125.Resume(start, end, duration, loopType, loopDelay, smooth, loopCount, ref current);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_125.Resume(start, end, duration, loopType, loopDelay, smooth, loopCount, out current);
 
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_125 = true;
         local_Slide_System_Single = current;
@@ -647,7 +647,7 @@ public partial class XPDisplay : uScriptLogic
     {
         float current = 0f;
 
-        logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_125 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_125.Driven (ref current);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_125 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_125.Driven (out current);
 
         if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_125)
         {
@@ -694,7 +694,7 @@ public partial class XPDisplay : uScriptLogic
         float required = local_XPReqFlt_System_Single;
         float product = 0f;
 
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_133.In(slide, required, ref product);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_133.In(slide, required, out product);
 
         local_136_System_Single = product;
 
@@ -712,7 +712,7 @@ public partial class XPDisplay : uScriptLogic
         string separator = "/";
         string result = string.Empty;
 
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_137.In(progress, required, separator, ref result);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_137.In(progress, required, separator, out result);
 
         local_143_System_String = result;
 
@@ -729,7 +729,7 @@ public partial class XPDisplay : uScriptLogic
         float rounded = 0f;
         int roundedInt = 0;
 
-        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_138.In(value, ref rounded, ref roundedInt);
+        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_138.In(value, out rounded, out roundedInt);
 
         local_139_System_Single = rounded;
 
@@ -778,7 +778,7 @@ public partial class XPDisplay : uScriptLogic
         int difference = 0;
         float differenceFloat = 0f;
 
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_146.In(levelUps, step, ref difference, ref differenceFloat);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_146.In(levelUps, step, out difference, out differenceFloat);
 
         local_LevelUps_System_Int32 = difference;
 
@@ -795,7 +795,7 @@ public partial class XPDisplay : uScriptLogic
         int step = 1;
         int sum = 0;
 
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_149.In(level, step, ref sum);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_149.In(level, step, out sum);
 
         local_Level_System_Int32 = sum;
 
@@ -814,7 +814,7 @@ public partial class XPDisplay : uScriptLogic
         int defaultValue = 0;
         int value = 0;
 
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_151.In(key, section, dataType, defaultValue, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_151.In(key, section, dataType, defaultValue, out value);
 
         local_XPReqNew_System_Int32 = value;
 
@@ -833,7 +833,7 @@ public partial class XPDisplay : uScriptLogic
         int defaultValue = 0;
         int value = 0;
 
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_156.In(key, section, dataType, defaultValue, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_156.In(key, section, dataType, defaultValue, out value);
 
         local_XPProgNew_System_Int32 = value;
 
@@ -849,7 +849,7 @@ public partial class XPDisplay : uScriptLogic
         int progress = local_XPProgNew_System_Int32;
         float value = 0f;
 
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_159.In(progress, ref value);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_159.In(progress, out value);
 
         local_XPProgFltNew_System_Single = value;
 
@@ -867,7 +867,7 @@ public partial class XPDisplay : uScriptLogic
         float quotient = 0f;
         int quotientInt = 0;
 
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_161.In(dividend, divisor, ref quotient, ref quotientInt);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_161.In(dividend, divisor, out quotient, out quotientInt);
 
         local_EndFlt_System_Single = quotient;
 
@@ -885,7 +885,7 @@ public partial class XPDisplay : uScriptLogic
         string separator = "/";
         string result = string.Empty;
 
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_162.In(progress, required, separator, ref result);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_162.In(progress, required, separator, out result);
 
         local_158_System_String = result;
 
@@ -901,7 +901,7 @@ public partial class XPDisplay : uScriptLogic
         int required = local_XPReqNew_System_Int32;
         float value = 0f;
 
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_166.In(required, ref value);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_166.In(required, out value);
 
         local_XPReqFltNew_System_Single = value;
 

@@ -14,7 +14,8 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		All,
 		FileSafe = All,
 		Int = Persistent,
-		Int32 = Persistent
+		Int32 = Persistent,
+		Global = Runtime
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
