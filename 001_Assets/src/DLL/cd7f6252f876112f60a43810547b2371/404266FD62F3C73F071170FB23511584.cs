@@ -1,4 +1,3 @@
-using uScriptRuntime;
 
 
 [NodePath("Actions/Network")]

@@ -15,7 +15,8 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		FileSafe = All,
 		Int = Persistent,
 		Int32 = Persistent,
-		Global = Runtime
+		Global = Runtime,
+		Float = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
