@@ -3,8 +3,6 @@ using UnityEngine;
 using Component=UnityEngine.Component;
 using Object=UnityEngine.Object;
 using Random=UnityEngine.Random;
-using ProBuilder2.Common;
-using uScriptCode;
 using UnityEngine.Networking;
 
 [FriendlyNameAttribute("Hover Craft", "")]

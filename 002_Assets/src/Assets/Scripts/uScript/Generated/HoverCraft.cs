@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
-[FriendlyName("Hover Craft")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class HoverCraft : uScriptLogic
 {
     public void Awake()
@@ -346,7 +343,7 @@ public partial class HoverCraft : uScriptLogic
     private void Relay_True_19()
     {
         bool local_22_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_19.True(ref local_22_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_19.True(out local_22_System_Boolean);
         local_IsModelLoading_System_Boolean = local_22_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_19.SetTrue;
         bool test_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_19.SetFalse;
@@ -363,7 +360,7 @@ public partial class HoverCraft : uScriptLogic
     private void Relay_False_19()
     {
         bool local_22_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_19.False(ref local_22_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_19.False(out local_22_System_Boolean);
         local_IsModelLoading_System_Boolean = local_22_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_19.SetTrue;
         bool test_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_19.SetFalse;
@@ -380,7 +377,7 @@ public partial class HoverCraft : uScriptLogic
     private void Relay_True_24()
     {
         bool local_22_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_24.True(ref local_22_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_24.True(out local_22_System_Boolean);
         local_OverSurface_System_Boolean = local_22_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_24.Out;
         if (test_0 == true)
@@ -392,7 +389,7 @@ public partial class HoverCraft : uScriptLogic
     private void Relay_False_24()
     {
         bool local_22_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_24.False(ref local_22_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_24.False(out local_22_System_Boolean);
         local_OverSurface_System_Boolean = local_22_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_24.Out;
         if (test_0 == true)
@@ -451,7 +448,7 @@ public partial class HoverCraft : uScriptLogic
     private void Relay_True_31()
     {
         bool local_34_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_31.True(ref local_34_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_31.True(out local_34_System_Boolean);
         local_ModelLoaded_System_Boolean = local_34_System_Boolean;
         local_PhysicsReady_System_Boolean = local_34_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_31.SetFalse;
@@ -465,7 +462,7 @@ public partial class HoverCraft : uScriptLogic
     private void Relay_False_31()
     {
         bool local_34_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_31.False(ref local_34_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_31.False(out local_34_System_Boolean);
         local_ModelLoaded_System_Boolean = local_34_System_Boolean;
         local_PhysicsReady_System_Boolean = local_34_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_31.SetFalse;
@@ -552,7 +549,7 @@ public partial class HoverCraft : uScriptLogic
         local_44_UnityEngine_Vector3 = new UnityEngine.Vector3();
         float local_45_System_Single = (float)0;
         local_43_UnityEngine_GameObject = owner_Connection_43;
-        logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_42.In(local_43_UnityEngine_GameObject, ref local_44_UnityEngine_Vector3, ref local_45_System_Single);
+        logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_42.In(local_43_UnityEngine_GameObject, out local_44_UnityEngine_Vector3, out local_45_System_Single);
         local_CurrentVel_UnityEngine_Vector3 = local_44_UnityEngine_Vector3;
         local_Speed_System_Single = local_45_System_Single;
         bool test_0 = logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_42.Out;
@@ -569,7 +566,7 @@ public partial class HoverCraft : uScriptLogic
         float local_48_System_Single = (float)0;
         local_46_System_Single = local_Speed_System_Single;
         local_47_System_Single = RestoreYawSpeedScale;
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_45.In(local_46_System_Single, local_47_System_Single, ref local_48_System_Single);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_45.In(local_46_System_Single, local_47_System_Single, out local_48_System_Single);
         local_162_System_Single = local_48_System_Single;
         bool test_0 = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_45.Out;
         if (test_0 == true)
@@ -585,7 +582,7 @@ public partial class HoverCraft : uScriptLogic
         float local_51_System_Single = (float)0;
         local_48_UnityEngine_AnimationCurve = ConstantForceOverVelocity;
         local_49_System_Single = local_Speed_System_Single;
-        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_47.In(local_48_UnityEngine_AnimationCurve, local_49_System_Single, ref local_51_System_Single);
+        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_47.In(local_48_UnityEngine_AnimationCurve, local_49_System_Single, out local_51_System_Single);
         local_ForceScale_System_Single = local_51_System_Single;
         bool test_0 = logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_47.Out;
         if (test_0 == true)
@@ -602,7 +599,7 @@ public partial class HoverCraft : uScriptLogic
         int local_60_System_Int32 = (int)0;
         local_57_System_Single = local_PushAngle_System_Single;
         local_58_System_Single = local_49_System_Single;
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_55.In(local_57_System_Single, local_58_System_Single, ref local_59_System_Single, ref local_60_System_Int32);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_55.In(local_57_System_Single, local_58_System_Single, out local_59_System_Single, out local_60_System_Int32);
         local_AngleNorm_System_Single = local_59_System_Single;
         bool test_0 = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_55.Out;
         if (test_0 == true)
@@ -616,7 +613,7 @@ public partial class HoverCraft : uScriptLogic
         float local_61_System_Single = (float)0;
         float local_62_System_Single = (float)0;
         local_61_System_Single = local_YawScale_System_Single;
-        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_59.In(local_61_System_Single, ref local_62_System_Single);
+        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_59.In(local_61_System_Single, out local_62_System_Single);
         local_YawScale_System_Single = local_62_System_Single;
         bool test_0 = logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_59.Out;
         if (test_0 == true)

@@ -16,7 +16,10 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Int = Persistent,
 		Int32 = Persistent,
 		Global = Runtime,
-		Float = Persistent
+		Float = Persistent,
+		String = Persistent,
+		Session = Runtime,
+		Saved = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
