@@ -46,15 +46,15 @@ public class StandardNodesATests
 	public void StopwatchReportsElapsedFrameTime()
 	{
 		uScriptAct_Stopwatch stopwatch = new uScriptAct_Stopwatch();
-		float seconds;
-		stopwatch.StartTimer(out seconds);
+		float seconds = 0f;
+		stopwatch.StartTimer(ref seconds);
 		for (int i = 0; i < 3; i++) EngineLoop.Step(0.25f);
-		stopwatch.Stop(out seconds);
+		stopwatch.Stop(ref seconds);
 		Assert.Equal(0.75f, seconds);
 		EngineLoop.Step(0.25f);
-		stopwatch.CheckTime(out seconds);
+		stopwatch.CheckTime(ref seconds);
 		Assert.Equal(0.75f, seconds);
-		stopwatch.ResetTimer(out seconds);
+		stopwatch.ResetTimer(ref seconds);
 		Assert.Equal(0f, seconds);
 	}
 

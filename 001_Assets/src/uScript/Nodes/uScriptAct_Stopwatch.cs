@@ -15,7 +15,7 @@ public class uScriptAct_Stopwatch : uScriptLogic
 	public bool Started { get { return m_Running; } }
 
 	[FriendlyName("Start")]
-	public void StartTimer([FriendlyName("Seconds", "The seconds measured so far.")] out float Seconds)
+	public void StartTimer([FriendlyName("Seconds", "The seconds measured so far.")] ref float Seconds)
 	{
 		if (!m_Running)
 		{
@@ -25,7 +25,7 @@ public class uScriptAct_Stopwatch : uScriptLogic
 		Seconds = Elapsed();
 	}
 
-	public void Stop(out float Seconds)
+	public void Stop(ref float Seconds)
 	{
 		m_Elapsed = Elapsed();
 		m_Running = false;
@@ -33,7 +33,7 @@ public class uScriptAct_Stopwatch : uScriptLogic
 	}
 
 	[FriendlyName("Reset")]
-	public void ResetTimer(out float Seconds)
+	public void ResetTimer(ref float Seconds)
 	{
 		m_Elapsed = 0f;
 		m_StartTime = Time.time;
@@ -41,7 +41,7 @@ public class uScriptAct_Stopwatch : uScriptLogic
 	}
 
 	[FriendlyName("Check Time")]
-	public void CheckTime(out float Seconds)
+	public void CheckTime(ref float Seconds)
 	{
 		Seconds = Elapsed();
 	}

@@ -3,69 +3,8 @@ using UnityEngine;
 
 using Object = UnityEngine.Object;
 
-[NodePath("Graphs")]
-
-[FriendlyName("Score Display", "")]
-[System.Serializable]
 public partial class ScoreDisplay : uScriptLogic
 {
-    private GameObject parentGameObject;
-    private bool m_RegisteredForEvents = false;
-    
-    public UnityEngine.GameObject ClockDisplay;
-    private UnityEngine.GameObject ClockDisplay_previous;
-    public UnityEngine.GameObject GameplayEventRoot;
-    private UnityEngine.GameObject GameplayEventRoot_previous;
-    public UnityEngine.GameObject GameplayHUD;
-    private UnityEngine.GameObject GameplayHUD_previous;
-    private UnityEngine.GameObject local_EventData_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_EventData_UnityEngine_GameObject_previous = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_EventSender_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_EventSender_UnityEngine_GameObject_previous = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_PointDisplay1_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_PointDisplay1_UnityEngine_GameObject_previous = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_PointDisplay2_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_PointDisplay2_UnityEngine_GameObject_previous = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_SessionController_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_SessionController_UnityEngine_GameObject_previous = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_Slider1_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_Slider1_UnityEngine_GameObject_previous = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_Slider2_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_Slider2_UnityEngine_GameObject_previous = (UnityEngine.GameObject)null;
-    public UnityEngine.GameObject OTLabel;
-    private UnityEngine.GameObject OTLabel_previous;
-    public UnityEngine.GameObject PlayerIndicatorRoot;
-    private UnityEngine.GameObject PlayerIndicatorRoot_previous;
-    public UnityEngine.GameObject PointClockDisplay;
-    private UnityEngine.GameObject PointClockDisplay_previous;
-    public UnityEngine.GameObject PtsLabelLeft;
-    private UnityEngine.GameObject PtsLabelLeft_previous;
-    public UnityEngine.GameObject PtsLabelLocal;
-    private UnityEngine.GameObject PtsLabelLocal_previous;
-    public UnityEngine.GameObject PtsLabelRight;
-    private UnityEngine.GameObject PtsLabelRight_previous;
-    public UnityEngine.GameObject PtsSliderLeft;
-    private UnityEngine.GameObject PtsSliderLeft_previous;
-    public UnityEngine.GameObject PtsSliderRight;
-    private UnityEngine.GameObject PtsSliderRight_previous;
-    public UnityEngine.GameObject Team1IntegerListener;
-    private UnityEngine.GameObject Team1IntegerListener_previous;
-    public UnityEngine.GameObject Team2IntegerListener;
-    private UnityEngine.GameObject Team2IntegerListener_previous;
-    public UnityEngine.GameObject Timer;
-    private UnityEngine.GameObject Timer_previous;
-    public UnityEngine.GameObject WrapUp;
-    private UnityEngine.GameObject WrapUp_previous;
-    public UnityEngine.GameObject WrapUpPanel;
-    private UnityEngine.GameObject WrapUpPanel_previous;
-    private UnityEngine.GameObject owner_Connection_21 = null;
-    private UnityEngine.GameObject owner_Connection_109 = null;
-    private UnityEngine.GameObject owner_Connection_113 = null;
-    private UnityEngine.GameObject owner_Connection_193 = null;
-    private UnityEngine.GameObject owner_Connection_256 = null;
-    private UnityEngine.GameObject owner_Connection_272 = null;
-    private UnityEngine.GameObject owner_Connection_283 = null;
-    private UnityEngine.GameObject owner_Connection_348 = null;
     
     void SyncUnityHooks()
     {

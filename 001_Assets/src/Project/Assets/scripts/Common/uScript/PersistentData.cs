@@ -19,7 +19,8 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Float = Persistent,
 		String = Persistent,
 		Session = Runtime,
-		Saved = Persistent
+		Saved = Persistent,
+		Network = Runtime
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);

@@ -172,7 +172,7 @@ public partial class ScoreDisplay : uScriptLogic
 		float uScriptAct_Delay_Remaining_6 = (float)0;
 		bool uScriptAct_Delay_DrivenDelay_6 = (bool)false;
 		/* pass input parameters to node */
-		logic_uScriptAct_Delay_uScriptAct_Delay_6.In(uScriptAct_Delay_Duration_6, ref uScriptAct_Delay_Remaining_6, uScriptAct_Delay_DrivenDelay_6);
+		logic_uScriptAct_Delay_uScriptAct_Delay_6.In(uScriptAct_Delay_Duration_6, out uScriptAct_Delay_Remaining_6, uScriptAct_Delay_DrivenDelay_6);
 		logic_uScriptAct_Delay_DrivenDelay_6 = true;
 		/* retrieve output parameters from node */
 		bool uScriptAct_Delay_AfterDelay_6 = logic_uScriptAct_Delay_uScriptAct_Delay_6.AfterDelay;
@@ -188,7 +188,7 @@ public partial class ScoreDisplay : uScriptLogic
 		float uScriptAct_Delay_Duration_6 = (float)WrapUpDelay;
 		float uScriptAct_Delay_Remaining_6 = (float)0;
 		bool uScriptAct_Delay_DrivenDelay_6 = (bool)false;
-		logic_uScriptAct_Delay_uScriptAct_Delay_6.Stop(uScriptAct_Delay_Duration_6, ref uScriptAct_Delay_Remaining_6, uScriptAct_Delay_DrivenDelay_6);
+		logic_uScriptAct_Delay_uScriptAct_Delay_6.Stop(uScriptAct_Delay_Duration_6, out uScriptAct_Delay_Remaining_6, uScriptAct_Delay_DrivenDelay_6);
 		logic_uScriptAct_Delay_DrivenDelay_6 = true;
 		bool uScriptAct_Delay_AfterDelay_6 = logic_uScriptAct_Delay_uScriptAct_Delay_6.AfterDelay;
 		
@@ -203,7 +203,7 @@ public partial class ScoreDisplay : uScriptLogic
 		float uScriptAct_Delay_Duration_6 = (float)WrapUpDelay;
 		float uScriptAct_Delay_Remaining_6 = (float)0;
 		bool uScriptAct_Delay_DrivenDelay_6 = (bool)false;
-		logic_uScriptAct_Delay_uScriptAct_Delay_6.Remaining(uScriptAct_Delay_Duration_6, ref uScriptAct_Delay_Remaining_6, uScriptAct_Delay_DrivenDelay_6);
+		logic_uScriptAct_Delay_uScriptAct_Delay_6.Remaining(uScriptAct_Delay_Duration_6, out uScriptAct_Delay_Remaining_6, uScriptAct_Delay_DrivenDelay_6);
 		logic_uScriptAct_Delay_DrivenDelay_6 = true;
 		bool uScriptAct_Delay_AfterDelay_6 = logic_uScriptAct_Delay_uScriptAct_Delay_6.AfterDelay;
 		
@@ -216,7 +216,7 @@ public partial class ScoreDisplay : uScriptLogic
 	private void Relay_DrivenDelay_6()
 	{
 		float uScriptAct_Delay_Remaining_6 = (float)0;
-		logic_uScriptAct_Delay_DrivenDelay_6 = logic_uScriptAct_Delay_uScriptAct_Delay_6.DrivenDelay(ref uScriptAct_Delay_Remaining_6);
+		logic_uScriptAct_Delay_DrivenDelay_6 = logic_uScriptAct_Delay_uScriptAct_Delay_6.DrivenDelay(out uScriptAct_Delay_Remaining_6);
 		bool uScriptAct_Delay_AfterDelay_6 = logic_uScriptAct_Delay_uScriptAct_Delay_6.AfterDelay;
 		if ((logic_uScriptAct_Delay_DrivenDelay_6 && uScriptAct_Delay_AfterDelay_6))
 		{
@@ -229,7 +229,7 @@ public partial class ScoreDisplay : uScriptLogic
 	{
 		bool uScriptAct_SetBool_Target_8 = (bool)false;
 		/* pass input parameters to node */
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_8.True(ref uScriptAct_SetBool_Target_8);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_8.True(out uScriptAct_SetBool_Target_8);
 		/* retrieve output parameters from node */
 		local_SessionStarted_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_8;
 		bool uScriptAct_SetBool_Out_8 = logic_uScriptAct_SetBool_uScriptAct_SetBool_8.Out;
@@ -247,7 +247,7 @@ public partial class ScoreDisplay : uScriptLogic
 	{
 		bool uScriptAct_SetBool_Target_8 = (bool)false;
 		/* pass input parameters to node */
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_8.False(ref uScriptAct_SetBool_Target_8);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_8.False(out uScriptAct_SetBool_Target_8);
 		/* retrieve output parameters from node */
 		local_SessionStarted_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_8;
 		bool uScriptAct_SetBool_Out_8 = logic_uScriptAct_SetBool_uScriptAct_SetBool_8.Out;
@@ -308,7 +308,7 @@ public partial class ScoreDisplay : uScriptLogic
 		PersistentData.DataType uScriptAct_GetPersistentDataBool_Type_17 = default(PersistentData.DataType);
 		bool uScriptAct_GetPersistentDataBool_Create_17 = (bool)true;
 		bool uScriptAct_GetPersistentDataBool_Result_17 = (bool)false;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.In(uScriptAct_GetPersistentDataBool_Key_17, uScriptAct_GetPersistentDataBool_Storage_17, uScriptAct_GetPersistentDataBool_Type_17, uScriptAct_GetPersistentDataBool_Create_17, ref uScriptAct_GetPersistentDataBool_Result_17);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.In(uScriptAct_GetPersistentDataBool_Key_17, uScriptAct_GetPersistentDataBool_Storage_17, uScriptAct_GetPersistentDataBool_Type_17, uScriptAct_GetPersistentDataBool_Create_17, out uScriptAct_GetPersistentDataBool_Result_17);
 		local_ReplayOn_System_Boolean = (System.Boolean) uScriptAct_GetPersistentDataBool_Result_17;
 		bool uScriptAct_GetPersistentDataBool_Out_17 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_17.Out;
 		
@@ -438,7 +438,7 @@ public partial class ScoreDisplay : uScriptLogic
 		float uScriptAct_ConvertFloatToInt_FloatValue_27 = (float)local_Time_System_Single;
 		int uScriptAct_ConvertFloatToInt_IntValue_27 = (int)0;
 		/* pass input parameters to node */
-		logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_27.In(uScriptAct_ConvertFloatToInt_FloatValue_27, ref uScriptAct_ConvertFloatToInt_IntValue_27);
+		logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_27.In(uScriptAct_ConvertFloatToInt_FloatValue_27, out uScriptAct_ConvertFloatToInt_IntValue_27);
 		/* retrieve output parameters from node */
 		local_29_System_Int32 = (System.Int32)uScriptAct_ConvertFloatToInt_IntValue_27;
 		bool uScriptAct_ConvertFloatToInt_Out_27 = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_27.Out;
@@ -457,7 +457,7 @@ public partial class ScoreDisplay : uScriptLogic
 		int uScriptAct_ConvertIntToString_IntValue_30 = (int)local_29_System_Int32;
 		string uScriptAct_ConvertIntToString_StringValue_30 = (string)"";
 		/* pass input parameters to node */
-		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_30.In(uScriptAct_ConvertIntToString_IntValue_30, ref uScriptAct_ConvertIntToString_StringValue_30);
+		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_30.In(uScriptAct_ConvertIntToString_IntValue_30, out uScriptAct_ConvertIntToString_StringValue_30);
 		/* retrieve output parameters from node */
 		local_31_System_String = (System.String)uScriptAct_ConvertIntToString_StringValue_30;
 		bool uScriptAct_ConvertIntToString_Out_30 = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_30.Out;
@@ -534,7 +534,7 @@ public partial class ScoreDisplay : uScriptLogic
 	{
 		bool uScriptAct_SetBool_Target_43 = (bool)false;
 		/* pass input parameters to node */
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_43.True(ref uScriptAct_SetBool_Target_43);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_43.True(out uScriptAct_SetBool_Target_43);
 		/* retrieve output parameters from node */
 		local_SessionStarted_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_43;
 		bool uScriptAct_SetBool_SetFalse_43 = logic_uScriptAct_SetBool_uScriptAct_SetBool_43.SetFalse;
@@ -552,7 +552,7 @@ public partial class ScoreDisplay : uScriptLogic
 	{
 		bool uScriptAct_SetBool_Target_43 = (bool)false;
 		/* pass input parameters to node */
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_43.False(ref uScriptAct_SetBool_Target_43);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_43.False(out uScriptAct_SetBool_Target_43);
 		/* retrieve output parameters from node */
 		local_SessionStarted_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_43;
 		bool uScriptAct_SetBool_SetFalse_43 = logic_uScriptAct_SetBool_uScriptAct_SetBool_43.SetFalse;
@@ -584,7 +584,7 @@ public partial class ScoreDisplay : uScriptLogic
 		int uScriptAct_SetInt_Value_51 = (int)0;
 		int uScriptAct_SetInt_Target_51 = (int)0;
 		/* pass input parameters to node */
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_51.In(uScriptAct_SetInt_Value_51, ref uScriptAct_SetInt_Target_51);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_51.In(uScriptAct_SetInt_Value_51, out uScriptAct_SetInt_Target_51);
 		/* retrieve output parameters from node */
 		local_MyPtsPrev_System_Int32 = (System.Int32)uScriptAct_SetInt_Target_51;
 		local_MyPts_System_Int32 = (System.Int32)uScriptAct_SetInt_Target_51;
@@ -651,7 +651,7 @@ public partial class ScoreDisplay : uScriptLogic
 		string uScriptAct_Concatenate_Separator_55 = (string)":";
 		string uScriptAct_Concatenate_Result_55 = (string)"";
 		/* pass input parameters to node */
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_55.In(uScriptAct_Concatenate_A_55, uScriptAct_Concatenate_B_55, uScriptAct_Concatenate_Separator_55, ref uScriptAct_Concatenate_Result_55);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_55.In(uScriptAct_Concatenate_A_55, uScriptAct_Concatenate_B_55, uScriptAct_Concatenate_Separator_55, out uScriptAct_Concatenate_Result_55);
 		/* retrieve output parameters from node */
 		local_Clock_System_String = (System.String)uScriptAct_Concatenate_Result_55;
 		bool uScriptAct_Concatenate_Out_55 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_55.Out;
@@ -671,7 +671,7 @@ public partial class ScoreDisplay : uScriptLogic
 		int uScriptAct_ModulusInt_y_56 = (int)60;
 		int uScriptAct_ModulusInt_Result_56 = (int)0;
 		/* pass input parameters to node */
-		logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_56.In(uScriptAct_ModulusInt_x_56, uScriptAct_ModulusInt_y_56, ref uScriptAct_ModulusInt_Result_56);
+		logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_56.In(uScriptAct_ModulusInt_x_56, uScriptAct_ModulusInt_y_56, out uScriptAct_ModulusInt_Result_56);
 		/* retrieve output parameters from node */
 		local_Secs_System_Int32 = (System.Int32)uScriptAct_ModulusInt_Result_56;
 		bool uScriptAct_ModulusInt_Out_56 = logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_56.Out;
@@ -690,7 +690,7 @@ public partial class ScoreDisplay : uScriptLogic
 		float uScriptAct_ConvertFloatToInt_FloatValue_57 = (float)local_FloatValue_System_Single;
 		int uScriptAct_ConvertFloatToInt_IntValue_57 = (int)0;
 		/* pass input parameters to node */
-		logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_57.In(uScriptAct_ConvertFloatToInt_FloatValue_57, ref uScriptAct_ConvertFloatToInt_IntValue_57);
+		logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_57.In(uScriptAct_ConvertFloatToInt_FloatValue_57, out uScriptAct_ConvertFloatToInt_IntValue_57);
 		/* retrieve output parameters from node */
 		local_TotalSecs_System_Int32 = (System.Int32)uScriptAct_ConvertFloatToInt_IntValue_57;
 		bool uScriptAct_ConvertFloatToInt_Out_57 = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_57.Out;
@@ -711,7 +711,7 @@ public partial class ScoreDisplay : uScriptLogic
 		int uScriptAct_DivideInt_Result_60 = (int)0;
 		float uScriptAct_DivideInt_Remainder_60 = (float)0;
 		/* pass input parameters to node */
-		logic_uScriptAct_DivideInt_uScriptAct_DivideInt_60.In(uScriptAct_DivideInt_x_60, uScriptAct_DivideInt_y_60, ref uScriptAct_DivideInt_Result_60, ref uScriptAct_DivideInt_Remainder_60);
+		logic_uScriptAct_DivideInt_uScriptAct_DivideInt_60.In(uScriptAct_DivideInt_x_60, uScriptAct_DivideInt_y_60, out uScriptAct_DivideInt_Result_60, out uScriptAct_DivideInt_Remainder_60);
 		/* retrieve output parameters from node */
 		local_Mins_System_Int32 = (System.Int32)uScriptAct_DivideInt_Result_60;
 		bool uScriptAct_DivideInt_Out_60 = logic_uScriptAct_DivideInt_uScriptAct_DivideInt_60.Out;
@@ -757,7 +757,7 @@ public partial class ScoreDisplay : uScriptLogic
 		string uScriptAct_Concatenate_Separator_70 = (string)"";
 		string uScriptAct_Concatenate_Result_70 = (string)"";
 		/* pass input parameters to node */
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_70.In(uScriptAct_Concatenate_A_70, uScriptAct_Concatenate_B_70, uScriptAct_Concatenate_Separator_70, ref uScriptAct_Concatenate_Result_70);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_70.In(uScriptAct_Concatenate_A_70, uScriptAct_Concatenate_B_70, uScriptAct_Concatenate_Separator_70, out uScriptAct_Concatenate_Result_70);
 		/* retrieve output parameters from node */
 		local_73_System_String = uScriptAct_Concatenate_Result_70;
 		bool uScriptAct_Concatenate_Out_70 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_70.Out;
@@ -780,7 +780,7 @@ public partial class ScoreDisplay : uScriptLogic
 		string uScriptAct_Concatenate_Separator_74 = (string)":";
 		string uScriptAct_Concatenate_Result_74 = (string)"";
 		/* pass input parameters to node */
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_74.In(uScriptAct_Concatenate_A_74, uScriptAct_Concatenate_B_74, uScriptAct_Concatenate_Separator_74, ref uScriptAct_Concatenate_Result_74);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_74.In(uScriptAct_Concatenate_A_74, uScriptAct_Concatenate_B_74, uScriptAct_Concatenate_Separator_74, out uScriptAct_Concatenate_Result_74);
 		/* retrieve output parameters from node */
 		local_Clock_System_String = (System.String)uScriptAct_Concatenate_Result_74;
 		bool uScriptAct_Concatenate_Out_74 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_74.Out;
@@ -823,7 +823,7 @@ public partial class ScoreDisplay : uScriptLogic
 		bool uScriptAct_SetString_RegexIgnoreCase_81 = (bool)false;
 		string uScriptAct_SetString_Out_81 = (string)"";
 		/* pass input parameters to node */
-		logic_uScriptAct_SetString_uScriptAct_SetString_81.In(uScriptAct_SetString_A_81, uScriptAct_SetString_TrimWhitespaces_81, uScriptAct_SetString_IsRegex_81, uScriptAct_SetString_RegexIgnoreCase_81, ref uScriptAct_SetString_Out_81);
+		logic_uScriptAct_SetString_uScriptAct_SetString_81.In(uScriptAct_SetString_A_81, uScriptAct_SetString_TrimWhitespaces_81, uScriptAct_SetString_IsRegex_81, uScriptAct_SetString_RegexIgnoreCase_81, out uScriptAct_SetString_Out_81);
 		/* retrieve output parameters from node */
 		local_PClockPrev_System_String = (System.String)uScriptAct_SetString_Out_81;
 		bool uScriptAct_SetString_Out_Out_81 = logic_uScriptAct_SetString_uScriptAct_SetString_81.Out;
@@ -984,7 +984,7 @@ public partial class ScoreDisplay : uScriptLogic
 	{
 		bool uScriptAct_SetBool_Target_93 = (bool)false;
 		/* pass input parameters to node */
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_93.True(ref uScriptAct_SetBool_Target_93);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_93.True(out uScriptAct_SetBool_Target_93);
 		/* retrieve output parameters from node */
 		local_PointClockStarted1_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_93;
 		local_PointClockStarted2_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_93;
@@ -1004,7 +1004,7 @@ public partial class ScoreDisplay : uScriptLogic
 	{
 		bool uScriptAct_SetBool_Target_93 = (bool)false;
 		/* pass input parameters to node */
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_93.False(ref uScriptAct_SetBool_Target_93);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_93.False(out uScriptAct_SetBool_Target_93);
 		/* retrieve output parameters from node */
 		local_PointClockStarted1_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_93;
 		local_PointClockStarted2_System_Boolean = (System.Boolean) uScriptAct_SetBool_Target_93;

@@ -163,7 +163,7 @@ public partial class ScoreDisplay : uScriptLogic
             }
             local_EventDataGO_UnityEngine_GameObject = local_EventData_UnityEngine_GameObject;
         }
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_373.In(local_EventDataGO_UnityEngine_GameObject, ref local_ResultsObject_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_373.In(local_EventDataGO_UnityEngine_GameObject, out local_ResultsObject_UnityEngine_GameObject);
         {
             GameplayEventRoot = local_ResultsObject_UnityEngine_GameObject;
         }
@@ -252,7 +252,7 @@ public partial class ScoreDisplay : uScriptLogic
         float local_InDelay_System_Single = (float)0;
         float local_Duration_System_Single = (float)0;
         bool local_IgnoreTimeScale_System_Boolean = (bool)true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_378.In(local_InDelay_System_Single, ref local_Duration_System_Single, local_IgnoreTimeScale_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_378.In(local_InDelay_System_Single, out local_Duration_System_Single, local_IgnoreTimeScale_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_378 = true;
         // When the delay has completed, send out this event trigger.
         if ( logic_uScriptAct_Delay_uScriptAct_Delay_378.AfterDelay )
@@ -266,7 +266,7 @@ public partial class ScoreDisplay : uScriptLogic
         float local_InDelay_System_Single = (float)0;
         float local_Duration_System_Single = (float)0;
         bool local_IgnoreTimeScale_System_Boolean = (bool)true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_378.Stop(local_InDelay_System_Single, ref local_Duration_System_Single, local_IgnoreTimeScale_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_378.Stop(local_InDelay_System_Single, out local_Duration_System_Single, local_IgnoreTimeScale_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_378 = true;
         // When the delay has completed, send out this event trigger.
         if ( logic_uScriptAct_Delay_uScriptAct_Delay_378.AfterDelay )
@@ -280,7 +280,7 @@ public partial class ScoreDisplay : uScriptLogic
         float local_InDelay_System_Single = (float)0;
         float local_Duration_System_Single = (float)0;
         bool local_IgnoreTimeScale_System_Boolean = (bool)true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_378.Remaining(local_InDelay_System_Single, ref local_Duration_System_Single, local_IgnoreTimeScale_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_378.Remaining(local_InDelay_System_Single, out local_Duration_System_Single, local_IgnoreTimeScale_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_378 = true;
         // When the delay has completed, send out this event trigger.
         if ( logic_uScriptAct_Delay_uScriptAct_Delay_378.AfterDelay )
@@ -292,7 +292,7 @@ public partial class ScoreDisplay : uScriptLogic
     private void Relay_DrivenDelay_378()
     {
         float local_Percentage_System_Single = (float)0.0;
-        logic_uScriptAct_Delay_DrivenDelay_378 = logic_uScriptAct_Delay_uScriptAct_Delay_378.DrivenDelay(ref local_Percentage_System_Single);
+        logic_uScriptAct_Delay_DrivenDelay_378 = logic_uScriptAct_Delay_uScriptAct_Delay_378.DrivenDelay(out local_Percentage_System_Single);
         // When the delay has completed, send out this event trigger.
         if ( logic_uScriptAct_Delay_DrivenDelay_378
             && logic_uScriptAct_Delay_uScriptAct_Delay_378.AfterDelay )
@@ -468,7 +468,7 @@ public partial class ScoreDisplay : uScriptLogic
         {
             local_KeyValue_System_Int32 = local_KeyValueOld_System_Int32;
         }
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_391.In(local_KeyValue_System_Int32, ref local_Old_System_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_391.In(local_KeyValue_System_Int32, out local_Old_System_Int32);
         {
             local_Points1Old_System_Int32 = local_Old_System_Int32;
         }
@@ -558,7 +558,7 @@ public partial class ScoreDisplay : uScriptLogic
         {
             local_KeyValue_System_Int32 = local_KeyValueOld_System_Int32;
         }
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_402.In(local_KeyValue_System_Int32, ref local_Old_System_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_402.In(local_KeyValue_System_Int32, out local_Old_System_Int32);
         {
             local_Points2Old_System_Int32 = local_Old_System_Int32;
         }
@@ -663,7 +663,7 @@ public partial class ScoreDisplay : uScriptLogic
         {
             local_KeyValue_System_Int32 = local_TotalSecs_System_Int32;
         }
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_415.In(local_KeyValue_System_Int32, ref local_Old_System_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_415.In(local_KeyValue_System_Int32, out local_Old_System_Int32);
         {
             local_TotalSecsPrev_System_Int32 = local_Old_System_Int32;
         }
