@@ -19,7 +19,12 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Int = Persistent,
 		Int32 = Persistent,
 		RunTime = Runtime,
-		Float = Persistent
+		Float = Persistent,
+		Global = Runtime,
+		String = Persistent,
+		Session = Runtime,
+		Saved = Persistent,
+		Network = Runtime
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
