@@ -11,6 +11,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 	{
 		Persistent,
 		Runtime,
+		individual = Runtime,
 		All,
 		FileSafe = All,
 		Int = Persistent
