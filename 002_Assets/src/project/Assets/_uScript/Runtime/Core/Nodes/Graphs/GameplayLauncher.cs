@@ -1222,7 +1222,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_26_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_26_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_26.In(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_26.In(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_26 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_26_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_26.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_26_AfterDelay) {
@@ -1233,7 +1233,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_26_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_26_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_26.Stop(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_26.Stop(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_26 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_26_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_26.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_26_AfterDelay) {
@@ -1244,7 +1244,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_26_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_26_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_26.Remaining(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_26.Remaining(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_26 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_26_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_26.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_26_AfterDelay) {
@@ -1253,7 +1253,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_DrivenDelay_26() {
         System.Single TimeLeft = (float)(0);
-        logic_uScriptAct_Delay_DrivenDelay_26 = logic_uScriptAct_Delay_uScriptAct_Delay_26.DrivenDelay(ref TimeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_26 = logic_uScriptAct_Delay_uScriptAct_Delay_26.DrivenDelay(out TimeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_26 && logic_uScriptAct_Delay_uScriptAct_Delay_26.AfterDelay) {
             Relay_In_23();
         }
@@ -1313,7 +1313,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_34_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_34_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_34.In(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_34.In(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_34 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_34_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_34.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_34_AfterDelay) {
@@ -1324,7 +1324,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_34_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_34_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_34.Stop(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_34.Stop(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_34 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_34_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_34.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_34_AfterDelay) {
@@ -1335,7 +1335,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_34_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_34_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_34.Remaining(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_34.Remaining(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_34 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_34_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_34.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_34_AfterDelay) {
@@ -1344,7 +1344,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_DrivenDelay_34() {
         System.Single TimeLeft = (float)(0);
-        logic_uScriptAct_Delay_DrivenDelay_34 = logic_uScriptAct_Delay_uScriptAct_Delay_34.DrivenDelay(ref TimeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_34 = logic_uScriptAct_Delay_uScriptAct_Delay_34.DrivenDelay(out TimeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_34 && logic_uScriptAct_Delay_uScriptAct_Delay_34.AfterDelay) {
             Relay_In_36();
         }
@@ -1384,7 +1384,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_40_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_40_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_40.In(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_40.In(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_40 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_40_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_40.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_40_AfterDelay) {
@@ -1395,7 +1395,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_40_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_40_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_40.Stop(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_40.Stop(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_40 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_40_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_40.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_40_AfterDelay) {
@@ -1406,7 +1406,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_40_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_40_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_40.Remaining(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_40.Remaining(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_40 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_40_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_40.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_40_AfterDelay) {
@@ -1415,7 +1415,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_DrivenDelay_40() {
         System.Single TimeLeft = (float)(0);
-        logic_uScriptAct_Delay_DrivenDelay_40 = logic_uScriptAct_Delay_uScriptAct_Delay_40.DrivenDelay(ref TimeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_40 = logic_uScriptAct_Delay_uScriptAct_Delay_40.DrivenDelay(out TimeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_40 && logic_uScriptAct_Delay_uScriptAct_Delay_40.AfterDelay) {
             Relay_In_42();
         }
@@ -1438,7 +1438,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_43_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_43_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_43.In(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_43.In(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_43 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_43_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_43_AfterDelay) {
@@ -1450,7 +1450,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_43_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_43_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_43.Stop(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_43.Stop(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_43 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_43_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_43_AfterDelay) {
@@ -1462,7 +1462,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_43_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_43_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_43.Remaining(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_43.Remaining(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_43 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_43_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_43_AfterDelay) {
@@ -1472,7 +1472,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_DrivenDelay_43() {
         System.Single TimeLeft = (float)(0);
-        logic_uScriptAct_Delay_DrivenDelay_43 = logic_uScriptAct_Delay_uScriptAct_Delay_43.DrivenDelay(ref TimeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_43 = logic_uScriptAct_Delay_uScriptAct_Delay_43.DrivenDelay(out TimeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_43 && logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay) {
             Relay_In_192();
             Relay_In_194();
@@ -1574,7 +1574,7 @@ public class GameplayLauncher : uScriptLogic
             local_EventData_UnityEngine_GameObject_previous = local_EventData_UnityEngine_GameObject;
         }
         oValue = local_EventData_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_55.In(oValue, ref saveValueTo);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_55.In(oValue, out saveValueTo);
         GameplayEventRoot = saveValueTo;
         if (( GameplayEventRoot_previous != GameplayEventRoot ) || !m_RegisteredForEvents) {
             if (null != GameplayEventRoot_previous) {
@@ -1837,7 +1837,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_True_89() {
         var SetVariable = (System.Boolean)(local_TransitionActive_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_89.True(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_89.True(out SetVariable);
         local_TransitionActive_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_89_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_89.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_89_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_89.SetFalse;
@@ -1850,7 +1850,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_False_89() {
         var SetVariable = (System.Boolean)(local_TransitionActive_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_89.False(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_89.False(out SetVariable);
         local_TransitionActive_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_89_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_89.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_89_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_89.SetFalse;
@@ -1904,7 +1904,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_True_102() {
         var SetVariable = (System.Boolean)(local_DelayedSessionStart_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_102.True(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_102.True(out SetVariable);
         local_DelayedSessionStart_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_102_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_102.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_102_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_102.SetFalse;
@@ -1915,7 +1915,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_False_102() {
         var SetVariable = (System.Boolean)(local_DelayedSessionStart_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_102.False(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_102.False(out SetVariable);
         local_DelayedSessionStart_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_102_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_102.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_102_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_102.SetFalse;
@@ -1935,7 +1935,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_True_107() {
         var SetVariable = (System.Boolean)(local_DelayedSessionStart_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_107.True(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_107.True(out SetVariable);
         local_DelayedSessionStart_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_107_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_107.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_107_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_107.SetFalse;
@@ -1945,7 +1945,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_False_107() {
         var SetVariable = (System.Boolean)(local_DelayedSessionStart_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_107.False(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_107.False(out SetVariable);
         local_DelayedSessionStart_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_107_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_107.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_107_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_107.SetFalse;
@@ -2013,7 +2013,7 @@ public class GameplayLauncher : uScriptLogic
         var DataStore = (PersistentData.DataType)(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_127_DataStore);
         var ReadOnly = (System.Boolean)(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_127_ReadOnly);
         System.Boolean Value = (bool)(false);
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_127.In(Key, Collection, DataStore, ReadOnly, ref Value);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_127.In(Key, Collection, DataStore, ReadOnly, out Value);
         local_IsMPActive_System_Boolean = (System.Boolean)(Value);
         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_127_Out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_127.Out;
         if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_127_Out) {
@@ -2026,7 +2026,7 @@ public class GameplayLauncher : uScriptLogic
         var DataStore = (PersistentData.DataType)(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_130_DataStore);
         var ReadOnly = (System.Boolean)(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_130_ReadOnly);
         System.Boolean Value = (bool)(false);
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_130.In(Key, Collection, DataStore, ReadOnly, ref Value);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_130.In(Key, Collection, DataStore, ReadOnly, out Value);
         local_IsMPActive_System_Boolean = (System.Boolean)(Value);
         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_130_Out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_130.Out;
         if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_130_Out) {
@@ -2081,7 +2081,7 @@ public class GameplayLauncher : uScriptLogic
             }
         }
         Target = MPClientMessageHandler;
-        logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_138.In(Target, Name, ref Type);
+        logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_138.In(Target, Name, out Type);
         local_StartSessionId_System_Int32 = (System.Int32)(Type);
     }
     private void Relay_MessageEvent_141() {
@@ -2163,17 +2163,17 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_True_152() {
         var SetVariable = (System.Boolean)(local_IsMPHost_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_152.True(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_152.True(out SetVariable);
         local_IsMPHost_System_Boolean = (System.Boolean)(SetVariable);
     }
     private void Relay_False_152() {
         var SetVariable = (System.Boolean)(local_IsMPHost_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_152.False(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_152.False(out SetVariable);
         local_IsMPHost_System_Boolean = (System.Boolean)(SetVariable);
     }
     private void Relay_True_156() {
         var SetVariable = (System.Boolean)(local_IsMPActive_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_156.True(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_156.True(out SetVariable);
         local_IsMPActive_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_156_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_156.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_156_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_156.SetFalse;
@@ -2184,7 +2184,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_False_156() {
         var SetVariable = (System.Boolean)(local_IsMPActive_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_156.False(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_156.False(out SetVariable);
         local_IsMPActive_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_156_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_156.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_156_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_156.SetFalse;
@@ -2219,12 +2219,12 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_True_162() {
         var SetVariable = (System.Boolean)(local_ReadyToLaunch_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_162.True(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_162.True(out SetVariable);
         local_ReadyToLaunch_System_Boolean = (System.Boolean)(SetVariable);
     }
     private void Relay_False_162() {
         var SetVariable = (System.Boolean)(local_ReadyToLaunch_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_162.False(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_162.False(out SetVariable);
         local_ReadyToLaunch_System_Boolean = (System.Boolean)(SetVariable);
     }
     private void Relay_In_164() {
@@ -2446,7 +2446,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_194_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_194_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_194.In(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_194.In(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_194 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_194_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_194.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_194_AfterDelay) {
@@ -2457,7 +2457,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_194_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_194_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_194.Stop(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_194.Stop(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_194 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_194_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_194.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_194_AfterDelay) {
@@ -2468,7 +2468,7 @@ public class GameplayLauncher : uScriptLogic
         var Duration = (System.Single)(logic_uScriptAct_Delay_uScriptAct_Delay_194_Duration);
         System.Single TimeLeft = (float)(0);
         var Realtime = (System.Boolean)(logic_uScriptAct_Delay_uScriptAct_Delay_194_Realtime);
-        logic_uScriptAct_Delay_uScriptAct_Delay_194.Remaining(Duration, ref TimeLeft, Realtime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_194.Remaining(Duration, out TimeLeft, Realtime);
         logic_uScriptAct_Delay_DrivenDelay_194 = true;
         logic_uScriptAct_Delay_uScriptAct_Delay_194_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_194.AfterDelay;
         if (logic_uScriptAct_Delay_uScriptAct_Delay_194_AfterDelay) {
@@ -2477,7 +2477,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_DrivenDelay_194() {
         System.Single TimeLeft = (float)(0);
-        logic_uScriptAct_Delay_DrivenDelay_194 = logic_uScriptAct_Delay_uScriptAct_Delay_194.DrivenDelay(ref TimeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_194 = logic_uScriptAct_Delay_uScriptAct_Delay_194.DrivenDelay(out TimeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_194 && logic_uScriptAct_Delay_uScriptAct_Delay_194.AfterDelay) {
             Relay_SetInActive_47();
         }
@@ -2556,7 +2556,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_True_212() {
         var SetVariable = (System.Boolean)(local_SessionLaunched_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_212.True(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_212.True(out SetVariable);
         local_SessionLaunched_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_212_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_212.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_212_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_212.SetFalse;
@@ -2566,7 +2566,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_False_212() {
         var SetVariable = (System.Boolean)(local_SessionLaunched_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_212.False(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_212.False(out SetVariable);
         local_SessionLaunched_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_212_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_212.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_212_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_212.SetFalse;
@@ -2585,7 +2585,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_True_217() {
         var SetVariable = (System.Boolean)(local_SessionLaunched_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_217.True(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_217.True(out SetVariable);
         local_SessionLaunched_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_217_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_217.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_217_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_217.SetFalse;
@@ -2595,7 +2595,7 @@ public class GameplayLauncher : uScriptLogic
     }
     private void Relay_False_217() {
         var SetVariable = (System.Boolean)(local_SessionLaunched_System_Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_217.False(ref SetVariable);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_217.False(out SetVariable);
         local_SessionLaunched_System_Boolean = (System.Boolean)(SetVariable);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_217_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_217.SetTrue;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_217_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_217.SetFalse;
