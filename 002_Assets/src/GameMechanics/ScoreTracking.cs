@@ -1175,7 +1175,7 @@ public class ScoreTracking : uScriptLogic
 	private void Relay_True_4()
 	{
 		bool Local_Out_Boolean = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_4.True(ref Local_Out_Boolean);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_4.True(out Local_Out_Boolean);
 		local_Valid_System_Boolean = (bool)Local_Out_Boolean;
 		bool Local_Out_Boolean1 = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_4.Out;
 		if (Local_Out_Boolean1 == true )
@@ -1186,7 +1186,7 @@ public class ScoreTracking : uScriptLogic
 	private void Relay_False_4()
 	{
 		bool Local_Out_Boolean = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_4.False(ref Local_Out_Boolean);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_4.False(out Local_Out_Boolean);
 		local_Valid_System_Boolean = (bool)Local_Out_Boolean;
 		bool Local_Out_Boolean1 = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_4.Out;
 		if (Local_Out_Boolean1 == true )
@@ -1274,7 +1274,7 @@ public class ScoreTracking : uScriptLogic
 		int Local_B_Int32 = (int)0;
 		int Local_Out_Int32 = (int)0;
 		Local_B_Int32 = (int)Kills;
-		logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_22.In(Local_A_Int32, Local_B_Int32, ref Local_Out_Int32);
+		logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_22.In(Local_A_Int32, Local_B_Int32, out Local_Out_Int32);
 		local_NewKills_System_Int32 = (int)Local_Out_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_22.Out;
 		if (Local_Out_Boolean == true )
@@ -1288,7 +1288,7 @@ public class ScoreTracking : uScriptLogic
 		int Local_B_Int32 = (int)0;
 		int Local_Out_Int32 = (int)0;
 		Local_B_Int32 = (int)Points;
-		logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_24.In(Local_A_Int32, Local_B_Int32, ref Local_Out_Int32);
+		logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_24.In(Local_A_Int32, Local_B_Int32, out Local_Out_Int32);
 		local_NewPoints_System_Int32 = (int)Local_Out_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_24.Out;
 		if (Local_Out_Boolean == true )
@@ -1373,7 +1373,7 @@ public class ScoreTracking : uScriptLogic
 		bool Local_MoveToConsole = false;
 		string Local_Out_String = string.Empty;
 		Local_Input_String = (string)local_SignalString_System_String;
-		logic_uScriptAct_SetString_uScriptAct_SetString_35.In(Local_Input_String, Local_AppendMachineID_Boolean, Local_ClearString_Boolean, Local_MoveToConsole, ref Local_Out_String);
+		logic_uScriptAct_SetString_uScriptAct_SetString_35.In(Local_Input_String, Local_AppendMachineID_Boolean, Local_ClearString_Boolean, Local_MoveToConsole, out Local_Out_String);
 		local_InstanceCollection_System_String = (string)Local_Out_String;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SetString_uScriptAct_SetString_35.Out;
 		if (Local_Out_Boolean == true )
@@ -1386,7 +1386,7 @@ public class ScoreTracking : uScriptLogic
 	{
 		UnityEngine.GameObject Local_GameObject_GameObject = null;
 		UnityEngine.GameObject Local_Out_GameObject = null;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_38.In(Local_GameObject_GameObject, ref Local_Out_GameObject);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_38.In(Local_GameObject_GameObject, out Local_Out_GameObject);
 		local_LocalSignalHandler_UnityEngine_GameObject = (UnityEngine.GameObject)Local_Out_GameObject;
 		if ((local_LocalSignalHandler_UnityEngine_GameObject_previous != local_LocalSignalHandler_UnityEngine_GameObject || !m_RegisteredForEvents))
 		{
@@ -1422,7 +1422,7 @@ public class ScoreTracking : uScriptLogic
 			local_LocalHovercraft_UnityEngine_GameObject_previous = local_LocalHovercraft_UnityEngine_GameObject;
 		}
 		Local_GameObject_GameObject = (UnityEngine.GameObject)local_LocalHovercraft_UnityEngine_GameObject;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_41.In(Local_GameObject_GameObject, ref Local_Out_GameObject);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_41.In(Local_GameObject_GameObject, out Local_Out_GameObject);
 		local_LocalSignalHandler_UnityEngine_GameObject = (UnityEngine.GameObject)Local_Out_GameObject;
 		if ((local_LocalSignalHandler_UnityEngine_GameObject_previous != local_LocalSignalHandler_UnityEngine_GameObject || !m_RegisteredForEvents))
 		{
@@ -1495,7 +1495,7 @@ public class ScoreTracking : uScriptLogic
 			local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
 		}
 		Local_GameObject_GameObject = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_45.In(Local_GameObject_GameObject, ref Local_Out_GameObject);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_45.In(Local_GameObject_GameObject, out Local_Out_GameObject);
 		local_LocalHovercraft_UnityEngine_GameObject = (UnityEngine.GameObject)Local_Out_GameObject;
 		if ((local_LocalHovercraft_UnityEngine_GameObject_previous != local_LocalHovercraft_UnityEngine_GameObject || !m_RegisteredForEvents))
 		{
@@ -1631,7 +1631,7 @@ public class ScoreTracking : uScriptLogic
 		int Local_Input_Int32 = (int)0;
 		int Local_Result_Int32 = (int)0;
 		Local_Input_Int32 = (int)local_NewKills_System_Int32;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_52.In(Local_Input_Int32, ref Local_Result_Int32);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_52.In(Local_Input_Int32, out Local_Result_Int32);
 		local_ByteData_System_Int32 = (int)Local_Result_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SetInt_uScriptAct_SetInt_52.Out;
 		if (Local_Out_Boolean == true )
@@ -1644,7 +1644,7 @@ public class ScoreTracking : uScriptLogic
 		int Local_Input_Int32 = (int)0;
 		int Local_Result_Int32 = (int)0;
 		Local_Input_Int32 = (int)local_NewPoints_System_Int32;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_54.In(Local_Input_Int32, ref Local_Result_Int32);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_54.In(Local_Input_Int32, out Local_Result_Int32);
 		local_ByteData_System_Int32 = (int)Local_Result_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SetInt_uScriptAct_SetInt_54.Out;
 		if (Local_Out_Boolean == true )
@@ -1721,7 +1721,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.Vector4 Local_Key_Vector4 = new UnityEngine.Vector4( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Quaternion Local_Key_Quaternion = new UnityEngine.Quaternion( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Color Local_Key_Color = new UnityEngine.Color( (float)0f, (float)0f, (float)0f, (float)1f );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadByte(Local_GameObject_GameObject, ref Local_Data_Int32, ref Local_Key_Int32, ref Local_Key_Single, ref Local_Key_Vector3, ref Local_Key_Vector4, ref Local_Key_Quaternion, ref Local_Key_Color);
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadByte(Local_GameObject_GameObject, out Local_Data_Int32, out Local_Key_Int32, out Local_Key_Single, out Local_Key_Vector3, out Local_Key_Vector4, out Local_Key_Quaternion, out Local_Key_Color);
 		local_ByteData_System_Int32 = (int)Local_Data_Int32;
 		bool Local_EndOfStream_Boolean = (bool)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.EndOfStream;
 		if (Local_EndOfStream_Boolean == true )
@@ -1739,7 +1739,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.Vector4 Local_Key_Vector4 = new UnityEngine.Vector4( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Quaternion Local_Key_Quaternion = new UnityEngine.Quaternion( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Color Local_Key_Color = new UnityEngine.Color( (float)0f, (float)0f, (float)0f, (float)1f );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadInt(Local_GameObject_GameObject, ref Local_Data_Int32, ref Local_Key_Int32, ref Local_Key_Single, ref Local_Key_Vector3, ref Local_Key_Vector4, ref Local_Key_Quaternion, ref Local_Key_Color);
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadInt(Local_GameObject_GameObject, out Local_Data_Int32, out Local_Key_Int32, out Local_Key_Single, out Local_Key_Vector3, out Local_Key_Vector4, out Local_Key_Quaternion, out Local_Key_Color);
 		local_ByteData_System_Int32 = (int)Local_Data_Int32;
 		bool Local_EndOfStream_Boolean = (bool)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.EndOfStream;
 		if (Local_EndOfStream_Boolean == true )
@@ -1757,7 +1757,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.Vector4 Local_Key_Vector4 = new UnityEngine.Vector4( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Quaternion Local_Key_Quaternion = new UnityEngine.Quaternion( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Color Local_Key_Color = new UnityEngine.Color( (float)0f, (float)0f, (float)0f, (float)1f );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadFloat(Local_GameObject_GameObject, ref Local_Data_Int32, ref Local_Key_Int32, ref Local_Key_Single, ref Local_Key_Vector3, ref Local_Key_Vector4, ref Local_Key_Quaternion, ref Local_Key_Color);
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadFloat(Local_GameObject_GameObject, out Local_Data_Int32, out Local_Key_Int32, out Local_Key_Single, out Local_Key_Vector3, out Local_Key_Vector4, out Local_Key_Quaternion, out Local_Key_Color);
 		local_ByteData_System_Int32 = (int)Local_Data_Int32;
 		bool Local_EndOfStream_Boolean = (bool)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.EndOfStream;
 		if (Local_EndOfStream_Boolean == true )
@@ -1775,7 +1775,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.Vector4 Local_Key_Vector4 = new UnityEngine.Vector4( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Quaternion Local_Key_Quaternion = new UnityEngine.Quaternion( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Color Local_Key_Color = new UnityEngine.Color( (float)0f, (float)0f, (float)0f, (float)1f );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadVector3(Local_GameObject_GameObject, ref Local_Data_Int32, ref Local_Key_Int32, ref Local_Key_Single, ref Local_Key_Vector3, ref Local_Key_Vector4, ref Local_Key_Quaternion, ref Local_Key_Color);
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadVector3(Local_GameObject_GameObject, out Local_Data_Int32, out Local_Key_Int32, out Local_Key_Single, out Local_Key_Vector3, out Local_Key_Vector4, out Local_Key_Quaternion, out Local_Key_Color);
 		local_ByteData_System_Int32 = (int)Local_Data_Int32;
 		bool Local_EndOfStream_Boolean = (bool)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.EndOfStream;
 		if (Local_EndOfStream_Boolean == true )
@@ -1793,7 +1793,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.Vector4 Local_Key_Vector4 = new UnityEngine.Vector4( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Quaternion Local_Key_Quaternion = new UnityEngine.Quaternion( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Color Local_Key_Color = new UnityEngine.Color( (float)0f, (float)0f, (float)0f, (float)1f );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadVector4(Local_GameObject_GameObject, ref Local_Data_Int32, ref Local_Key_Int32, ref Local_Key_Single, ref Local_Key_Vector3, ref Local_Key_Vector4, ref Local_Key_Quaternion, ref Local_Key_Color);
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadVector4(Local_GameObject_GameObject, out Local_Data_Int32, out Local_Key_Int32, out Local_Key_Single, out Local_Key_Vector3, out Local_Key_Vector4, out Local_Key_Quaternion, out Local_Key_Color);
 		local_ByteData_System_Int32 = (int)Local_Data_Int32;
 		bool Local_EndOfStream_Boolean = (bool)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.EndOfStream;
 		if (Local_EndOfStream_Boolean == true )
@@ -1811,7 +1811,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.Vector4 Local_Key_Vector4 = new UnityEngine.Vector4( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Quaternion Local_Key_Quaternion = new UnityEngine.Quaternion( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Color Local_Key_Color = new UnityEngine.Color( (float)0f, (float)0f, (float)0f, (float)1f );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadQuaternion(Local_GameObject_GameObject, ref Local_Data_Int32, ref Local_Key_Int32, ref Local_Key_Single, ref Local_Key_Vector3, ref Local_Key_Vector4, ref Local_Key_Quaternion, ref Local_Key_Color);
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadQuaternion(Local_GameObject_GameObject, out Local_Data_Int32, out Local_Key_Int32, out Local_Key_Single, out Local_Key_Vector3, out Local_Key_Vector4, out Local_Key_Quaternion, out Local_Key_Color);
 		local_ByteData_System_Int32 = (int)Local_Data_Int32;
 		bool Local_EndOfStream_Boolean = (bool)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.EndOfStream;
 		if (Local_EndOfStream_Boolean == true )
@@ -1829,7 +1829,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.Vector4 Local_Key_Vector4 = new UnityEngine.Vector4( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Quaternion Local_Key_Quaternion = new UnityEngine.Quaternion( (float)0f, (float)0f, (float)0f, (float)0f );
 		UnityEngine.Color Local_Key_Color = new UnityEngine.Color( (float)0f, (float)0f, (float)0f, (float)1f );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadColor(Local_GameObject_GameObject, ref Local_Data_Int32, ref Local_Key_Int32, ref Local_Key_Single, ref Local_Key_Vector3, ref Local_Key_Vector4, ref Local_Key_Quaternion, ref Local_Key_Color);
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.ReadColor(Local_GameObject_GameObject, out Local_Data_Int32, out Local_Key_Int32, out Local_Key_Single, out Local_Key_Vector3, out Local_Key_Vector4, out Local_Key_Quaternion, out Local_Key_Color);
 		local_ByteData_System_Int32 = (int)Local_Data_Int32;
 		bool Local_EndOfStream_Boolean = (bool)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_76.EndOfStream;
 		if (Local_EndOfStream_Boolean == true )
@@ -1862,7 +1862,7 @@ public class ScoreTracking : uScriptLogic
 		int Local_Input_Int32 = (int)0;
 		int Local_Result_Int32 = (int)0;
 		Local_Input_Int32 = (int)local_ByteData_System_Int32;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_80.In(Local_Input_Int32, ref Local_Result_Int32);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_80.In(Local_Input_Int32, out Local_Result_Int32);
 		local_NewKills_System_Int32 = (int)Local_Result_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SetInt_uScriptAct_SetInt_80.Out;
 		if (Local_Out_Boolean == true )
@@ -1875,7 +1875,7 @@ public class ScoreTracking : uScriptLogic
 		int Local_Input_Int32 = (int)0;
 		int Local_Result_Int32 = (int)0;
 		Local_Input_Int32 = (int)local_ByteData_System_Int32;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_83.In(Local_Input_Int32, ref Local_Result_Int32);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_83.In(Local_Input_Int32, out Local_Result_Int32);
 		local_NewPoints_System_Int32 = (int)Local_Result_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SetInt_uScriptAct_SetInt_83.Out;
 		if (Local_Out_Boolean == true )
@@ -1914,7 +1914,7 @@ public class ScoreTracking : uScriptLogic
 		}
 		Local_Handler_GameObject = (UnityEngine.GameObject)MPClientMessageHandler;
 		Local_TypeName_String = (string)local_87_System_String;
-		logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_84.In(Local_Handler_GameObject, Local_TypeName_String, ref Local_HandlerTypeId_Int32);
+		logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_84.In(Local_Handler_GameObject, Local_TypeName_String, out Local_HandlerTypeId_Int32);
 		local_HovercraftScoreId_System_Int32 = (int)Local_HandlerTypeId_Int32;
 	}
 	private void Relay_uScriptStart_85()
@@ -1947,7 +1947,7 @@ public class ScoreTracking : uScriptLogic
 		bool Local_MoveToConsole = false;
 		string Local_Out_String = string.Empty;
 		Local_Input_String = (string)local_SignalString_System_String;
-		logic_uScriptAct_SetString_uScriptAct_SetString_94.In(Local_Input_String, Local_AppendMachineID_Boolean, Local_ClearString_Boolean, Local_MoveToConsole, ref Local_Out_String);
+		logic_uScriptAct_SetString_uScriptAct_SetString_94.In(Local_Input_String, Local_AppendMachineID_Boolean, Local_ClearString_Boolean, Local_MoveToConsole, out Local_Out_String);
 		local_TeamName_System_String = (string)Local_Out_String;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SetString_uScriptAct_SetString_94.Out;
 		if (Local_Out_Boolean == true )
@@ -1995,7 +1995,7 @@ public class ScoreTracking : uScriptLogic
 		float Local_Out_Single = (float)0f;
 		Local_A_Int32 = (int)local_NewKills_System_Int32;
 		Local_B_Int32 = (int)Kills;
-		logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_111.In(Local_A_Int32, Local_B_Int32, ref Local_Out_Int32, ref Local_Out_Single);
+		logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_111.In(Local_A_Int32, Local_B_Int32, out Local_Out_Int32, out Local_Out_Single);
 		local_KillDelta_System_Int32 = (int)Local_Out_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_111.Out;
 		if (Local_Out_Boolean == true )
@@ -2011,7 +2011,7 @@ public class ScoreTracking : uScriptLogic
 		float Local_Out_Single = (float)0f;
 		Local_A_Int32 = (int)local_NewPoints_System_Int32;
 		Local_B_Int32 = (int)Points;
-		logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_115.In(Local_A_Int32, Local_B_Int32, ref Local_Out_Int32, ref Local_Out_Single);
+		logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_115.In(Local_A_Int32, Local_B_Int32, out Local_Out_Int32, out Local_Out_Single);
 		local_PointDelta_System_Int32 = (int)Local_Out_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_115.Out;
 		if (Local_Out_Boolean == true )
@@ -2058,7 +2058,7 @@ public class ScoreTracking : uScriptLogic
 		int Local_Input_Int32 = (int)0;
 		int Local_Result_Int32 = (int)0;
 		Local_Input_Int32 = (int)local_NewKills_System_Int32;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_126.In(Local_Input_Int32, ref Local_Result_Int32);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_126.In(Local_Input_Int32, out Local_Result_Int32);
 		Kills = (int)Local_Result_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SetInt_uScriptAct_SetInt_126.Out;
 		if (Local_Out_Boolean == true )
@@ -2071,7 +2071,7 @@ public class ScoreTracking : uScriptLogic
 		int Local_Input_Int32 = (int)0;
 		int Local_Result_Int32 = (int)0;
 		Local_Input_Int32 = (int)local_NewPoints_System_Int32;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_128.In(Local_Input_Int32, ref Local_Result_Int32);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_128.In(Local_Input_Int32, out Local_Result_Int32);
 		Points = (int)Local_Result_Int32;
 	}
 	private void Relay_In_132()
@@ -2117,7 +2117,7 @@ public class ScoreTracking : uScriptLogic
 			local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
 		}
 		Local_Input_GameObject = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_137.In(Local_Input_GameObject, ref Local_Output_GameObject);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_137.In(Local_Input_GameObject, out Local_Output_GameObject);
 		PickupSpawnerRoot = (UnityEngine.GameObject)Local_Output_GameObject;
 		if ((PickupSpawnerRoot_previous != PickupSpawnerRoot || !m_RegisteredForEvents))
 		{
@@ -2128,7 +2128,7 @@ public class ScoreTracking : uScriptLogic
 	{
 		int Local_Input_Int32 = (int)0;
 		int Local_Result_Int32 = (int)0;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_142.In(Local_Input_Int32, ref Local_Result_Int32);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_142.In(Local_Input_Int32, out Local_Result_Int32);
 		local_NewPoints_System_Int32 = (int)Local_Result_Int32;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_SetInt_uScriptAct_SetInt_142.Out;
 		if (Local_Out_Boolean == true )
@@ -2227,7 +2227,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.Vector2 Local_Out_Vector2 = new UnityEngine.Vector2( (float)0, (float)0 );
 		Local_X_Single = (float)local_PointSpawnOnDeathRadiusMin_System_Single;
 		Local_Y_Single = (float)local_PointSpawnOnDeathRadiusMax_System_Single;
-		logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_159.In(Local_X_Single, Local_Y_Single, ref Local_Out_Vector2);
+		logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_159.In(Local_X_Single, Local_Y_Single, out Local_Out_Vector2);
 		local_PointSpawnRadius_UnityEngine_Vector2 = (UnityEngine.Vector2)Local_Out_Vector2;
 	}
 	private void Relay_SendSignal_162()
@@ -2392,7 +2392,7 @@ public class ScoreTracking : uScriptLogic
 		float Local_Out_Single = (float)0f;
 		Local_KeyName_String = (string)local_PointRadiusMinKey_System_String;
 		Local_Collection_String = (string)local_GameplayCollection_System_String;
-		logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_193.In(Local_KeyName_String, Local_Collection_String, Local_DataType_DataType, Local_DefaultValue_Single, ref Local_Out_Single);
+		logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_193.In(Local_KeyName_String, Local_Collection_String, Local_DataType_DataType, Local_DefaultValue_Single, out Local_Out_Single);
 		local_PointSpawnOnDeathRadiusMin_System_Single = (float)Local_Out_Single;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_193.Out;
 		if (Local_Out_Boolean == true )
@@ -2409,7 +2409,7 @@ public class ScoreTracking : uScriptLogic
 		float Local_Out_Single = (float)0f;
 		Local_KeyName_String = (string)local_PointRadiusMiaxKey_System_String;
 		Local_Collection_String = (string)local_GameplayCollection_System_String;
-		logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_196.In(Local_KeyName_String, Local_Collection_String, Local_DataType_DataType, Local_DefaultValue_Single, ref Local_Out_Single);
+		logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_196.In(Local_KeyName_String, Local_Collection_String, Local_DataType_DataType, Local_DefaultValue_Single, out Local_Out_Single);
 		local_PointSpawnOnDeathRadiusMax_System_Single = (float)Local_Out_Single;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_196.Out;
 		if (Local_Out_Boolean == true )
@@ -2449,7 +2449,7 @@ public class ScoreTracking : uScriptLogic
 	private void Relay_True_204()
 	{
 		bool Local_Out_Boolean = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_204.True(ref Local_Out_Boolean);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_204.True(out Local_Out_Boolean);
 		local_IsMPActive_System_Boolean = (bool)Local_Out_Boolean;
 		bool Local_SetTrue_Boolean = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_204.SetTrue;
 		bool Local_SetFalse_Boolean = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_204.SetFalse;
@@ -2465,7 +2465,7 @@ public class ScoreTracking : uScriptLogic
 	private void Relay_False_204()
 	{
 		bool Local_Out_Boolean = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_204.False(ref Local_Out_Boolean);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_204.False(out Local_Out_Boolean);
 		local_IsMPActive_System_Boolean = (bool)Local_Out_Boolean;
 		bool Local_SetTrue_Boolean = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_204.SetTrue;
 		bool Local_SetFalse_Boolean = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_204.SetFalse;
@@ -2487,7 +2487,7 @@ public class ScoreTracking : uScriptLogic
 		bool Local_Out_Boolean = (bool)false;
 		Local_KeyName_String = (string)local_MPActive_System_String;
 		Local_Collection_String = (string)local_MPCollection_System_String;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_206.In(Local_KeyName_String, Local_Collection_String, Local_DataType_DataType, Local_DefaultValue_Boolean, ref Local_Out_Boolean);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_206.In(Local_KeyName_String, Local_Collection_String, Local_DataType_DataType, Local_DefaultValue_Boolean, out Local_Out_Boolean);
 		local_IsMPActive_System_Boolean = (bool)Local_Out_Boolean;
 		bool Local_Out_Boolean1 = (bool)logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_206.Out;
 		if (Local_Out_Boolean1 == true )
@@ -2543,7 +2543,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.GameObject Local_GameObject_GameObject = null;
 		UnityEngine.GameObject Local_Out_GameObject = null;
 		Local_GameObject_GameObject = (UnityEngine.GameObject)owner_Connection_217;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_215.In(Local_GameObject_GameObject, ref Local_Out_GameObject);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_215.In(Local_GameObject_GameObject, out Local_Out_GameObject);
 		local_LocalSignalHandler_UnityEngine_GameObject = (UnityEngine.GameObject)Local_Out_GameObject;
 		if ((local_LocalSignalHandler_UnityEngine_GameObject_previous != local_LocalSignalHandler_UnityEngine_GameObject || !m_RegisteredForEvents))
 		{
@@ -2747,7 +2747,7 @@ public class ScoreTracking : uScriptLogic
 	{
 		int Local_Value_Int32 = (int)0;
 		int Local_Result_Int32 = (int)0;
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_232.In(Local_Value_Int32, ref Local_Result_Int32);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_232.In(Local_Value_Int32, out Local_Result_Int32);
 		Kills = (int)Local_Result_Int32;
 		local_NewKills_System_Int32 = (int)Local_Result_Int32;
 		local_NewPoints_System_Int32 = (int)Local_Result_Int32;
@@ -2839,7 +2839,7 @@ public class ScoreTracking : uScriptLogic
 			local_EventData_UnityEngine_GameObject_previous = local_EventData_UnityEngine_GameObject;
 		}
 		Local_GameObject_GameObject = (UnityEngine.GameObject)local_EventData_UnityEngine_GameObject;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_246.In(Local_GameObject_GameObject, ref Local_Out_GameObject);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_246.In(Local_GameObject_GameObject, out Local_Out_GameObject);
 		GameplayEventRoot = (UnityEngine.GameObject)Local_Out_GameObject;
 		if ((GameplayEventRoot_previous != GameplayEventRoot || !m_RegisteredForEvents))
 		{
@@ -2968,7 +2968,7 @@ public class ScoreTracking : uScriptLogic
 	private void Relay_True_265()
 	{
 		bool Local_Out_Boolean = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_265.True(ref Local_Out_Boolean);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_265.True(out Local_Out_Boolean);
 		local_Collected_System_Boolean = (bool)Local_Out_Boolean;
 		bool Local_Out_Boolean1 = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_265.Out;
 		bool Local_SetTrue_Boolean = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_265.SetTrue;
@@ -2984,7 +2984,7 @@ public class ScoreTracking : uScriptLogic
 	private void Relay_False_265()
 	{
 		bool Local_Out_Boolean = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_265.False(ref Local_Out_Boolean);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_265.False(out Local_Out_Boolean);
 		local_Collected_System_Boolean = (bool)Local_Out_Boolean;
 		bool Local_Out_Boolean1 = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_265.Out;
 		bool Local_SetTrue_Boolean = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_265.SetTrue;
@@ -3020,7 +3020,7 @@ public class ScoreTracking : uScriptLogic
 		bool Local_Out_Boolean = (bool)false;
 		Local_KeyName_String = (string)local_CoresOnlineKey_System_String;
 		Local_Collection_String = (string)local_InstanceCollection_System_String;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_272.In(Local_KeyName_String, Local_Collection_String, Local_DataType_DataType, Local_DefaultValue_Boolean, ref Local_Out_Boolean);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_272.In(Local_KeyName_String, Local_Collection_String, Local_DataType_DataType, Local_DefaultValue_Boolean, out Local_Out_Boolean);
 		local_Valid_System_Boolean = (bool)Local_Out_Boolean;
 		local_ValidPrev_System_Boolean = (bool)Local_Out_Boolean;
 	}
@@ -3093,7 +3093,7 @@ public class ScoreTracking : uScriptLogic
 	private void Relay_True_288()
 	{
 		bool Local_Out_Boolean = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_288.True(ref Local_Out_Boolean);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_288.True(out Local_Out_Boolean);
 		local_IsLocal_System_Boolean = (bool)Local_Out_Boolean;
 		bool Local_SetTrue_Boolean = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_288.SetTrue;
 		if (Local_SetTrue_Boolean == true )
@@ -3104,7 +3104,7 @@ public class ScoreTracking : uScriptLogic
 	private void Relay_False_288()
 	{
 		bool Local_Out_Boolean = (bool)false;
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_288.False(ref Local_Out_Boolean);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_288.False(out Local_Out_Boolean);
 		local_IsLocal_System_Boolean = (bool)Local_Out_Boolean;
 		bool Local_SetTrue_Boolean = (bool)logic_uScriptAct_SetBool_uScriptAct_SetBool_288.SetTrue;
 		if (Local_SetTrue_Boolean == true )
@@ -3117,7 +3117,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.GameObject Local_GameObject_GameObject = null;
 		UnityEngine.GameObject Local_Out_GameObject = null;
 		Local_GameObject_GameObject = (UnityEngine.GameObject)owner_Connection_292;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_290.In(Local_GameObject_GameObject, ref Local_Out_GameObject);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_290.In(Local_GameObject_GameObject, out Local_Out_GameObject);
 		local_LocalSignalHandler_UnityEngine_GameObject = (UnityEngine.GameObject)Local_Out_GameObject;
 		if ((local_LocalSignalHandler_UnityEngine_GameObject_previous != local_LocalSignalHandler_UnityEngine_GameObject || !m_RegisteredForEvents))
 		{
@@ -3345,7 +3345,7 @@ public class ScoreTracking : uScriptLogic
 		UnityEngine.GameObject Local_GameObject_GameObject = null;
 		UnityEngine.GameObject Local_Out_GameObject = null;
 		Local_GameObject_GameObject = (UnityEngine.GameObject)owner_Connection_313;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_311.In(Local_GameObject_GameObject, ref Local_Out_GameObject);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_311.In(Local_GameObject_GameObject, out Local_Out_GameObject);
 		PointSpawnNode = (UnityEngine.GameObject)Local_Out_GameObject;
 		if ((PointSpawnNode_previous != PointSpawnNode || !m_RegisteredForEvents))
 		{
@@ -3376,7 +3376,7 @@ public class ScoreTracking : uScriptLogic
 	{
 		UnityEngine.GameObject Local_GameObject_GameObject = null;
 		object Local_Data_Object = string.Empty;
-		logic_uScriptAct_MemoryStreamWriterFlush_uScriptAct_MemoryStreamWriterFlush_314.In(Local_GameObject_GameObject, ref Local_Data_Object);
+		logic_uScriptAct_MemoryStreamWriterFlush_uScriptAct_MemoryStreamWriterFlush_314.In(Local_GameObject_GameObject, out Local_Data_Object);
 		local_ScoreData_System_Object = (object)Local_Data_Object;
 		bool Local_Out_Boolean = (bool)logic_uScriptAct_MemoryStreamWriterFlush_uScriptAct_MemoryStreamWriterFlush_314.Out;
 		if (Local_Out_Boolean == true )
