@@ -3041,7 +3041,7 @@ public class CrateDetails : uScriptLogic
         if(getlocalizedstring_Placeholders == null || getlocalizedstring_Placeholders.Length < getlocalizedstring_Placeholders_Length)
             System.Array.Resize<string>(ref getlocalizedstring_Placeholders, getlocalizedstring_Placeholders_Length);
         {
-            logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_207.In(getlocalizedstring_Key, out getlocalizedstring_Value, out getlocalizedstring_Placeholders);
+            logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_207.In(getlocalizedstring_Key, ref getlocalizedstring_Value, ref getlocalizedstring_Placeholders);
 
         }
         local_PrizesTxt_System_String = getlocalizedstring_Value;
@@ -3068,7 +3068,7 @@ public class CrateDetails : uScriptLogic
         if(getlocalizedstring_Placeholders == null || getlocalizedstring_Placeholders.Length < getlocalizedstring_Placeholders_Length)
             System.Array.Resize<string>(ref getlocalizedstring_Placeholders, getlocalizedstring_Placeholders_Length);
         {
-            logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_214.In(getlocalizedstring_Key, out getlocalizedstring_Value, out getlocalizedstring_Placeholders);
+            logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_214.In(getlocalizedstring_Key, ref getlocalizedstring_Value, ref getlocalizedstring_Placeholders);
 
         }
         local_CrateTxt_System_String = getlocalizedstring_Value;
