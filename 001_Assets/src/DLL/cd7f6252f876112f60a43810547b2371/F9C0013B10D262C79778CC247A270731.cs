@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using uScriptRuntime;
 
 [NodePath("Actions/Network")]
 [NodeCopyright("Copyright 2016 by Sample Works Inc.")]

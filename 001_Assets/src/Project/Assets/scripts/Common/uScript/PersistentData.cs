@@ -10,11 +10,17 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 	public enum DataType
 	{
 		Persistent,
+		Game = Persistent,
 		Runtime,
+		Instance = Runtime,
 		individual = Runtime,
 		All,
+		AutoDetect = All,
 		FileSafe = All,
-		Int = Persistent
+		Int = Persistent,
+		Int32 = Persistent,
+		RunTime = Runtime,
+		Float = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
