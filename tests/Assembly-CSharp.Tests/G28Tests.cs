@@ -57,7 +57,12 @@ public class G28Tests
 	public void EnteringTheTriggerCollectsThePickup()
 	{
 		Start();
-		Enter();
+		craft.transform.position = new Vector3(10f, 0f, 0f);
+		craft.AddComponent<Rigidbody>();
+		EngineLoop.Step(0.1f);
+		Assert.Empty(toCraft);
+		craft.transform.position = Vector3.zero;
+		EngineLoop.Step(0.1f); // the hull overlaps the pickup's trigger: the stand-in's physics sends OnTriggerEnter
 		Assert.Equal(new[] { "PickedUp 25" }, toCraft);
 		Assert.False(visuals.activeSelf);
 		Assert.Equal(new[] { "ReadyToDeactivate" }, toPickup);
