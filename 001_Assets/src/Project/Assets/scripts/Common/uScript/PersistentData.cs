@@ -13,6 +13,7 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Game = Persistent,
 		Runtime,
 		Instance = Runtime,
+		individual = Runtime,
 		All,
 		AutoDetect = All,
 		FileSafe = All,
