@@ -12,7 +12,12 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Persistent,
 		Runtime,
 		All,
-		FileSafe = All
+		FileSafe = All,
+		PlayerPrefs = Persistent,
+		TextFile = Persistent,
+		Session = Runtime,
+		Profile = Persistent,
+		Int = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
