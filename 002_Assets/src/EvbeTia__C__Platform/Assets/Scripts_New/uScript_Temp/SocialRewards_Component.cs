@@ -3,7 +3,7 @@ using UnityEngine;
 [AddComponentMenu("uScript/Graphs/SocialRewards")]
 public class SocialRewards_Component : uScriptCode
 {
-    public SocialRewards ExposedVariables = new SocialRewards();
+    public SocialRewardsParent ExposedVariables = new SocialRewardsParent();
     
     public UnityEngine.GameObject TWNum { get { return ExposedVariables.TWNum; } set { ExposedVariables.TWNum = value; } }
     public UnityEngine.GameObject YTNum { get { return ExposedVariables.YTNum; } set { ExposedVariables.YTNum = value; } }

@@ -17,7 +17,9 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		TextFile = Persistent,
 		Session = Runtime,
 		Profile = Persistent,
-		Int = Persistent
+		Int = Persistent,
+		Text = Persistent,
+		Auto = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);

@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+// G36 graph SocialRewardsParent: on a television the "Social" signal remembers the rating of this version, turns the
+// rate button off and opens the platform's feedback URL; elsewhere it asks for the menu.
+public class SocialRewardsParentTests
+{
+	private const PersistentData.DataType Persistent = PersistentData.DataType.Persistent;
+
+	public SocialRewardsParentTests()
+	{
+		EngineLoop.Reset();
+		foreach (string key in new[] { "FeedbackURLAndroid", "FeedbackURLAmazon", "FeedbackURL" })
+		{
+			PersistentData.Instance.SetString(key, "Settings", Persistent, "https://rate/" + key);
+		}
+	}
+
+	internal static GameObject AddGraph<T>(List<string> signals, System.Func<T, SocialRewardsParent> graphOf) where T : uScriptCode
+	{
+		GameObject menu = new GameObject("Social");
+		menu.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
+		T graph = menu.AddComponent<T>();
+		GameObject button = new GameObject("ARButton");
+		button.AddComponent<UIButton>();
+		graphOf(graph).ARButton = button;
+		EngineLoop.Step(0.1f);
+		new uScriptAct_SendSignal().SendSignal(menu, "Social");
+		return button;
+	}
+
+	private static SocialRewardsParent Parent(SocialRewardsParent_Component component) { return component.ExposedVariables; }
+
+	private static bool Stored(string key)
+	{
+		bool value;
+		new uScriptAct_GetPersistentDataBool().In(key, "Default", Persistent, false, out value);
+		return value;
+	}
+
+	[Fact]
+	public void OnAnAndroidTelevisionSocialRatesTheVersionTurnsTheButtonOffAndOpensTheAndroidUrl()
+	{
+		Input.touchSupported = false;
+		List<string> signals = new List<string>();
+		GameObject button = AddGraph<SocialRewardsParent_Component>(signals, Parent);
+
+		Assert.Equal("https://rate/FeedbackURLAndroid", Application.openedURL);
+		Assert.True(Stored("AppRated|1.0"));
+		Assert.True(Stored("AppRatedEver"));
+		Assert.False(button.GetComponent<UIButton>().isEnabled);
+		Assert.Equal(new[] { "Social" }, signals);
+	}
+
+	[Fact]
+	public void OtherTelevisionsOpenTheCommonUrl()
+	{
+		Application.platform = RuntimePlatform.tvOS;
+		AddGraph<SocialRewardsParent_Component>(new List<string>(), Parent);
+		Assert.Equal("https://rate/FeedbackURL", Application.openedURL);
+	}
+
+	[Fact]
+	public void OffTelevisionsSocialOpensTheMenuAndRatesNothing()
+	{
+		List<string> signals = new List<string>();
+		GameObject button = AddGraph<SocialRewardsParent_Component>(signals, Parent);
+
+		Assert.Equal(new[] { "Social", "MenuOpen" }, signals);
+		Assert.Null(Application.openedURL);
+		Assert.False(Stored("AppRatedEver"));
+		Assert.True(button.GetComponent<UIButton>().isEnabled);
+	}
+}
