@@ -25,6 +25,9 @@ public class UICamera : MonoBehaviour
 	private int mWidth;
 	private int mHeight;
 
+	// A new scene: the listeners, selection and hovered object of the last one went with it; the input is the mouse again.
+	static UICamera() { EngineLoop.Resetting += () => { onScreenResize = null; mSelected = null; hoveredObject = null; currentScheme = ControlScheme.Mouse; }; }
+
 	public Camera cachedCamera { get { return GetComponent<Camera>(); } }
 
 	public static GameObject selectedObject

@@ -19,7 +19,8 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		Profile = Persistent,
 		Int = Persistent,
 		Text = Persistent,
-		Auto = Persistent
+		Auto = Persistent,
+		Registry = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
