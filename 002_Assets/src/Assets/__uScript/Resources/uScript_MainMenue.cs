@@ -1031,7 +1031,7 @@ public class MainMenu : uScriptLogic
             local_EventData_UnityEngine_GameObject_previous = local_EventData_UnityEngine_GameObject;
         }
         In = local_EventData_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_73.In(In, ref Out);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_73.In(In, out Out);
         GameplayEventRoot = Out;
         if (GameplayEventRoot_previous != GameplayEventRoot || !(m_RegisteredForEvents)) {
             if (null != GameplayEventRoot_previous) {
@@ -1256,7 +1256,7 @@ public class MainMenu : uScriptLogic
     }
     private void Relay_True_99() {
         System.Boolean Bool = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_99.True(ref Bool);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_99.True(out Bool);
         local_TransitionActive_System_Boolean = Bool;
         System.Boolean SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_99.SetTrue;
         if (SetTrue == true) {
@@ -1265,7 +1265,7 @@ public class MainMenu : uScriptLogic
     }
     private void Relay_False_99() {
         System.Boolean Bool = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_99.False(ref Bool);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_99.False(out Bool);
         local_TransitionActive_System_Boolean = Bool;
         System.Boolean SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_99.SetTrue;
         if (SetTrue == true) {
@@ -1413,7 +1413,7 @@ public class MainMenu : uScriptLogic
     }
     private void Relay_True_125() {
         System.Boolean Bool = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_125.True(ref Bool);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_125.True(out Bool);
         local_PrivateMatch_System_Boolean = Bool;
         System.Boolean Out = logic_uScriptAct_SetBool_uScriptAct_SetBool_125.Out;
         if (Out == true) {
@@ -1422,7 +1422,7 @@ public class MainMenu : uScriptLogic
     }
     private void Relay_False_125() {
         System.Boolean Bool = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_125.False(ref Bool);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_125.False(out Bool);
         local_PrivateMatch_System_Boolean = Bool;
         System.Boolean Out = logic_uScriptAct_SetBool_uScriptAct_SetBool_125.Out;
         if (Out == true) {
@@ -1437,7 +1437,7 @@ public class MainMenu : uScriptLogic
         System.Boolean Value = (bool)false;
         Key = local_PrivateMatchKey_System_String;
         Collection = local_MPCollection_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_128.In(Key, Collection, DataType, DefaultValue, ref Value);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_128.In(Key, Collection, DataType, DefaultValue, out Value);
         local_PrivateMatch_System_Boolean = Value;
         System.Boolean Out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_128.Out;
         if (Out == true) {
@@ -1488,7 +1488,7 @@ public class MainMenu : uScriptLogic
         System.Single Duration = (float)6;
         System.Single TimeRemaining = (float)0;
         System.Boolean CountDown = (bool)false;
-        logic_uScriptAct_Delay_uScriptAct_Delay_142.In(Duration, ref TimeRemaining, CountDown);
+        logic_uScriptAct_Delay_uScriptAct_Delay_142.In(Duration, out TimeRemaining, CountDown);
         logic_uScriptAct_Delay_DrivenDelay_142 = true;
         System.Boolean Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_142.Immediate;
         System.Boolean AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_142.AfterDelay;
@@ -1504,7 +1504,7 @@ public class MainMenu : uScriptLogic
         System.Single Duration = (float)6;
         System.Single TimeRemaining = (float)0;
         System.Boolean CountDown = (bool)false;
-        logic_uScriptAct_Delay_uScriptAct_Delay_142.Stop(Duration, ref TimeRemaining, CountDown);
+        logic_uScriptAct_Delay_uScriptAct_Delay_142.Stop(Duration, out TimeRemaining, CountDown);
         logic_uScriptAct_Delay_DrivenDelay_142 = true;
         System.Boolean Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_142.Immediate;
         System.Boolean AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_142.AfterDelay;
@@ -1520,7 +1520,7 @@ public class MainMenu : uScriptLogic
         System.Single Duration = (float)6;
         System.Single TimeRemaining = (float)0;
         System.Boolean CountDown = (bool)false;
-        logic_uScriptAct_Delay_uScriptAct_Delay_142.Remaining(Duration, ref TimeRemaining, CountDown);
+        logic_uScriptAct_Delay_uScriptAct_Delay_142.Remaining(Duration, out TimeRemaining, CountDown);
         logic_uScriptAct_Delay_DrivenDelay_142 = true;
         System.Boolean Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_142.Immediate;
         System.Boolean AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_142.AfterDelay;
@@ -1534,7 +1534,7 @@ public class MainMenu : uScriptLogic
     }
     private void Relay_DrivenDelay_142() {
         System.Single TimeRemaining = (float)0;
-        logic_uScriptAct_Delay_DrivenDelay_142 = logic_uScriptAct_Delay_uScriptAct_Delay_142.DrivenDelay(ref TimeRemaining);
+        logic_uScriptAct_Delay_DrivenDelay_142 = logic_uScriptAct_Delay_uScriptAct_Delay_142.DrivenDelay(out TimeRemaining);
         if (logic_uScriptAct_Delay_DrivenDelay_142 == true) {
             System.Boolean Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_142.Immediate;
             System.Boolean AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_142.AfterDelay;
@@ -1586,7 +1586,7 @@ public class MainMenu : uScriptLogic
     }
     private void Relay_True_151() {
         System.Boolean Bool = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_151.True(ref Bool);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_151.True(out Bool);
         local_MenuActive_System_Boolean = Bool;
         System.Boolean SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_151.SetTrue;
         System.Boolean SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_151.SetFalse;
@@ -1599,7 +1599,7 @@ public class MainMenu : uScriptLogic
     }
     private void Relay_False_151() {
         System.Boolean Bool = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_151.False(ref Bool);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_151.False(out Bool);
         local_MenuActive_System_Boolean = Bool;
         System.Boolean SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_151.SetTrue;
         System.Boolean SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_151.SetFalse;
