@@ -51,7 +51,7 @@ public partial class TutorialSystem : uScriptLogic
         string SubType = "";
         string local_754_System_String = "";
         
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_752.In(local_LastLoadedHovercraft_System_String, local_GameplayCounts_System_String, Type, SubType, ref local_754_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_752.In(local_LastLoadedHovercraft_System_String, local_GameplayCounts_System_String, Type, SubType, out local_754_System_String);
         
         this.local_754_System_String = local_754_System_String;
         
@@ -131,7 +131,7 @@ public partial class TutorialSystem : uScriptLogic
         SeparatorArray[Separator_ArrayIncrementer++] = this.local_757_System_String;
         
         //This will add all items together using the separator value provided.
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_759.In(ItemArray, SeparatorArray, SeparationString, ref local_467_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_759.In(ItemArray, SeparatorArray, SeparationString, out local_467_System_String);
         
         local_SelectedModel_System_String = local_467_System_String;
         //Signal output if the operation is successful.
@@ -170,7 +170,7 @@ public partial class TutorialSystem : uScriptLogic
         bool ToLower = false;
         string local_461_System_String = "";
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_764.In(local_466_System_String, Set, ToUpper, ToLower, ref local_461_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_764.In(local_466_System_String, Set, ToUpper, ToLower, out local_461_System_String);
         
         local_Starter_System_String = local_461_System_String;
         //Signal output if the operation is successful.
@@ -189,7 +189,7 @@ public partial class TutorialSystem : uScriptLogic
         bool ToLower = false;
         string local_461_System_String = "";
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_768.In(local_466_System_String, Set, ToUpper, ToLower, ref local_461_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_768.In(local_466_System_String, Set, ToUpper, ToLower, out local_461_System_String);
         
         local_Starter_System_String = local_461_System_String;
         //Signal output if the operation is successful.
@@ -208,7 +208,7 @@ public partial class TutorialSystem : uScriptLogic
         bool ToLower = false;
         string local_461_System_String = "";
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_770.In(local_466_System_String, Set, ToUpper, ToLower, ref local_461_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_770.In(local_466_System_String, Set, ToUpper, ToLower, out local_461_System_String);
         
         local_Starter_System_String = local_461_System_String;
         //Signal output if the operation is successful.
@@ -229,7 +229,7 @@ public partial class TutorialSystem : uScriptLogic
         bool Set = false;
         bool local_773_System_Boolean = default(bool);
         
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_775.In(local_Starter5Star_System_String, local_PurchasedModels_System_String, Type, Set, ref local_773_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_775.In(local_Starter5Star_System_String, local_PurchasedModels_System_String, Type, Set, out local_773_System_Boolean);
         
         local_777_System_Boolean = local_773_System_Boolean;
         //Signal output if the operation is successful.
@@ -288,7 +288,7 @@ public partial class TutorialSystem : uScriptLogic
         SeparatorArray[Separator_ArrayIncrementer++] = this.local_782_System_String;
         
         //This will add all items together using the separator value provided.
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_779.In(ItemArray, SeparatorArray, SeparationString, ref local_467_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_779.In(ItemArray, SeparatorArray, SeparationString, out local_467_System_String);
         
         local_Starter5Star_System_String = local_467_System_String;
         //Signal output if the operation is successful.
@@ -309,7 +309,7 @@ public partial class TutorialSystem : uScriptLogic
         bool Set = false;
         bool local_774_System_Boolean = default(bool);
         
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_784.In(local_Starter4Star_System_String, local_PurchasedModels_System_String, Type, Set, ref local_774_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_784.In(local_Starter4Star_System_String, local_PurchasedModels_System_String, Type, Set, out local_774_System_Boolean);
         
         local_785_System_Boolean = local_774_System_Boolean;
         //Signal output if the operation is successful.
@@ -351,7 +351,7 @@ public partial class TutorialSystem : uScriptLogic
         SeparatorArray[Separator_ArrayIncrementer++] = this.local_783_System_String;
         
         //This will add all items together using the separator value provided.
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_788.In(ItemArray, SeparatorArray, SeparationString, ref local_467_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_788.In(ItemArray, SeparatorArray, SeparationString, out local_467_System_String);
         
         local_Starter4Star_System_String = local_467_System_String;
         //Signal output if the operation is successful.
@@ -389,7 +389,7 @@ public partial class TutorialSystem : uScriptLogic
         bool Set = false;
         bool local_775_System_Boolean = default(bool);
         
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_792.In(local_Starter3Star_System_String, local_PurchasedModels_System_String, Type, Set, ref local_775_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_792.In(local_Starter3Star_System_String, local_PurchasedModels_System_String, Type, Set, out local_775_System_Boolean);
         
         local_793_System_Boolean = local_775_System_Boolean;
         //Signal output if the operation is successful.
@@ -431,7 +431,7 @@ public partial class TutorialSystem : uScriptLogic
         SeparatorArray[Separator_ArrayIncrementer++] = this.local_791_System_String;
         
         //This will add all items together using the separator value provided.
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_796.In(ItemArray, SeparatorArray, SeparationString, ref local_467_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_796.In(ItemArray, SeparatorArray, SeparationString, out local_467_System_String);
         
         local_Starter3Star_System_String = local_467_System_String;
         //Signal output if the operation is successful.
@@ -469,7 +469,7 @@ public partial class TutorialSystem : uScriptLogic
         bool Set = false;
         bool local_776_System_Boolean = default(bool);
         
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_800.In(local_Starter2Star_System_String, local_PurchasedModels_System_String, Type, Set, ref local_776_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_800.In(local_Starter2Star_System_String, local_PurchasedModels_System_String, Type, Set, out local_776_System_Boolean);
         
         local_801_System_Boolean = local_776_System_Boolean;
         //Signal output if the operation is successful.
@@ -511,7 +511,7 @@ public partial class TutorialSystem : uScriptLogic
         SeparatorArray[Separator_ArrayIncrementer++] = this.local_799_System_String;
         
         //This will add all items together using the separator value provided.
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_804.In(ItemArray, SeparatorArray, SeparationString, ref local_467_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_804.In(ItemArray, SeparatorArray, SeparationString, out local_467_System_String);
         
         local_Starter2Star_System_String = local_467_System_String;
         //Signal output if the operation is successful.
@@ -547,7 +547,7 @@ public partial class TutorialSystem : uScriptLogic
         bool ToLower = false;
         string local_805_System_String = "";
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_808.In(local_Starter5Star_System_String, Set, ToUpper, ToLower, ref local_805_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_808.In(local_Starter5Star_System_String, Set, ToUpper, ToLower, out local_805_System_String);
         
         local_Starter_System_String = local_805_System_String;
         //Signal output if the operation is successful.
@@ -566,7 +566,7 @@ public partial class TutorialSystem : uScriptLogic
         bool ToLower = false;
         string local_809_System_String = "";
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_811.In(local_Starter4Star_System_String, Set, ToUpper, ToLower, ref local_809_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_811.In(local_Starter4Star_System_String, Set, ToUpper, ToLower, out local_809_System_String);
         
         local_Starter_System_String = local_809_System_String;
         //Signal output if the operation is successful.
@@ -585,7 +585,7 @@ public partial class TutorialSystem : uScriptLogic
         bool ToLower = false;
         string local_811_System_String = "";
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_813.In(local_Starter3Star_System_String, Set, ToUpper, ToLower, ref local_811_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_813.In(local_Starter3Star_System_String, Set, ToUpper, ToLower, out local_811_System_String);
         
         local_Starter_System_String = local_811_System_String;
         //Signal output if the operation is successful.
@@ -604,7 +604,7 @@ public partial class TutorialSystem : uScriptLogic
         bool ToLower = false;
         string local_813_System_String = "";
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_815.In(local_Starter2Star_System_String, Set, ToUpper, ToLower, ref local_813_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_815.In(local_Starter2Star_System_String, Set, ToUpper, ToLower, out local_813_System_String);
         
         local_Starter_System_String = local_813_System_String;
         //Signal output if the operation is successful.
@@ -642,7 +642,7 @@ public partial class TutorialSystem : uScriptLogic
         bool Set = false;
         bool local_PrevIsUserModel_System_Boolean = default(bool);
         
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_821.In(local_LastLoadedModel_System_String, local_GameplayCounts_System_String, Type, Set, ref local_PrevIsUserModel_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_821.In(local_LastLoadedModel_System_String, local_GameplayCounts_System_String, Type, Set, out local_PrevIsUserModel_System_Boolean);
         
         this.local_PrevIsUserModel_System_Boolean = local_PrevIsUserModel_System_Boolean;
         
