@@ -25,8 +25,8 @@ public class UICamera : MonoBehaviour
 	private int mWidth;
 	private int mHeight;
 
-	// A new scene: the listeners of the last one went with it.
-	static UICamera() { EngineLoop.Resetting += () => onScreenResize = null; }
+	// A new scene: the listeners, selection and hovered object of the last one went with it; the input is the mouse again.
+	static UICamera() { EngineLoop.Resetting += () => { onScreenResize = null; mSelected = null; hoveredObject = null; currentScheme = ControlScheme.Mouse; }; }
 
 	public Camera cachedCamera { get { return GetComponent<Camera>(); } }
 

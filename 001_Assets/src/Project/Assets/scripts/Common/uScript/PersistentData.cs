@@ -33,7 +33,10 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		IntData = Persistent,
 		Local = Persistent,
 		Person = Persistent,
-		Player = Persistent
+		Player = Persistent,
+		Text = Persistent,
+		Auto = Persistent,
+		Registry = Persistent
 	}
 
 	public delegate void DataModified<T>(string key, string collection, DataType type, T previousValue, T currentValue);
