@@ -7,7 +7,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 target = new UnityEngine.Vector3();
         UnityEngine.Vector3 normalized = new UnityEngine.Vector3();
         target = local_25_UnityEngine_Vector3;
-        logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_26.In(target, ref normalized);
+        logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_26.In(target, out normalized);
         local_27_UnityEngine_Vector3 = normalized;
         bool outFired = logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_26.Out;
         if (outFired)
@@ -23,7 +23,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 result = new UnityEngine.Vector3();
         vector = local_Forward_UnityEngine_Vector3;
         factor = BlindFireRange;
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_31.In(vector, factor, ref result);
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_31.In(vector, factor, out result);
         local_34_UnityEngine_Vector3 = result;
         bool outFired = logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_31.Out;
         if (outFired)
@@ -39,7 +39,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 sum = new UnityEngine.Vector3();
         a = local_34_UnityEngine_Vector3;
         b = local_Position_UnityEngine_Vector3;
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_33.In(a, b, ref sum);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_33.In(a, b, out sum);
         local_Range_UnityEngine_Vector3 = sum;
         bool outFired = logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_33.Out;
         if (outFired)
@@ -103,7 +103,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 right = new UnityEngine.Vector3(0f, 0f, 0f);
         UnityEngine.Vector3 up = new UnityEngine.Vector3(0f, 0f, 0f);
         target = owner_Connection_45;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_47.In(target, getLocal, ref position, ref rotation, ref eulerAngles, ref forward, ref right, ref up);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_47.In(target, getLocal, out position, out rotation, out eulerAngles, out forward, out right, out up);
         local_Position_UnityEngine_Vector3 = position;
         local_Forward_UnityEngine_Vector3 = forward;
         bool outFired = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_47.Out;
@@ -119,7 +119,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 position = new UnityEngine.Vector3();
         UnityEngine.Space space = UnityEngine.Space.World;
         target = owner_Connection_19;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_49.In(target, ref position, space);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_49.In(target, out position, space);
         local_Position_UnityEngine_Vector3 = position;
         bool outFired = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_49.Out;
         if (outFired)
@@ -138,7 +138,7 @@ public partial class AttackDamageOverTime : uScriptLogic
             local_CurrentTarget_UnityEngine_GameObject_previous = local_CurrentTarget_UnityEngine_GameObject;
         }
         target = local_CurrentTarget_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_54.In(target, ref position, space);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_54.In(target, out position, space);
         local_Range_UnityEngine_Vector3 = position;
         bool outFired = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_54.Out;
         if (outFired)
@@ -153,7 +153,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 position = new UnityEngine.Vector3();
         UnityEngine.Space space = UnityEngine.Space.World;
         target = owner_Connection_51;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_55.In(target, ref position, space);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_55.In(target, out position, space);
         local_Position_UnityEngine_Vector3 = position;
         bool outFired = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_55.Out;
         if (outFired)
@@ -167,7 +167,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 value = new UnityEngine.Vector3();
         UnityEngine.Vector3 output = new UnityEngine.Vector3();
         value = local_Range_UnityEngine_Vector3;
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_60.In(value, ref output);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_60.In(value, out output);
         local_HitLocation_UnityEngine_Vector3 = output;
         bool outFired = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_60.Out;
         if (outFired)
@@ -208,7 +208,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     private void Relay_True_70()
     {
         bool value = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_70.True(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_70.True(out value);
         local_Activated_System_Boolean = value;
         bool outFired = logic_uScriptAct_SetBool_uScriptAct_SetBool_70.Out;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_70.SetTrue;
@@ -233,7 +233,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     private void Relay_False_70()
     {
         bool value = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_70.False(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_70.False(out value);
         local_Activated_System_Boolean = value;
         bool outFired = logic_uScriptAct_SetBool_uScriptAct_SetBool_70.Out;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_70.SetTrue;
@@ -429,7 +429,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     {
         float value = 0f;
         float output = 0f;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_101.In(value, ref output);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_101.In(value, out output);
         local_DelayDelta_System_Single = output;
         bool outFired = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_101.Out;
         if (outFired)
@@ -445,7 +445,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 sum = new UnityEngine.Vector3();
         a = local_DamageLoc_UnityEngine_Vector3;
         b = local_TargetPos_UnityEngine_Vector3;
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_106.In(a, b, ref sum);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_106.In(a, b, out sum);
         local_TargetPos_UnityEngine_Vector3 = sum;
         bool outFired = logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_106.Out;
         if (outFired)
@@ -463,7 +463,7 @@ public partial class AttackDamageOverTime : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         value = local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_108.In(value, ref output);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_108.In(value, out output);
         local_DamageRecipient_UnityEngine_GameObject = output;
         RefreshDamageRecipientListener();
     }
@@ -573,7 +573,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     private void Relay_True_129()
     {
         bool value = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_129.True(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_129.True(out value);
         local_AttackPfxPlaying_System_Boolean = value;
         bool outFired = logic_uScriptAct_SetBool_uScriptAct_SetBool_129.Out;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_129.SetTrue;
@@ -595,7 +595,7 @@ public partial class AttackDamageOverTime : uScriptLogic
     private void Relay_False_129()
     {
         bool value = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_129.False(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_129.False(out value);
         local_AttackPfxPlaying_System_Boolean = value;
         bool outFired = logic_uScriptAct_SetBool_uScriptAct_SetBool_129.Out;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_129.SetTrue;
@@ -664,7 +664,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 result = new UnityEngine.Vector3();
         vector = local_Direction_UnityEngine_Vector3;
         factor = local_DistToTarget_System_Single;
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_134.In(vector, factor, ref result);
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_134.In(vector, factor, out result);
         local_138_UnityEngine_Vector3 = result;
         bool outFired = logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_134.Out;
         if (outFired)
@@ -680,7 +680,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Vector3 sum = new UnityEngine.Vector3();
         a = local_138_UnityEngine_Vector3;
         b = local_Position_UnityEngine_Vector3;
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_137.In(a, b, ref sum);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_137.In(a, b, out sum);
         local_Position_UnityEngine_Vector3 = sum;
         bool outFired = logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_137.Out;
         if (outFired)

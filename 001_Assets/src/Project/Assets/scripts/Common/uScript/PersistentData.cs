@@ -25,6 +25,8 @@ public class PersistentData : SingletonMonoBehavior<PersistentData>
 		String = Persistent,
 		Session = Runtime,
 		Saved = Persistent,
+		SAVED = Persistent,
+		TEMPORARY = Runtime,
 		Network = Runtime,
 		PlayerPrefs = Persistent,
 		TextFile = Persistent,
