@@ -2,7 +2,6 @@ using System;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using UnityEngine;
-using UnityEngine.Events;
 
 public partial class AttackDamageOverTime : uScriptLogic {
 	private void Relay_In_570()
