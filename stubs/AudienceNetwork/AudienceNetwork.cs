@@ -9,6 +9,7 @@ namespace AudienceNetwork
 	{
 		private static readonly AdPlacements placements = new AdPlacements();
 		private readonly string placementId;
+		private bool disposed;
 
 		public Action InterstitialAdDidLoad;
 		public Action<string> InterstitialAdDidFailWithError;
@@ -18,19 +19,20 @@ namespace AudienceNetwork
 
 		public InterstitialAd(string placementId) { this.placementId = placementId; }
 
-		public void LoadAd() { placements.Load(placementId, () => InterstitialAdDidLoad?.Invoke()); }
+		public void LoadAd() { placements.Load(placementId, () => { if (!disposed) InterstitialAdDidLoad?.Invoke(); }); }
 
 		public bool IsValid() { return placements.IsReady(placementId); }
 
 		public void Show() { placements.Show(placementId, null, () => { InterstitialAdWillClose?.Invoke(); InterstitialAdDidClose?.Invoke(); }, null); }
 
-		public void Dispose() { placements.Release(placementId); }
+		public void Dispose() { disposed = true; placements.Release(placementId); }
 	}
 
 	public sealed class RewardedVideoAd : IDisposable
 	{
 		private static readonly AdPlacements placements = new AdPlacements();
 		private readonly string placementId;
+		private bool disposed;
 
 		public Action RewardedVideoAdDidLoad;
 		public Action<string> RewardedVideoAdDidFailWithError;
@@ -41,12 +43,12 @@ namespace AudienceNetwork
 
 		public RewardedVideoAd(string placementId) { this.placementId = placementId; }
 
-		public void LoadAd() { placements.Load(placementId, () => RewardedVideoAdDidLoad?.Invoke()); }
+		public void LoadAd() { placements.Load(placementId, () => { if (!disposed) RewardedVideoAdDidLoad?.Invoke(); }); }
 
 		public bool IsValid() { return placements.IsReady(placementId); }
 
 		public void Show() { placements.Show(placementId, () => RewardedVideoAdWillLogImpression?.Invoke(), () => { RewardedVideoAdWillClose?.Invoke(); RewardedVideoAdDidClose?.Invoke(); }, null); }
 
-		public void Dispose() { placements.Release(placementId); }
+		public void Dispose() { disposed = true; placements.Release(placementId); }
 	}
 }

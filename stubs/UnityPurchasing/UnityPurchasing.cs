@@ -122,6 +122,8 @@ namespace UnityEngine.Purchasing
 	{
 		internal static readonly Dictionary<string, (DateTime purchase, DateTime expire)> owned = new Dictionary<string, (DateTime, DateTime)>();
 
+		static UnityPurchasing() { EngineLoop.Resetting += owned.Clear; }
+
 		public static void Initialize(IStoreListener listener, ConfigurationBuilder builder)
 		{
 			Store store = new Store(listener, new ProductCollection(builder.products.ConvertAll(d => new Product(d, true)).ToArray()));

@@ -93,4 +93,21 @@ public class N18Tests
 		Assert.Equal(start.ToString("o"), startTime);
 		Assert.Equal(expire.ToString("o"), expireTime);
 	}
+
+	[Fact]
+	public void OwnedProductGoesWithTheScene()
+	{
+		UnityPurchasing.MarkOwned("club_monthly", DateTime.UtcNow, DateTime.UtcNow.AddDays(30));
+		EngineLoop.Reset();
+		GameObject owner = new GameObject("Store");
+		uScriptAct_UIAP_Init init = new uScriptAct_UIAP_Init();
+		init.SetParent(owner);
+		init.In(null, null, new[] { "club_monthly" });
+
+		bool subscribed, expired, cancelled, freeTrial;
+		uScriptAct_UIAP_GetProductSubscriptionState state = new uScriptAct_UIAP_GetProductSubscriptionState();
+		state.SetParent(owner);
+		state.In("club_monthly", out subscribed, out expired, out cancelled, out freeTrial);
+		Assert.False(subscribed);
+	}
 }

@@ -64,4 +64,16 @@ public class N28Tests
 		rewarded.In("ios-rewarded", "android-rewarded", out placementId);
 		Assert.True(rewarded.False);
 	}
+
+	[Fact]
+	public void PlacementLoadedTwiceInOneFrameLoadsOnce()
+	{
+		string placementId;
+		uScriptAct_FBA_LoadInterstitial load = new uScriptAct_FBA_LoadInterstitial();
+		load.SetParent(go);
+		load.In("ios-interstitial", "android-interstitial", out placementId);
+		load.In("ios-interstitial", "android-interstitial", out placementId);
+		EngineLoop.Step(0.02f);
+		Assert.Equal(new[] { "load android-interstitial" }, events);
+	}
 }
