@@ -65,5 +65,6 @@ public class G15Tests
 		EngineLoop.Step(0.1f);
 		Assert.Equal(1.5f, Variable<float>("local_AspectRatio_System_Single"), 4);
 		Assert.Equal(45f, Variable<float>("local_NewFOV_System_Single"), 4);
+		Assert.Equal(45f, graph.Camera.GetComponent<Camera>().fieldOfView, 4);
 	}
 }

@@ -17,20 +17,18 @@ public class SocialRewardsParentTests
 		}
 	}
 
-	internal static GameObject AddGraph<T>(List<string> signals, System.Func<T, SocialRewardsParent> graphOf) where T : uScriptCode
+	private static GameObject AddGraph(List<string> signals)
 	{
 		GameObject menu = new GameObject("Social");
 		menu.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
-		T graph = menu.AddComponent<T>();
+		SocialRewardsParent_Component graph = menu.AddComponent<SocialRewardsParent_Component>();
 		GameObject button = new GameObject("ARButton");
 		button.AddComponent<UIButton>();
-		graphOf(graph).ARButton = button;
+		graph.ARButton = button;
 		EngineLoop.Step(0.1f);
 		new uScriptAct_SendSignal().SendSignal(menu, "Social");
 		return button;
 	}
-
-	private static SocialRewardsParent Parent(SocialRewardsParent_Component component) { return component.ExposedVariables; }
 
 	private static bool Stored(string key)
 	{
@@ -44,7 +42,7 @@ public class SocialRewardsParentTests
 	{
 		Input.touchSupported = false;
 		List<string> signals = new List<string>();
-		GameObject button = AddGraph<SocialRewardsParent_Component>(signals, Parent);
+		GameObject button = AddGraph(signals);
 
 		Assert.Equal("https://rate/FeedbackURLAndroid", Application.openedURL);
 		Assert.True(Stored("AppRated|1.0"));
@@ -57,7 +55,7 @@ public class SocialRewardsParentTests
 	public void OtherTelevisionsOpenTheCommonUrl()
 	{
 		Application.platform = RuntimePlatform.tvOS;
-		AddGraph<SocialRewardsParent_Component>(new List<string>(), Parent);
+		AddGraph(new List<string>());
 		Assert.Equal("https://rate/FeedbackURL", Application.openedURL);
 	}
 
@@ -65,7 +63,7 @@ public class SocialRewardsParentTests
 	public void OffTelevisionsSocialOpensTheMenuAndRatesNothing()
 	{
 		List<string> signals = new List<string>();
-		GameObject button = AddGraph<SocialRewardsParent_Component>(signals, Parent);
+		GameObject button = AddGraph(signals);
 
 		Assert.Equal(new[] { "Social", "MenuOpen" }, signals);
 		Assert.Null(Application.openedURL);

@@ -252,18 +252,15 @@ public partial class HoverCameraControl : uScriptLogic
 		logic_uScriptAct_SetInt_uScriptAct_SetInt_136.In(local_Value_System_Int32, out local_Target_System_Int32);
 	}
 
+	// Set Camera FOV 303 and 748 set the graph's Camera to the FOV that relays 766 and 757 of the pieces compute.
 	void Relay_In_303()
 	{
-		UnityEngine.GameObject local_Target_UnityEngine_GameObject = null;
-		float local_FOVValue_System_Single = 0f;
-		logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_303.In(local_Target_UnityEngine_GameObject, local_FOVValue_System_Single);
+		logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_303.In(Camera, local_NewFOV_System_Single);
 	}
 
 	void Relay_In_748()
 	{
-		UnityEngine.GameObject local_Target_UnityEngine_GameObject = null;
-		float local_FOVValue_System_Single = 0f;
-		logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_748.In(local_Target_UnityEngine_GameObject, local_FOVValue_System_Single);
+		logic_uScriptAct_SetCameraFOV_uScriptAct_SetCameraFOV_748.In(Camera, local_NewFOV_System_Single);
 	}
 
 	void Relay_In_311()

@@ -3,7 +3,7 @@ using UnityEngine;
 [AddComponentMenu("uScript/Graphs/SocialRewards")]
 public class SocialRewards_Component : uScriptCode
 {
-    public SocialRewardsParent ExposedVariables = new SocialRewardsParent();
+    public SocialRewards ExposedVariables = new SocialRewards();
     
     public UnityEngine.GameObject TWNum { get { return ExposedVariables.TWNum; } set { ExposedVariables.TWNum = value; } }
     public UnityEngine.GameObject YTNum { get { return ExposedVariables.YTNum; } set { ExposedVariables.YTNum = value; } }

@@ -11,17 +11,6 @@ public class SocialRewardsParent : uScriptLogic
     bool m_RegisteredForEvents = false;
 
     public GameObject ARButton;
-    public GameObject TWNum;
-    public GameObject YTNum;
-    public string RewardKey = "";
-    public GameObject FBNum;
-    public GameObject IGNum;
-    public Color EnabledColor;
-    public GameObject FBButton;
-    public GameObject TWButton;
-    public GameObject IGButton;
-    public GameObject YTButton;
-    public Color DisabledColor;
 
     private GameObject ARButton_previous = null;
     private RuntimePlatform local_Platform_UnityEngine_RuntimePlatform;
