@@ -80,6 +80,46 @@ public class N16Tests
 		Assert.Equal(new[] { "not active", "joined", "not in region", "described", "busy", "found", "none", "created" }, fired);
 	}
 
+	private static uScript_AmazonGameLiftClient ClientEvents()
+	{
+		return new UnityEngine.GameObject("GameLift Client Events").AddComponent<uScript_AmazonGameLiftClient>();
+	}
+
+	[Fact]
+	public void TheClientEventsGiveTheGameSessionToJoinAndTheServerToConnectTo()
+	{
+		uScript_AmazonGameLiftClient events = ClientEvents();
+		string gameSessionId = null, playerSessionId = null, ipAddress = null;
+		int port = 0;
+		events.GameSessionCreatedEvent += (sender, args) => gameSessionId = args.GameSessionId;
+		events.PlayerSessionCreatedEvent += (sender, args) => { playerSessionId = args.PlayerSessionId; ipAddress = args.IpAddress; port = args.Port; };
+		new uScriptAct_ServerListen().In("localhost", 7777, null);
+		new uScriptAct_AGL_ClientCreateGameSession().In(4);
+		Step();
+		new uScriptAct_AGL_ServerActivateGameSession().In();
+		new uScriptAct_AGL_ClientCreatePlayerSession().In(gameSessionId, Fleet, Region);
+		Step();
+		uScriptAct_AGL_ServerAcceptPlayerSession accept = new uScriptAct_AGL_ServerAcceptPlayerSession();
+		accept.In(playerSessionId);
+		new uScriptAct_ClientConnectToServer().In(ipAddress, port, null);
+		Step();
+		uScriptCon_ClientIsConnected connected = new uScriptCon_ClientIsConnected();
+		connected.In();
+		Assert.True(accept.Success && connected.True);
+	}
+
+	[Fact]
+	public void ARequestThatFailsRaisesNoClientEvent()
+	{
+		ClientEvents().GameSessionCreatedEvent += (sender, args) => fired.Add("created");
+		uScriptAct_AGL_ClientCreateGameSession create = new uScriptAct_AGL_ClientCreateGameSession();
+		create.CreationFailed += (sender, args) => fired.Add("no process");
+		new uScriptAct_AGL_ServerSetHealthyState().In(false);
+		create.In(2);
+		Step();
+		Assert.Equal(new[] { "no process" }, fired);
+	}
+
 	[Fact]
 	public void AcceptedPlayerSessionsCountTowardTheMatchmadeSessionAndRemovedOnesNoLonger()
 	{

@@ -8,8 +8,16 @@ using UnityEngine;
 // a new player id, creates and searches game sessions on its fleet, describes game sessions, creates player sessions,
 // and starts, describes and stops matchmaking. A request that starts returns true and later answers its node with an
 // identifier, empty on failure. It keeps the player session that the player got last (created or matchmade).
+// A request that succeeds also raises its event with its result, for the GameLift client events (uScript_AmazonGameLiftClient).
 public class AmazonGameLiftClientManager : SingletonMonoBehavior<AmazonGameLiftClientManager>
 {
+	public event Action<string> GameSessionCreatedEvent;
+	public event Action<string> GameSessionFoundEvent;
+	public event Action<string, string> GameSessionDescribedEvent;
+	public event Action<string, string, int> PlayerSessionCreatedEvent;
+	public event Action<string> MatchmakingStartedEvent;
+	public event Action<string, string> MatchmakingDescribedEvent;
+
 	[Tooltip("The fleet on which the client creates and searches for game sessions.")]
 	public string fleetId;
 
@@ -43,7 +51,7 @@ public class AmazonGameLiftClientManager : SingletonMonoBehavior<AmazonGameLiftC
 		}
 
 		client.CreateGameSessionAsync(new CreateGameSessionRequest { FleetId = fleetId, MaximumPlayerSessionCount = playerCount },
-			(response, error) => onComplete((error == null) ? response.GameSession.GameSessionId : string.Empty));
+			(response, error) => onComplete(Raise(GameSessionCreatedEvent, (error == null) ? response.GameSession.GameSessionId : string.Empty)));
 		return true;
 	}
 
@@ -55,7 +63,7 @@ public class AmazonGameLiftClientManager : SingletonMonoBehavior<AmazonGameLiftC
 		}
 
 		client.SearchGameSessionsAsync(new SearchGameSessionsRequest { FleetId = fleetId },
-			(response, error) => onComplete((error == null && response.GameSessions.Count > 0) ? response.GameSessions[0].GameSessionId : string.Empty));
+			(response, error) => onComplete(Raise(GameSessionFoundEvent, (error == null && response.GameSessions.Count > 0) ? response.GameSessions[0].GameSessionId : string.Empty)));
 		return true;
 	}
 
@@ -66,8 +74,19 @@ public class AmazonGameLiftClientManager : SingletonMonoBehavior<AmazonGameLiftC
 			return false;
 		}
 
-		ClientForRegion(fleetRegion).DescribeGameSessionsAsync(new DescribeGameSessionsRequest { GameSessionId = gameSessionId, FleetId = gameSessionFleetId },
-			(response, error) => onComplete((error == null && response.GameSessions.Count > 0) ? response.GameSessions[0].GameSessionId : string.Empty));
+		ClientForRegion(fleetRegion).DescribeGameSessionsAsync(new DescribeGameSessionsRequest { GameSessionId = gameSessionId, FleetId = gameSessionFleetId }, (response, error) =>
+		{
+			GameSession session = (error == null && response.GameSessions.Count > 0) ? response.GameSessions[0] : null;
+
+			if (session == null)
+			{
+				onComplete(string.Empty);
+				return;
+			}
+
+			GameSessionDescribedEvent?.Invoke(session.GameSessionId, session.Status);
+			onComplete(session.GameSessionId);
+		});
 		return true;
 	}
 
@@ -88,6 +107,7 @@ public class AmazonGameLiftClientManager : SingletonMonoBehavior<AmazonGameLiftC
 			}
 
 			PlayerSessionId = response.PlayerSession.PlayerSessionId;
+			PlayerSessionCreatedEvent?.Invoke(PlayerSessionId, response.PlayerSession.IpAddress, response.PlayerSession.Port);
 			onComplete(PlayerSessionId, response.PlayerSession.IpAddress, response.PlayerSession.Port);
 		});
 		return true;
@@ -107,7 +127,7 @@ public class AmazonGameLiftClientManager : SingletonMonoBehavior<AmazonGameLiftC
 		player.PlayerAttributes["blocked"] = new AttributeValue { SL = new List<string>(blockedPlayers ?? new string[0]) };
 
 		client.StartMatchmakingAsync(new StartMatchmakingRequest { ConfigurationName = configuration, Players = new List<Player> { player } },
-			(response, error) => onComplete((error == null) ? response.MatchmakingTicket.TicketId : string.Empty));
+			(response, error) => onComplete(Raise(MatchmakingStartedEvent, (error == null) ? response.MatchmakingTicket.TicketId : string.Empty)));
 		return true;
 	}
 
@@ -137,6 +157,7 @@ public class AmazonGameLiftClientManager : SingletonMonoBehavior<AmazonGameLiftC
 				PlayerSessionId = matched.PlayerSessionId;
 			}
 
+			MatchmakingDescribedEvent?.Invoke(ticket.TicketId, ticket.Status);
 			onComplete(ticket.TicketId);
 		});
 		return true;
@@ -162,6 +183,17 @@ public class AmazonGameLiftClientManager : SingletonMonoBehavior<AmazonGameLiftC
 		}
 
 		PlayerId = PlayerSessionId = string.Empty;
+	}
+
+	// Raises the request's event with its identifier, if it has one, and answers with the identifier.
+	private static string Raise(Action<string> completed, string id)
+	{
+		if (!string.IsNullOrEmpty(id))
+		{
+			completed?.Invoke(id);
+		}
+
+		return id;
 	}
 
 	private AmazonGameLiftClient ClientForRegion(string fleetRegion)
