@@ -43,4 +43,23 @@ public class N03Tests
 		Assert.Same(near, hit);
 		Assert.Equal(4.5f, distance, 3);
 	}
+
+	[Fact]
+	public void ParticleStartSpeedGivesTheLowerAndUpperConstants()
+	{
+		GameObject effect = new GameObject("Sparks");
+		ParticleSystem.MainModule main = effect.AddComponent<ParticleSystem>().main;
+		main.startSpeed = new ParticleSystem.MinMaxCurve(2f, 8f);
+		new uScriptAct_GetParticleStartSpeed().In(effect, out float min, out float max);
+		Assert.Equal((2f, 8f), (min, max));
+	}
+
+	[Fact]
+	public void ForcedRenderToTextureIsSizedFromTheRenderTextureRenderedInto()
+	{
+		Camera camera = new GameObject("Camera").AddComponent<Camera>();
+		camera.backgroundColor = Color.red;
+		new uScriptAct_CameraForceRenderToTexture2D().In(camera.gameObject, new RenderTexture(4, 2, 0), out Texture2D result);
+		Assert.Equal((4, 2, Color.red), (result.width, result.height, result.GetPixel(3, 1)));
+	}
 }

@@ -89,6 +89,9 @@ public class N30Tests
 		uScriptAct_GC_GetNextHighestScore next = new uScriptAct_GC_GetNextHighestScore();
 		next.In(100, false, out string id, out bool isRequest, out int index, false);
 		Assert.Equal(("bob", false, 2), (id, isRequest, index));
+		// Excluded, the local user's own score is passed over
+		next.In(50, false, out id, out isRequest, out index, true);
+		Assert.Equal("bob", id);
 		next.In(100, true, out id, out isRequest, out index, false);
 		Assert.Equal(("ann", true, 0), (id, isRequest, index));
 		next.In(200, true, out id, out isRequest, out index, false);

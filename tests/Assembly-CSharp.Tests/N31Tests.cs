@@ -53,10 +53,20 @@ public class N31Tests
 		next.In(40, false, out id, out isRequest, out index, true);
 		Assert.True(next.Failure);
 
+		new uScriptAct_FB_RefreshAppRequests().In(false);
 		new uScriptAct_FB_Logout().In();
 		new uScriptAct_FB_GetUserId().In(out string localId);
 		new uScriptAct_FB_GetUserCount().In(out total, out installed);
 		Assert.Equal((string.Empty, 0), (localId, total));
+
+		// The next user's data is loaded, not the cache
+		FB.deviceUser = new FacebookUser { id = "eve", name = "Eve" };
+		new uScriptAct_FB_Login().In("email", false);
+		uScriptAct_FB_RefreshFriendList friends = new uScriptAct_FB_RefreshFriendList();
+		uScriptAct_FB_RefreshAppRequests requests = new uScriptAct_FB_RefreshAppRequests();
+		friends.In(false);
+		requests.In(false);
+		Assert.Equal((true, true), (friends.Refreshing, requests.Refreshing));
 	}
 
 	[Fact]

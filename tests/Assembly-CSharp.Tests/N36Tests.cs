@@ -26,6 +26,9 @@ public class N36Tests
 
 		var kept = Assert.Single(Analytics.customEvents);
 		Assert.Equal(("level", 3), (kept.name, kept.data["number"]));
+		custom.In("menu_open", null, null);
+		var opened = Analytics.customEvents[^1];
+		Assert.Equal(("menu_open", 0), (opened.name, opened.data.Count));
 		var transaction = Assert.Single(Analytics.transactions);
 		Assert.Equal(("gems", 0.99m, (string)null), (transaction.productId, transaction.amount, transaction.receipt));
 	}

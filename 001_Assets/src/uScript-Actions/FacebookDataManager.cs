@@ -53,6 +53,7 @@ public class FacebookDataManager : SingletonMonoBehavior<FacebookDataManager>
 	{
 		FB.LogOut();
 		Data = new SocialDataManager();
+		friendDataExpiry = appRequestsExpiry = 0f;
 	}
 
 	public void FeedPost(string targetUser, string link, string linkName, string caption, string description, string picturePath, Action<bool> onComplete)

@@ -28,10 +28,9 @@ public class uScriptAct_FL_LogEvent : uScriptLogic
 	{
 		if(string.IsNullOrEmpty(eventName)){ return; }
 		
+		eventParams.Clear();
 		if(eventParamKeys != null && eventParamKeys.Length > 0){
 			if(eventParamValues == null || eventParamValues.Length != eventParamKeys.Length){ return; }
-			
-			eventParams.Clear();
 			
 			for(int i = 0 ; i < eventParamKeys.Length ; i++){
 				if(string.IsNullOrEmpty(eventParamKeys[i]) || eventParamValues[i] == null){ continue; }

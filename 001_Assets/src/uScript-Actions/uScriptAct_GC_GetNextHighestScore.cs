@@ -41,7 +41,7 @@ public class uScriptAct_GC_GetNextHighestScore : uScriptLogic
 		isRequest = false;
 		sortedIndex = -1;
 		if(GameCenterDataManager.Instance != null){
-			string excludeId = string.Empty;
+			string excludeId = excludeLocalUser ? GameCenterDataManager.Instance.LocalUserId : string.Empty;
 			int excludeScore = 0;
 			
 			id = GameCenterDataManager.Instance.Data.GetIdOfUserWithNextHighestScore(score, excludeId, out excludeScore, out sortedIndex);

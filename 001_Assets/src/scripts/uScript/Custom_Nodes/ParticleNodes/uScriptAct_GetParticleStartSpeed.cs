@@ -38,7 +38,7 @@ public class uScriptAct_GetParticleStartSpeed : uScriptLogic
         }
         
 
-        startSpeedMin = particle.main.startSpeed.Evaluate(0f);
-        startSpeedMax = particle.main.startSpeed.Evaluate(1f);
+        startSpeedMin = particle.main.startSpeed.Evaluate(0f, 0f);
+        startSpeedMax = particle.main.startSpeed.Evaluate(0f, 1f);
     }
 }

@@ -48,7 +48,7 @@ public class uScriptAct_CameraForceRenderToTexture2D : uScriptLogic
 
         cameraComp.targetTexture = originalTex;
 
-        outputTex = new Texture2D(Mathf.RoundToInt(cameraComp.pixelWidth), Mathf.RoundToInt(cameraComp.pixelHeight), TextureFormat.ARGB32, false);
+        outputTex = new Texture2D(RenderTexture.active.width, RenderTexture.active.height, TextureFormat.ARGB32, false);
         outputTex.ReadPixels(new Rect(0, 0, outputTex.width, outputTex.height), 0, 0, false);
         outputTex.Apply(false);
 
