@@ -829,9 +829,9 @@ public partial class GameSummarySystem : uScriptLogic
       logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_662.In("", "", (PersistentData.DataType)0, (bool)false, out logic_uScriptAct_GetPersistentDataBool_valueData_662);
    }
 
+   // No piece feeds node 673 (its Key and Collection are empty): there is nothing to store.
    void Relay_In_673()
    {
-      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_673.In("", "", (PersistentData.DataType)0, (int)0, (int)0);
    }
 
    void Relay_In_679()
@@ -895,9 +895,9 @@ public partial class GameSummarySystem : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_771.In((bool)false);
    }
 
+   // No piece feeds node 788 (its Key and Collection are empty): there is nothing to store.
    void Relay_In_788()
    {
-      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_788.In("", "", (PersistentData.DataType)0, (bool)false);
    }
 
    void Relay_In_792()
@@ -906,9 +906,9 @@ public partial class GameSummarySystem : uScriptLogic
       logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_792.In("", "", (PersistentData.DataType)0, (bool)false, out logic_uScriptAct_GetPersistentDataBool_valueData_792);
    }
 
+   // No piece feeds node 797 (its Key and Collection are empty): there is nothing to store.
    void Relay_In_797()
    {
-      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_797.In("", "", (PersistentData.DataType)0, (int)0, (int)0);
    }
 
    void Relay_In_853()
@@ -966,29 +966,29 @@ public partial class GameSummarySystem : uScriptLogic
    {
    }
 
+   // No piece feeds node 672 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_672()
    {
-      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_672.SendSignal(null, "");
    }
 
+   // No piece feeds node 826 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_826()
    {
-      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_826.SendSignal(null, "");
    }
 
+   // No piece feeds node 836 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_836()
    {
-      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_836.SendSignal(null, "");
    }
 
+   // No piece feeds node 837 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_837()
    {
-      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_837.SendSignal(null, "");
    }
 
+   // No piece feeds node 845 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_845()
    {
-      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_845.SendSignal(null, "");
    }
 
    void Relay_SetActive_656()

@@ -2,7 +2,8 @@ using System;
 using UnityEngine;
 
 // The relays that the pieces of SessionController call and none holds, written as uScript writes them: the node
-// input fed with its sockets' defaults, as no piece shows what feeds it or where its outputs lead.
+// input fed with its sockets' defaults, as no piece shows what feeds it or where its outputs lead. A relay whose node
+// would send under an empty signal name stays empty.
 public partial class SessionController : uScriptLogic
 {
    private void Relay_In_195()
@@ -141,33 +142,24 @@ public partial class SessionController : uScriptLogic
       logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_768.In(A, B, CompareByTag, CompareByName, ReportNull);
    }
 
+   // No piece feeds node 290 (its Signal Name is empty): there is no signal to send.
    private void Relay_SendSignal_290()
    {
-      GameObject objectToSignal = (GameObject) null;
-      string signalName = string.Empty;
-      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_290.SendSignal(objectToSignal, signalName);
    }
 
+   // No piece feeds node 361 (its Signal Name is empty): there is no signal to send.
    private void Relay_SendSignal_361()
    {
-      GameObject objectToSignal = (GameObject) null;
-      string signalName = string.Empty;
-      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_361.SendSignal(objectToSignal, signalName);
    }
 
+   // No piece feeds node 391 (its Signal Name is empty): there is no signal to send.
    private void Relay_SendSignal_391()
    {
-      GameObject objectToSignal = (GameObject) null;
-      string signalName = string.Empty;
-      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_391.SendSignal(objectToSignal, signalName);
    }
 
+   // No piece feeds node 715 (its Signal Name is empty): there is no signal to send.
    private void Relay_SendSignal_715()
    {
-      UnityEngine.GameObject objectToSignal = (UnityEngine.GameObject) null;
-      string signalName = string.Empty;
-      int signalData = (int) 0;
-      logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_715.SendSignal(objectToSignal, signalName, signalData);
    }
 
    private void Relay_True_206()

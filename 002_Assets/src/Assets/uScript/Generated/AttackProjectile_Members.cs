@@ -495,23 +495,23 @@ public partial class AttackProjectile : uScriptLogic
       logic_uScriptCon_DoLoop_uScriptCon_DoLoop_44.Loop();
    }
 
+   // No piece feeds node 54 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_54()
    {
-      logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_54.SendSignal(null, "", null);
    }
 
+   // No piece feeds node 70 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_70()
    {
-      logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_70.SendSignal(null, "", (bool)false);
    }
 
+   // No piece feeds node 93 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_93()
    {
-      logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_93.SendSignal(null, "", null);
    }
 
+   // No piece feeds node 325 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_325()
    {
-      logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_325.SendSignal(null, "", null);
    }
 }

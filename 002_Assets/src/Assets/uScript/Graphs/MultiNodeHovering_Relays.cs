@@ -3,6 +3,7 @@ using UnityEngine;
 
 // The relays that the pieces of MultiNodeHovering call and none holds: each calls the node and input that its name
 // gives with the sockets' defaults (no piece shows what feeds them) and links nothing (no piece shows their links).
+// A relay whose node would store or send under an empty key or signal name stays empty.
 public partial class MultiNodeHovering : uScriptLogic
 {
    void Relay_Iterate_114()
@@ -67,32 +68,19 @@ public partial class MultiNodeHovering : uScriptLogic
       logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_141.In(CompInt_A_0, CompInt_B_0);
    }
 
+   // No piece feeds node 150 (its Key is empty): there is nothing to store.
    void Relay_In_150()
    {
-      string add_Key_0 = string.Empty;
-      string add_Collection_0 = "Default";
-      PersistentData.DataType add_Type_0 = PersistentData.DataType.Persistent;
-      float add_ValueToAdd_0 = (float) 0;
-      float add_DefaultValue_0 = (float) 0;
-      logic_uScriptAct_AddToPersistentDataFloat_uScriptAct_AddToPersistentDataFloat_150.In(add_Key_0, add_Collection_0, add_Type_0, add_ValueToAdd_0, add_DefaultValue_0);
    }
 
+   // No piece feeds node 151 (its Key is empty): there is nothing to store.
    void Relay_In_151()
    {
-      string add_Key_0 = string.Empty;
-      string add_Collection_0 = "Default";
-      PersistentData.DataType add_Type_0 = PersistentData.DataType.Persistent;
-      float add_ValueToAdd_0 = (float) 0;
-      float add_DefaultValue_0 = (float) 0;
-      logic_uScriptAct_AddToPersistentDataFloat_uScriptAct_AddToPersistentDataFloat_151.In(add_Key_0, add_Collection_0, add_Type_0, add_ValueToAdd_0, add_DefaultValue_0);
    }
 
+   // No piece feeds node 167 (its Signal Name is empty): there is no signal to send.
    void Relay_SendSignal_167()
    {
-      GameObject SendSignal2_TargetObject_0 = null as GameObject;
-      string SendSignal2_Signal_0 = string.Empty;
-      float signal_data_0 = (float) 0;
-      logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_167.SendSignal(SendSignal2_TargetObject_0, SendSignal2_Signal_0, signal_data_0);
    }
 
    void Relay_EmptyList_190()

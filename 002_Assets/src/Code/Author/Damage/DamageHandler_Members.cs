@@ -471,22 +471,14 @@ public partial class DamageHandler : uScriptLogic
       logic_uScriptAct_SetFloat_uScriptAct_SetFloat_731.In(Value, out Target);
    }
 
+   // No piece feeds node 746 (its Key is empty): there is nothing to store.
    private void Relay_In_746()
    {
-      string keyName = string.Empty;
-      string collection = "Default";
-      PersistentData.DataType type = default(PersistentData.DataType);
-      bool valueData = (bool) false;
-      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_746.In(keyName, collection, type, valueData);
    }
 
+   // No piece feeds node 748 (its Key is empty): there is nothing to store.
    private void Relay_In_748()
    {
-      string keyName = string.Empty;
-      string collection = "Default";
-      PersistentData.DataType type = default(PersistentData.DataType);
-      bool valueData = (bool) false;
-      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_748.In(keyName, collection, type, valueData);
    }
 
    private void Relay_In_78()
@@ -519,20 +511,14 @@ public partial class DamageHandler : uScriptLogic
       logic_uScriptCon_SequentialGate8Way_uScriptCon_SequentialGate8Way_384.Interrupt();
    }
 
+   // No piece feeds node 280 (its Signal Name is empty): there is no signal to send.
    private void Relay_SendSignal_280()
    {
-      UnityEngine.GameObject objectToSignal = (UnityEngine.GameObject) null;
-      string signalName = string.Empty;
-      float signalData = (float) 0;
-      logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_280.SendSignal(objectToSignal, signalName, signalData);
    }
 
+   // No piece feeds node 718 (its Signal Name is empty): there is no signal to send.
    private void Relay_SendSignal_718()
    {
-      UnityEngine.GameObject objectToSignal = (UnityEngine.GameObject) null;
-      string signalName = string.Empty;
-      UnityEngine.Vector4 signalData = default(UnityEngine.Vector4);
-      logic_uScriptAct_SendSignalVector4_uScriptAct_SendSignalVector4_718.SendSignal(objectToSignal, signalName, signalData);
    }
 
    private void Relay_True_391()

@@ -2,7 +2,8 @@ using UnityEngine;
 
 // The relays that the pieces of XPDisplay call and none holds, written as uScript writes a graph. No piece holds the
 // links of nodes 306-369 and 791 or the variables that feed them: each relay runs its node's input with the sockets'
-// defaults, and the event relays of nodes 316, 364 and 369 lead nowhere.
+// defaults, and the event relays of nodes 316, 364 and 369 lead nowhere. A relay whose node would store, read or send
+// under an empty key or signal name stays empty.
 public partial class XPDisplay : uScriptLogic
 {
     private void Relay_In_306()
@@ -21,18 +22,14 @@ public partial class XPDisplay : uScriptLogic
     {
     }
 
+    // No piece feeds node 321 (its Signal Name is empty): there is no signal to send.
     private void Relay_SendSignal_321()
     {
-        GameObject local_Target_UnityEngine_GameObject = null;
-        string local_Signal_System_String = string.Empty;
-        logic_uScriptAct_SendSignal_uScriptAct_SendSignal_321.SendSignal(local_Target_UnityEngine_GameObject, local_Signal_System_String);
     }
 
+    // No piece feeds node 323 (its Signal Name is empty): there is no signal to send.
     private void Relay_SendSignal_323()
     {
-        GameObject local_Target_UnityEngine_GameObject = null;
-        string local_Signal_System_String = string.Empty;
-        logic_uScriptAct_SendSignal_uScriptAct_SendSignal_323.SendSignal(local_Target_UnityEngine_GameObject, local_Signal_System_String);
     }
 
     private void Relay_In_326()
@@ -55,19 +52,19 @@ public partial class XPDisplay : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_330.In(local_Bool_System_Boolean);
     }
 
+    // No piece feeds node 335 (its Key is empty): there is nothing to store.
     private void Relay_In_335()
     {
-        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_335.In(string.Empty, "Default", PersistentData.DataType.Persistent, 0, 0);
     }
 
+    // No piece feeds node 336 (its Key is empty): there is nothing to store.
     private void Relay_In_336()
     {
-        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_336.In(string.Empty, "Default", PersistentData.DataType.Persistent, false);
     }
 
+    // No piece feeds node 338 (its Key is empty): there is nothing to store.
     private void Relay_In_338()
     {
-        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_338.In(string.Empty, "Default", PersistentData.DataType.Persistent, false);
     }
 
     private void Relay_In_340()
@@ -84,9 +81,9 @@ public partial class XPDisplay : uScriptLogic
         logic_uScriptAct_Delay_DrivenDelay_340 = logic_uScriptAct_Delay_uScriptAct_Delay_340.DrivenDelay(out local_TimeLeft_System_Single);
     }
 
+    // No piece feeds node 342 (its Key is empty): there is nothing to store.
     private void Relay_In_342()
     {
-        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_342.In(string.Empty, "Default", PersistentData.DataType.Persistent, false);
     }
 
     private void Relay_DrivenDelay_344()
@@ -123,9 +120,8 @@ public partial class XPDisplay : uScriptLogic
     {
     }
 
+    // No piece feeds node 791 (its Key is empty): there is nothing to read.
     private void Relay_In_791()
     {
-        bool local_Value_System_Boolean = false;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_791.In(string.Empty, "Default", PersistentData.DataType.Persistent, false, out local_Value_System_Boolean);
     }
 }

@@ -47,15 +47,17 @@ public partial class TutorialSystem : uScriptLogic
         //no connected nodes in the pieces
     }
 
-    // The relays that the pieces call and none holds: their nodes' sockets at their defaults, no links.
+    // The relays that the pieces call and none holds: their nodes' sockets at their defaults, no links. A relay whose
+    // node would store or send under an empty key or signal name stays empty.
+
+    // No piece feeds node 11 (its Signal Name is empty): there is no signal to send.
     private void Relay_SendSignal_11()
     {
-        logic_uScriptAct_SendSignal_uScriptAct_SendSignal_11.SendSignal(default(GameObject), default(string));
     }
 
+    // No piece feeds node 379 (its Key is empty): there is nothing to store.
     private void Relay_In_379()
     {
-        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_379.In(default(string), "Default", default(PersistentData.DataType), default(bool));
     }
 
     private void Relay_In_529()
@@ -64,19 +66,19 @@ public partial class TutorialSystem : uScriptLogic
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_529.In(default(string), "Default", default(PersistentData.DataType), "", out Value);
     }
 
+    // No piece feeds node 530 (its Key is empty): there is nothing to store.
     private void Relay_In_530()
     {
-        logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_530.In(default(string), "Default", default(PersistentData.DataType), default(string));
     }
 
+    // No piece feeds node 571 (its Key is empty): there is nothing to store.
     private void Relay_In_571()
     {
-        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_571.In(default(string), "Default", default(PersistentData.DataType), default(bool));
     }
 
+    // No piece feeds node 575 (its Signal Name is empty): there is no signal to send.
     private void Relay_SendSignal_575()
     {
-        logic_uScriptAct_SendSignal_uScriptAct_SendSignal_575.SendSignal(default(GameObject), default(string));
     }
 
     private void Relay_In_587()
@@ -94,9 +96,9 @@ public partial class TutorialSystem : uScriptLogic
         logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_601.In(default(GameObject[]), default(int), true, default(bool), default(bool));
     }
 
+    // No piece feeds node 701 (its Signal Name is empty): there is no signal to send.
     private void Relay_SendSignal_701()
     {
-        logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_701.SendSignal(default(GameObject), default(string), default(GameObject));
     }
 
     private void Relay_In_888()
@@ -112,8 +114,8 @@ public partial class TutorialSystem : uScriptLogic
         logic_uScriptAct_Delay_uScriptAct_Delay_893.In(default(float), out TimeLeft, default(bool));
     }
 
+    // No piece feeds node 906 (its Key is empty): there is nothing to store.
     private void Relay_In_906()
     {
-        logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_906.In(default(string), "Default", default(PersistentData.DataType), default(bool));
     }
 }
